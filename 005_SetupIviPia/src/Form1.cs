@@ -249,6 +249,7 @@ namespace SetupIviPia
 				Trace.Write(consoleOutput);
 				strOutput = p.StandardError.ReadToEnd();
 				Trace.WriteLineIf(strOutput.Length > 0, "stderr: " + strOutput);
+				p.WaitForExit();
 				// The first nonzero exit stops the loop, so files handled before it stay
 				// installed. The text gathered so far is not returned, and only stderr travels in
 				// the exception message.
@@ -291,6 +292,7 @@ namespace SetupIviPia
 				Trace.Write(consoleOutput);
 				strOutput = p.StandardError.ReadToEnd();
 				Trace.WriteLineIf(strOutput.Length > 0, "stderr: " + strOutput);
+				p.WaitForExit();
 				if (p.ExitCode != 0) 
 				{
 					consoleOutput = "stderr: " + strOutput;

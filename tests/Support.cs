@@ -1,0 +1,72 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Runtime.InteropServices;
+using Microsoft.Win32;
+using Xunit;
+
+// The tests share one registry folder (MONO_REGISTRY_PATH of the run), so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+	/// <summary>Temporary folders, registry values, built programs and sample assemblies.</summary>
+	static class Support
+	{
+		public static string BinDir => AppDomain.CurrentDomain.BaseDirectory;
+
+		public static string NewFolder(string name)
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "iotests", name + "-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+			Directory.CreateDirectory(dir);
+			return dir;
+		}
+
+		public static void SetMachineValue(string key, string name, object value)
+		{
+			using (RegistryKey k = Registry.LocalMachine.CreateSubKey(key))
+				k.SetValue(name, value);
+		}
+
+		public static object GetMachineValue(string key, string name)
+		{
+			using (RegistryKey k = Registry.LocalMachine.OpenSubKey(key))
+				return k == null ? null : k.GetValue(name);
+		}
+
+		/// <summary>Writes a small assembly with one public class into the folder.</summary>
+		public static void WriteAssembly(string dir, string fileName, string assemblyName)
+		{
+			AssemblyBuilder ab = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName(assemblyName), AssemblyBuilderAccess.Save, dir);
+			ModuleBuilder mb = ab.DefineDynamicModule(assemblyName, fileName);
+			TypeBuilder tb = mb.DefineType(assemblyName + ".Driver", TypeAttributes.Public | TypeAttributes.Class);
+			tb.DefineDefaultConstructor(MethodAttributes.Public);
+			tb.CreateType();
+			ab.Save(fileName);
+		}
+
+		public static int Run(string exe, string args, string extraEnvName, string extraEnvValue, out string output)
+		{
+			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" " + args);
+			psi.UseShellExecute = false;
+			psi.RedirectStandardOutput = true;
+			psi.RedirectStandardError = true;
+			if (extraEnvName != null)
+				psi.EnvironmentVariables[extraEnvName] = extraEnvValue;
+			using (Process p = Process.Start(psi))
+			{
+				// A program that stops at a message box would wait for ever: it is ended after a minute.
+				if (!p.WaitForExit(60000))
+					p.Kill();
+				output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+				p.WaitForExit();
+				return p.ExitCode;
+			}
+		}
+
+		[DllImport("libc", EntryPoint = "symlink")]
+		public static extern int Symlink(string target, string link);
+	}
+}
