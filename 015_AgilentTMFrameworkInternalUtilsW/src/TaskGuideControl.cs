@@ -3234,7 +3234,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 				int yStart = m_taskPanel.ClientRectangle.Y + c_firstControlVerticalOffset;
 
 				ContextType		theContext = (ContextType)m_contextPages[m_currentPageName];
-				if ( theContext == null )
+				if ( theContext == null || theContext.Items == null )
 				{
 					return;
 				}
@@ -3402,14 +3402,9 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 		private void UpdateControlPositions(TaskGuideStateItem stateItem)
 		{
 			// Restacks the current controls after one state item changed. Visibility here is
-			// judged against that item alone, not all registered items. Stacking starts at the
-			// caption's bottom when the close button is visible, and at the client top otherwise.
-			int yStart = this.ClientRectangle.Y;
-
-			if ( m_closeButtonVisible )
-			{
-				yStart = m_captionLabel.Bottom;
-			}
+			// judged against that item alone, not all registered items. Stacking starts where
+			// LayoutControls starts, at the top of m_taskPanel, which holds the controls.
+			int yStart = m_taskPanel.ClientRectangle.Y + c_firstControlVerticalOffset;
 
 			if ( this.m_activeControls == null)
 			{
