@@ -1,5 +1,13 @@
 #!/usr/bin/env bash
-# Builds every project of the solution and the native stand-ins into their output folders.
+# Builds every project of the solution, then the native stand-ins of the configuration libraries
+# (stubs/cfg, one libcfgXXX32.so per table) into the output folders of the program and the tests.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build Connectivity.slnx -nologo -v q -clp:ErrorsOnly
+mkdir -p stubs/cfg/bin
+for table in stubs/cfg/tables/*.c; do
+	name=$(basename "$table" .c)
+	gcc -shared -fPIC -O2 -Wall -fvisibility=hidden -o "stubs/cfg/bin/lib$name.so" stubs/cfg/cfg.c "$table"
+	cp "stubs/cfg/bin/lib$name.so" App/bin/Debug/net48/
+	cp "stubs/cfg/bin/lib$name.so" tests/bin/Debug/net48/
+done

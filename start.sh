@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts one program with what it needs: ./start.sh setupivipia | restoreiolibconfig
+# Starts one program with what it needs: ./start.sh connectivity | setupivipia | restoreiolibconfig
 # Everything a run writes (registry, prepared folders) lives in .run/ of this folder; the
 # registry is Mono's, kept in .run/registry through MONO_REGISTRY_PATH.
 set -euo pipefail
@@ -18,6 +18,26 @@ regset() {
 	grep -v -e "^<value name=\"$2\"" -e '^</values>' "$dir/values.xml" > "$dir/values.tmp" || true
 	printf '<value name="%s" type="string">%s</value>\n</values>\n' "$2" "$3" >> "$dir/values.tmp"
 	mv "$dir/values.tmp" "$dir/values.xml"
+}
+
+# regload <file>: writes the keys of an ini file ([key below HKEY_LOCAL_MACHINE], name=value lines)
+# into Mono's registry files.
+regload() {
+	python3 - "$1" <<'PY'
+import configparser, os, sys
+from xml.sax.saxutils import escape
+ini = configparser.ConfigParser(interpolation=None, comment_prefixes=(';',), delimiters=('=',))
+ini.optionxform = str
+ini.read(sys.argv[1])
+for key in ini.sections():
+    folder = os.path.join(os.environ['MONO_REGISTRY_PATH'], 'LocalMachine', key.replace('\\', '/').lower())
+    os.makedirs(folder, exist_ok=True)
+    with open(os.path.join(folder, 'values.xml'), 'w') as f:
+        f.write('<values>\n')
+        for name, value in ini.items(key):
+            f.write('<value name="%s" type="string">%s</value>\n' % (escape(name, {'"': '&quot;'}), escape(value)))
+        f.write('</values>\n')
+PY
 }
 
 # Runs a program under Xvfb when there is no display.
@@ -60,8 +80,15 @@ restoreiolibconfig)
 	echo "Saved folder left: $( [ -d "$run/config/agtIOInfo" ] && echo yes || echo no)"
 	echo "Restored registry values:"; cat "$MONO_REGISTRY_PATH"/LocalMachine/software/restoresample/*/values.xml
 	;;
+connectivity)
+	# The sample configuration is written on the first start only, so that changes made in the
+	# program are still there at the next start; delete .run/registry to start over. The user
+	# settings are kept in the user's application data folder (Connectivity/UserSettings.xml).
+	[ -d "$MONO_REGISTRY_PATH/LocalMachine/software/agilent/io libraries" ] || regload samples/connectivity/registry.ini
+	show App/bin/Debug/net48/Connectivity.exe
+	;;
 *)
-	echo "usage: $0 setupivipia [/noshow] | restoreiolibconfig" >&2
+	echo "usage: $0 connectivity | setupivipia [/noshow] | restoreiolibconfig" >&2
 	exit 2
 	;;
 esac

@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Reflection.Emit;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
 
@@ -64,6 +65,67 @@ namespace Tests
 				p.WaitForExit();
 				return p.ExitCode;
 			}
+		}
+
+		/// <summary>
+		/// Replaces the I/O configuration by the keys of an ini file in data/ ([key below
+		/// HKEY_LOCAL_MACHINE], name=value lines) and lets the configuration libraries read it anew.
+		/// </summary>
+		public static void LoadConfiguration(string iniFile)
+		{
+			Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\Agilent\\IO Libraries", false);
+			RegistryKey key = null;
+			foreach (string line in File.ReadAllLines(Path.Combine(BinDir, "data", iniFile)))
+			{
+				if (line.StartsWith("["))
+				{
+					if (key != null)
+						key.Close();
+					key = Registry.LocalMachine.CreateSubKey(line.Trim('[', ']'));
+				}
+				else if (line.Contains("=") && !line.StartsWith(";"))
+					key.SetValue(line.Substring(0, line.IndexOf('=')), line.Substring(line.IndexOf('=') + 1));
+			}
+			if (key != null)
+				key.Close();
+			Agilent.TMFramework.Connectivity.IocAgent.ReleaseAll();
+		}
+
+		/// <summary>The value of a key of the I/O configuration, or null.</summary>
+		public static object IoValue(string key, string name)
+		{
+			return GetMachineValue("SOFTWARE\\Agilent\\IO Libraries\\" + key, name);
+		}
+
+		/// <summary>
+		/// Runs act on the first dialog of type T that shows after this call, from within its modal
+		/// loop.
+		/// </summary>
+		public static void OnDialog<T>(Action<T> act) where T : Form
+		{
+			EventHandler idle = null;
+			idle = delegate
+			{
+				foreach (Form form in Application.OpenForms)
+					if (form is T && form.Visible)
+					{
+						Application.Idle -= idle;
+						act((T)form);
+						return;
+					}
+			};
+			Application.Idle += idle;
+		}
+
+		public static T Field<T>(object owner, string name)
+		{
+			for (Type type = owner.GetType(); type != null; type = type.BaseType)
+			{
+				FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+				if (field != null)
+					return (T)field.GetValue(owner);
+			}
+			throw new ArgumentException(name);
 		}
 
 		[DllImport("libc", EntryPoint = "symlink")]

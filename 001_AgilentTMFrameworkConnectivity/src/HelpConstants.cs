@@ -5,7 +5,7 @@ namespace Agilent.TMFramework.Connectivity
 {
     #region Help Constants class to define help constants used within the package
 
-    internal sealed class HelpConstants
+    internal sealed partial class HelpConstants
     {
         public const string TaskGuideViewHelpLink = "Task Guide";
 

@@ -19,7 +19,7 @@ namespace Agilent.TMFramework.Connectivity
 		/// Call once the settings manager is ready; calling it again changes nothing, because each
 		/// add is guarded by a find.
 		/// </summary>
-		public void InitializeSettings(SettingsManager settings)
+		public static void InitializeSettings(SettingsManager settings)
 		{
             if (!settings.UserSettings.FindSetting(ExampleUserSetting, ExampleUserSetting_SettingsScope ))
             {

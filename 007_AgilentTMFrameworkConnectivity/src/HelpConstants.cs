@@ -3,7 +3,7 @@ namespace Agilent.TMFramework.Connectivity
 	/// <summary>
 	/// Constants
 	/// </summary>
-	internal sealed class HelpConstants
+	internal sealed partial class HelpConstants
 	{
 		/// <summary>
 		/// Add Interface Modal Dialog

@@ -324,6 +324,7 @@ namespace Agilent.TMFramework.Connectivity
 					view.Dock = DockStyle.Fill;
 					this.m_propertiesViewPanel.Controls.Add( view );
 					m_activePropertiesView.SendPropertiesViewEvent += new IocElementPropertiesViewEventHandler( m_iocExplorer.ReceiveIocElementPropertiesViewEvent );
+					view.ResumeLayout( false );
 				}
 				finally
 				{

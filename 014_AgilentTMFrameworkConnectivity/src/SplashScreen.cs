@@ -567,6 +567,7 @@ namespace Agilent.TMFramework.Connectivity
 			if (m_progressBar.Minimum < progress && progress <= m_progressBar.Maximum)
 			{
 				m_progressBar.Visible = true;
+				m_progressLabel.Visible = true;
 
 				if (m_progressBar.Value < progress)
 					m_progressBar.Value = progress;          

@@ -107,7 +107,11 @@ namespace Agilent.TMFramework.Connectivity
         HelpMenu82350Guide, HelpMenu82357Guide, HelpMenuE5810Guide, HelpMenuE5805Guide, HelpMenuE5813Guide,
         HelpAgt488Help, HelpMenuSuiteHelp, HelpMenuSICLHelp, HelpMenuVISAHelp, HelpMenuVISACOMHelp,
         HelpMenuIOLibReadMe, IoLibrariesSuiteWebsite, IoLibrariesSupportWebsite, InstrumentDriversWebsite,
-        AgilentDevelopersNetworkWebsite, AgilentHomePageWebsite, ShowLanInstrumentWebInterface
+        AgilentDevelopersNetworkWebsite, AgilentHomePageWebsite, ShowLanInstrumentWebInterface,
+        InvalidateExplorer, OperatingSystemRestartRequired, SelectionChanged, UpdateExplorerStatus,
+        ChangeConfigurationSettings, ShowProperties, RemoveVisaAlias, RemoveInstrumentElement, RemoveInterfaceElement,
+        EditVisaAlias, EditManualItem, CheckOnlineState, SaveConfigurationFile, StartInteractiveIo,
+        StartVxiResourceManager, NewInstrument, NewInterface, CloseTaskGuideView
     };
     #endregion
 

@@ -1,0 +1,32 @@
+/*
+ * A VXI mainframe reached over GPIB, as IocAgentVxiGpib reads and writes it: its VISA name and the
+ * GPIB interface and primary address of the mainframe's command module.
+ */
+namespace Agilent.TMFramework.Connectivity
+{
+	public class IocInterfaceVxiGpib : IocInterface
+	{
+		private string m_cmdModInterface = string.Empty;
+		private string m_cmdModPrimaryAddress = string.Empty;
+
+		public IocInterfaceVxiGpib()
+		{
+			VisaInterfaceType = VisaInterfaceType.vxi_gpib;
+		}
+
+		/// <summary>
+		/// The GPIB interface the command module is connected to.
+		/// </summary>
+		public string CmdModInterface
+		{
+			get { return m_cmdModInterface; }
+			set { m_cmdModInterface = value; }
+		}
+
+		public string CmdModPrimaryAddress
+		{
+			get { return m_cmdModPrimaryAddress; }
+			set { m_cmdModPrimaryAddress = value; }
+		}
+	}
+}

@@ -1,0 +1,151 @@
+/*
+ * The base of the dialogs that change an interface, with the lists of VISA names, SICL names and
+ * logical units still free for it. Used for an interface of its own, it edits the values every
+ * interface holds: the VISA name, the SICL name, the logical unit and the automatic
+ * identification of instruments.
+ */
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Agilent.TMFramework.Connectivity
+{
+	public class IocInterfacePropertiesDialog : IocElementPropertiesDialog
+	{
+		private const int NameCount = 16;
+		private const int LogicalUnitCount = 100;
+		private ComboBox m_visaNameComboBox;
+		private TextBox m_siclNameTextBox;
+		private ComboBox m_logicalUnitComboBox;
+		private CheckBox m_autoIdentifyCheckBox;
+
+		public IocInterfacePropertiesDialog()
+		{
+		}
+
+		public IocInterfacePropertiesDialog(IocElement element, IocModel model, ApplicationServices services)
+			: base(element, model, services)
+		{
+			if (GetType() != typeof(IocInterfacePropertiesDialog))
+				return;
+			DialogAction = "Change the names and the logical unit of this interface.";
+			HelpLinkName = "interface: changing properties";
+			m_visaNameComboBox = new ComboBox();
+			m_visaNameComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			AddRow("VISA interface name:", m_visaNameComboBox, 48);
+			m_siclNameTextBox = new TextBox();
+			AddRow("SICL interface name:", m_siclNameTextBox, 76);
+			m_logicalUnitComboBox = new ComboBox();
+			m_logicalUnitComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			AddRow("Logical unit:", m_logicalUnitComboBox, 104);
+			m_autoIdentifyCheckBox = new CheckBox();
+			m_autoIdentifyCheckBox.Text = "Identify instruments automatically";
+			m_autoIdentifyCheckBox.SetBounds(148, 132, 244, 20);
+			Controls.Add(m_autoIdentifyCheckBox);
+			ClientSize = new Size(400, 200);
+		}
+
+		private void AddRow(string caption, Control control, int top)
+		{
+			Label label = new Label();
+			label.Text = caption;
+			label.SetBounds(8, top + 3, 136, 16);
+			control.SetBounds(148, top, 160, 21);
+			Controls.Add(label);
+			Controls.Add(control);
+		}
+
+		public override void UpdatePropertiesDialog()
+		{
+			base.UpdatePropertiesDialog();
+			if (m_visaNameComboBox == null)
+				return;
+			IocInterface intf = (IocInterface)m_IocElement;
+			FillAvailableVisaInterfaceIds(intf.VisaInterfaceType, m_visaNameComboBox, intf.VisaInterfaceId);
+			m_siclNameTextBox.Text = intf.SiclInterfaceId;
+			FillAvailableLogicalUnits(intf.VisaInterfaceType, m_logicalUnitComboBox, intf.LogicalUnit);
+			m_autoIdentifyCheckBox.Checked = intf.DeviceDiscoveryEnabled;
+		}
+
+		public override void UpdateIocElement()
+		{
+			base.UpdateIocElement();
+			if (m_visaNameComboBox == null)
+				return;
+			IocInterface intf = (IocInterface)m_IocElement;
+			intf.VisaInterfaceId = m_visaNameComboBox.Text;
+			intf.SiclInterfaceId = m_siclNameTextBox.Text.Trim();
+			intf.LogicalUnit = m_logicalUnitComboBox.Text;
+			intf.DeviceDiscoveryEnabled = m_autoIdentifyCheckBox.Checked;
+		}
+
+		#region Free names and logical units
+		/// <summary>
+		/// Lists the VISA names of the kind type ("GPIB0" … "GPIB15") that no other interface
+		/// uses, with current among them, and selects current.
+		/// </summary>
+		public void FillAvailableVisaInterfaceIds(VisaInterfaceType type, ComboBox comboBox, string current)
+		{
+			string prefix = VisaInfo.GetVisaInterfaceTypeString(type);
+			FillFree(comboBox, prefix, UsedNames(true), current);
+		}
+
+		/// <summary>
+		/// Lists the SICL names of the kind type ("gpib0" … "gpib15") that no other interface
+		/// uses, with current among them, and selects current.
+		/// </summary>
+		public void FillAvailableSiclInterfaceIds(VisaInterfaceType type, ComboBox comboBox, string current)
+		{
+			string prefix = VisaInfo.GetVisaInterfaceTypeString(type).ToLower();
+			FillFree(comboBox, prefix, UsedNames(false), current);
+		}
+
+		/// <summary>
+		/// Lists the logical units 0 … 99 that no other interface uses, with current among them,
+		/// and selects current.
+		/// </summary>
+		public void FillAvailableLogicalUnits(VisaInterfaceType type, ComboBox comboBox, string current)
+		{
+			ArrayList used = new ArrayList();
+			foreach (IocInterface intf in OtherInterfaces())
+				used.Add(intf.LogicalUnit);
+			FillFree(comboBox, string.Empty, used, current);
+			comboBox.Items.Remove(string.Empty);
+		}
+
+		private ArrayList OtherInterfaces()
+		{
+			ArrayList others = new ArrayList();
+			if (m_IocModel != null)
+				foreach (IocElement element in m_IocModel.Elements)
+					if (element is IocInterface && element != m_IocElement)
+						others.Add(element);
+			return others;
+		}
+
+		private ArrayList UsedNames(bool visa)
+		{
+			ArrayList used = new ArrayList();
+			foreach (IocInterface intf in OtherInterfaces())
+				used.Add(visa ? intf.VisaInterfaceId : intf.SiclInterfaceId);
+			return used;
+		}
+
+		private static void FillFree(ComboBox comboBox, string prefix, ArrayList used, string current)
+		{
+			comboBox.Items.Clear();
+			int count = prefix.Length == 0 ? LogicalUnitCount : NameCount;
+			for (int i = 0; i < count; i++)
+			{
+				string name = prefix + i;
+				if (!used.Contains(name) || name == current)
+					comboBox.Items.Add(name);
+			}
+			if (current != null && !comboBox.Items.Contains(current))
+				comboBox.Items.Insert(0, current);
+			comboBox.SelectedItem = current;
+		}
+		#endregion
+	}
+}

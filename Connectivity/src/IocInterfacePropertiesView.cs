@@ -1,0 +1,68 @@
+/*
+ * The base of the views that show an interface. Used for an interface of its own, it shows the
+ * values every interface holds: the VISA name and type, the SICL name, the logical unit and the
+ * automatic identification of instruments.
+ */
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Agilent.TMFramework.Connectivity
+{
+	public class IocInterfacePropertiesView : IocElementPropertiesView
+	{
+		private TextBox m_visaNameTextBox;
+		private TextBox m_visaTypeTextBox;
+		private TextBox m_siclNameTextBox;
+		private TextBox m_logicalUnitTextBox;
+		private AutoDiscoverControl m_autoDiscoverControl;
+
+		public IocInterfacePropertiesView()
+		{
+		}
+
+		public IocInterfacePropertiesView(IocElement element, IocModel model, ApplicationServices services)
+			: base(element, model, services)
+		{
+			if (GetType() != typeof(IocInterfacePropertiesView))
+				return;
+			m_visaNameTextBox = AddRow("VISA interface name:", 80);
+			m_visaTypeTextBox = AddRow("VISA interface type:", 104);
+			m_siclNameTextBox = AddRow("SICL interface name:", 128);
+			m_logicalUnitTextBox = AddRow("Logical unit:", 152);
+			m_autoDiscoverControl = new AutoDiscoverControl();
+			m_autoDiscoverControl.SetBounds(8, 178, 260, 20);
+			Controls.Add(m_autoDiscoverControl);
+		}
+
+		private TextBox AddRow(string caption, int top)
+		{
+			Label label = new Label();
+			label.Text = caption;
+			label.SetBounds(8, top + 3, 136, 16);
+			TextBox box = new TextBox();
+			box.ReadOnly = true;
+			box.BorderStyle = BorderStyle.None;
+			box.BackColor = BackColor;
+			box.SetBounds(148, top + 3, 244, 16);
+			box.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+			Controls.Add(label);
+			Controls.Add(box);
+			return box;
+		}
+
+		public override void UpdatePropertiesView()
+		{
+			base.UpdatePropertiesView();
+			if (m_visaNameTextBox == null)
+				return;
+			IocInterface intf = (IocInterface)m_IocElement;
+			ViewTitle = intf.DisplayName;
+			ViewDescription = "An instrument I/O interface of this computer.";
+			m_visaNameTextBox.Text = intf.VisaInterfaceId;
+			m_visaTypeTextBox.Text = VisaInfo.GetVisaInterfaceTypeString(intf.VisaInterfaceType);
+			m_siclNameTextBox.Text = intf.SiclInterfaceId;
+			m_logicalUnitTextBox.Text = intf.LogicalUnit;
+			m_autoDiscoverControl.AutoDiscover = intf.DeviceDiscoveryEnabled;
+		}
+	}
+}

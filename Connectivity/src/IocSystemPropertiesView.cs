@@ -1,0 +1,80 @@
+/*
+ * The element of this computer, the root of the explorer tree, and the view that shows what it
+ * holds: the computer's name and its operating system.
+ */
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Agilent.TMFramework.Connectivity
+{
+	public class IocSystemElement : IocElement
+	{
+		public override string DisplayName
+		{
+			get { return ComputerName; }
+		}
+
+		public override IocElementType PrimaryElementType
+		{
+			get { return IocElementType.SystemElement; }
+		}
+
+		public string ComputerName
+		{
+			get { return Environment.MachineName; }
+		}
+
+		public string OperatingSystem
+		{
+			get { return Environment.OSVersion.ToString(); }
+		}
+
+		public override IocElementPropertiesView CreateDefaultPropertiesView(IocModel model, ApplicationServices services)
+		{
+			IocSystemPropertiesView view = new IocSystemPropertiesView(this, model, services);
+			view.Hide();
+			return view;
+		}
+	}
+
+	public class IocSystemPropertiesView : IocElementPropertiesView
+	{
+		private TextBox m_computerNameTextBox;
+		private TextBox m_operatingSystemTextBox;
+
+		public IocSystemPropertiesView(IocElement element, IocModel model, ApplicationServices services)
+			: base(element, model, services)
+		{
+			ChangeButtonVisible = false;
+			m_computerNameTextBox = AddRow("Computer name:", 80);
+			m_operatingSystemTextBox = AddRow("Operating system:", 104);
+		}
+
+		private TextBox AddRow(string caption, int top)
+		{
+			Label label = new Label();
+			label.Text = caption;
+			label.SetBounds(8, top + 3, 120, 16);
+			TextBox box = new TextBox();
+			box.ReadOnly = true;
+			box.BorderStyle = BorderStyle.None;
+			box.BackColor = BackColor;
+			box.SetBounds(132, top + 3, 260, 16);
+			box.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+			Controls.Add(label);
+			Controls.Add(box);
+			return box;
+		}
+
+		public override void UpdatePropertiesView()
+		{
+			base.UpdatePropertiesView();
+			IocSystemElement system = (IocSystemElement)m_IocElement;
+			ViewTitle = system.DisplayName;
+			ViewDescription = "This computer and the instrument I/O interfaces configured on it.";
+			m_computerNameTextBox.Text = system.ComputerName;
+			m_operatingSystemTextBox.Text = system.OperatingSystem;
+		}
+	}
+}

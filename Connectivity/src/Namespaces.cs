@@ -1,0 +1,7 @@
+/*
+ * Namespaces that the parts name in using directives and that hold nothing the program needs.
+ * Each part that names one compiles this file, since an empty namespace is seen only where it is
+ * declared.
+ */
+namespace Agilent.TMFramework.Connectivity.Info { }
+namespace Agilent.TMFramework.IoConfiguration { }

@@ -1,0 +1,51 @@
+/*
+ * Stand-in for the configuration libraries of the instrument I/O drivers (cfgXXX32.dll, part of a
+ * host that cannot be had here). One shared library is built per driver from cfg.c and the
+ * driver's table in tables/: the table says how the driver's entry record (the agent's
+ * IntfEntryStruct) maps to the values of an interface section in the registry. The sections live
+ * where the program reads them back, in Mono's registry files under $MONO_REGISTRY_PATH, below
+ * HKEY_LOCAL_MACHINE\SOFTWARE\Agilent\IO Libraries\CurrentVersion, one key per interface. The
+ * interfaces that are present but not configured are the keys below
+ * ...\IO Libraries\Present\<driver name>, written by whoever prepares the run.
+ */
+#ifndef CFG_H
+#define CFG_H
+
+enum cfg_kind { CFG_STRING, CFG_INT };
+
+/* One member of the entry record and the registry value it is kept in. */
+struct cfg_field {
+	const char *value_name;
+	enum cfg_kind kind;
+	int offset;
+	int size;             /* bytes of a string member, terminator included */
+};
+
+/* A value written into each section the library adds, besides the record's members. */
+struct cfg_default {
+	const char *value_name;
+	const char *value;
+};
+
+struct cfg_values;
+
+struct cfg_library {
+	const char *driver_name;          /* get_driver_name; the "Driver" value of each section */
+	const char *description;          /* get_interface_description */
+	const char *visa_type;            /* get_visa_interface_type */
+	const struct cfg_field *fields;   /* ends with a null value_name */
+	int key_field;                    /* index of the member that names the section */
+	const struct cfg_default *defaults; /* ends with a null value_name; may be null */
+	/* validate_interface_status for a section's values; null means always 1 (valid). */
+	int (*validate)(const char *section, struct cfg_values *values);
+	/* Called with the record after add or update has written it; may be null. */
+	void (*written)(void *entry, struct cfg_values *values);
+};
+
+extern const struct cfg_library cfg_library;
+
+/* Values of one registry key, as read from its values.xml. */
+const char *cfg_get(struct cfg_values *values, const char *name);
+void cfg_set(struct cfg_values *values, const char *name, const char *text);
+
+#endif

@@ -1,0 +1,216 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using Agilent.TMFramework.Connectivity;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// Interfaces found, shown, changed, added, deleted and validated through the agents of the LAN
+	/// (012) and VXI-over-GPIB (013) parts and the configuration library stand-ins, in the main
+	/// window as the program builds it.
+	/// </summary>
+	public class InterfaceTests : IDisposable
+	{
+		readonly MainWindow m_window;
+		readonly IocExplorer m_explorer;
+
+		public InterfaceTests()
+		{
+			Support.LoadConfiguration("Interfaces.ini");
+			m_window = new MainWindow(new ApplicationServices());
+			m_explorer = m_window.ExplorerView.IocExplorer;
+			m_explorer.DiscoverAll(null, null, null);
+			m_window.Show();
+		}
+
+		public void Dispose()
+		{
+			m_explorer.Shutdown();
+			m_window.Dispose();
+		}
+
+		string[] Tree()
+		{
+			ArrayList names = new ArrayList();
+			foreach (TreeNode node in m_explorer.SelectedIxTreeNode.TreeView.Nodes[0].Nodes)
+				names.Add(node.Text);
+			return (string[])names.ToArray(typeof(string));
+		}
+
+		IocInterface Select(string name)
+		{
+			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
+			foreach (IxTreeNode node in tree.Nodes[0].Nodes)
+				if (node.Text == name)
+					tree.SelectedNode = node;
+			return (IocInterface)m_explorer.SelectedIocElement;
+		}
+
+		[Fact]
+		public void ExplorerListsTheConfiguredInterfaces()
+		{
+			Assert.Equal(new[] { "GPIB-VXI0", "GPIB-VXI1", "TCPIP0", "TCPIP1" }, Tree());
+		}
+
+		[Fact]
+		public void SelectingAnInterfaceShowsItsValues()
+		{
+			Select("TCPIP0");
+			IocInterfacePropertiesView view = (IocInterfacePropertiesView)m_window.ExplorerView.ActivePropertiesView;
+			Assert.Equal("lan", Support.Field<TextBox>(view, "m_siclNameTextBox").Text);
+			Assert.Equal("30", Support.Field<TextBox>(view, "m_logicalUnitTextBox").Text);
+			Assert.Equal("TCPIP", Support.Field<TextBox>(view, "m_visaTypeTextBox").Text);
+		}
+
+		[Fact]
+		public void ChangeWritesThroughTheAgentOnOkOnly()
+		{
+			Select("TCPIP1");
+			Support.OnDialog<IocInterfacePropertiesDialog>(dialog =>
+			{
+				Support.Field<ComboBox>(dialog, "m_logicalUnitComboBox").SelectedItem = "33";
+				Support.Field<Button>(dialog, "buttonCancel").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Assert.Equal("31", Support.IoValue("CurrentVersion\\lan1", "Lu"));
+
+			Support.OnDialog<IocInterfacePropertiesDialog>(dialog =>
+			{
+				Support.Field<ComboBox>(dialog, "m_logicalUnitComboBox").SelectedItem = "33";
+				Support.Field<TextBox>(dialog, "m_siclNameTextBox").Text = "lanb";
+				Support.Field<Button>(dialog, "buttonOK").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Assert.Equal("33", Support.IoValue("CurrentVersion\\lan1", "Lu"));
+			IocInterface reread = (IocInterface)m_explorer.SelectedIocElement;
+			Assert.Equal("lanb", reread.SiclInterfaceId);
+			Assert.Equal("33", Support.Field<TextBox>(m_window.ExplorerView.ActivePropertiesView, "m_logicalUnitTextBox").Text);
+		}
+
+		[Fact]
+		public void AddDialogListsThePresentInterfacesAndAddsTheChosenOne()
+		{
+			ArrayList listed = new ArrayList();
+			Support.OnDialog<AddInterfaceDialog>(dialog =>
+			{
+				TreeView tree = Support.Field<TreeView>(dialog, "m_treeView");
+				foreach (TreeNode agent in tree.Nodes)
+					foreach (TreeNode instance in agent.Nodes)
+						listed.Add(agent.Text + "/" + instance.Text.Trim());
+				tree.SelectedNode = tree.Nodes[0].Nodes[0];
+				Support.Field<Button>(dialog, "m_addButton").PerformClick();
+			});
+			m_explorer.ShowAddInterfaceDialog();
+			Assert.Equal(new[] { "LAN (TCP/IP) interface/LAN interface", "VXI mainframe over GPIB/VXI mainframe" }, listed.ToArray());
+			Assert.Equal("agtlan", Support.IoValue("CurrentVersion\\lan2", "Driver"));
+			Assert.Equal("TCPIP2", m_explorer.SelectedIxTreeNode.Text);
+			Assert.Contains("TCPIP2", Tree());
+		}
+
+		[Fact]
+		public void DeleteRemovesTheInterfaceFromTreeAndConfiguration()
+		{
+			m_explorer.DeleteInterface(Select("GPIB-VXI0"));
+			Assert.Null(Support.IoValue("CurrentVersion\\GPIB-VXI0", "Driver"));
+			Assert.Equal(new[] { "GPIB-VXI1", "TCPIP0", "TCPIP1" }, Tree());
+		}
+
+		[Fact]
+		public void ABadSectionShowsTheAgentsMessageAndIsRecordedNotValid()
+		{
+			IocInterface intf = Select("GPIB-VXI1");
+			Assert.Equal(IocElementDisplayState.Failed, intf.DisplayState);
+			Assert.Contains("CmdModPrimAddr", Support.Field<Label>(m_window.ExplorerView.ActivePropertiesView, "m_statusLabel").Text);
+			Assert.Equal("0", Support.IoValue("ConfigStatus\\GPIB-VXI1", "Valid"));
+			Assert.Equal("1", Support.IoValue("ConfigStatus\\GPIB-VXI0", "Valid"));
+		}
+
+		[Fact]
+		public void FauxDiscoveryShowsEachAgentsDebugInterfaceWithoutTheLibraries()
+		{
+			Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(IocUtility.ConfigStatusKeyName, false);
+			m_explorer.DebugDiscoveryEnabled = true;
+			m_explorer.IoLibDiscoveryEnabled = false;
+			m_explorer.DiscoverAll(null, null, null);
+			Assert.Equal(new[] { "IocInterfaceTcpip", "IocInterfaceVxiGpib" }, Tree());
+			Assert.Null(Support.IoValue("ConfigStatus\\lan", "Valid"));
+		}
+	}
+
+	/// <summary>The agents' own rules, with the stand-in libraries.</summary>
+	public class AgentRuleTests
+	{
+		public AgentRuleTests()
+		{
+			Support.LoadConfiguration("Interfaces.ini");
+		}
+
+		[Fact]
+		public void LanEntryRoundTripsThroughTheLibrary()
+		{
+			IocInterfaceTcpip lan = new IocInterfaceTcpip();
+			lan.SiclInterfaceId = "lan7";
+			lan.VisaInterfaceId = "TCPIP7";
+			lan.LogicalUnit = "37";
+			lan.LogErrors = true;
+			lan.ClientDeltaSeconds = 11;
+			lan.LanInfinitySeconds = 99;
+			lan.Slot = 2;
+			lan.BusAddress = 3;
+			lan.Sigio = 4;
+			lan.ConnectTimeoutMs = 1234;
+			lan.TcpPortmapRequest = true;
+			Assert.Equal(1, IocAgentTcpip.AddInterfaceEntry(lan));
+			IocInterface read;
+			Assert.Equal(1, IocAgentTcpip.ReadInterfaceEntry("lan7", out read));
+			IocInterfaceTcpip back = (IocInterfaceTcpip)read;
+			Assert.Equal(new object[] { "lan7", "TCPIP7", VisaInterfaceType.Tcpip, "37", true, 11, 99, 2, 3, 4, 1234, true, "agtlan", true },
+				new object[] { back.SiclInterfaceId, back.VisaInterfaceId, back.VisaInterfaceType, back.LogicalUnit, back.LogErrors,
+					back.ClientDeltaSeconds, back.LanInfinitySeconds, back.Slot, back.BusAddress, back.Sigio, back.ConnectTimeoutMs,
+					back.TcpPortmapRequest, back.DriverName, back.Valid });
+		}
+
+		[Fact]
+		public void VxiGpibEntryRoundTripsThroughTheLibrary()
+		{
+			IocInterface entry;
+			IocAgentVxiGpib.ReadInterfaceEntry("GPIB-VXI0", out entry);
+			IocInterfaceVxiGpib vxi = (IocInterfaceVxiGpib)entry;
+			Assert.Equal(new object[] { "GPIB-VXI0", "GPIB0", "9", "cfggpv" }, new object[] { vxi.VisaInterfaceId, vxi.CmdModInterface, vxi.CmdModPrimaryAddress, vxi.DriverName });
+			vxi.CmdModPrimaryAddress = "12";
+			Assert.Equal(1, IocAgentVxiGpib.UpdateInterfaceEntry("GPIB-VXI0", ref entry));
+			Assert.Equal("12", Support.IoValue("CurrentVersion\\GPIB-VXI0", "CmdModPrimAddr"));
+			IocAgentVxiGpib.ReadInterfaceEntry("nothing", out entry);
+			Assert.False(((IocInterfaceVxiGpib)entry).Valid);
+		}
+
+		[Fact]
+		public void ValidationChecksAndCreatesTheSectionsValues()
+		{
+			string[] messages;
+			Assert.True(IocAgentTcpip.ValidateIntfSection("lan1", out messages));
+			Assert.Equal("5000", Support.IoValue("CurrentVersion\\lan1", "ConnectTimeoutMs"));
+			Assert.Equal("0", Support.IoValue("CurrentVersion\\lan1", "enable_export"));
+			Assert.False(IocAgentTcpip.ValidateIntfSection("missing", out messages));
+			Assert.Contains("missing", messages[0]);
+			Microsoft.Win32.Registry.LocalMachine.CreateSubKey("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\lan").SetValue("VisaIntfType", "USB");
+			Assert.False(IocAgentTcpip.ValidateIntfSection("lan", out messages));
+			Assert.Contains("\"USB\"", messages[0]);
+			Assert.False(IocAgentVxiGpib.ValidateIntfSection("GPIB-VXI1", out messages));
+			Assert.Single(messages);
+		}
+
+		[Fact]
+		public void UpdateAndAddTakeOnlyTheAgentsOwnInterfaceType()
+		{
+			IocInterface other = new IocInterfaceVxiGpib();
+			other.VisaInterfaceId = "GPIB-VXI5";
+			Assert.Equal(0, IocAgentTcpip.AddInterfaceEntry(other));
+			Assert.Equal(0, IocAgentTcpip.UpdateInterfaceEntry("lan", ref other));
+			Assert.Equal(1, IocAgentVxiGpib.AddInterfaceEntry(other));
+			Assert.Equal("30", Support.IoValue("CurrentVersion\\lan", "Lu"));
+		}
+	}
+}
