@@ -91,6 +91,26 @@ namespace Agilent.TMFramework.Connectivity
 			Controls.AddRange(new Control[] { m_titleLabel, m_descriptionLabel, m_statusIcon, m_statusLabel, m_changeButton });
 		}
 
+		/// <summary>
+		/// Adds a caption and a read-only value box as one row at top, for a view that lays out its
+		/// values in code; returns the box.
+		/// </summary>
+		protected TextBox AddRow(string caption, int top)
+		{
+			Label label = new Label();
+			label.Text = caption;
+			label.SetBounds(8, top + 3, 136, 16);
+			TextBox box = new TextBox();
+			box.ReadOnly = true;
+			box.BorderStyle = BorderStyle.None;
+			box.BackColor = BackColor;
+			box.SetBounds(148, top + 3, 244, 16);
+			box.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+			Controls.Add(label);
+			Controls.Add(box);
+			return box;
+		}
+
 		public event IocElementPropertiesViewEventHandler SendPropertiesViewEvent;
 
 		public void OnPropertiesViewEvent(IocElementPropertiesViewEventArgs e)

@@ -34,22 +34,6 @@ namespace Agilent.TMFramework.Connectivity
 			Controls.Add(m_autoDiscoverControl);
 		}
 
-		private TextBox AddRow(string caption, int top)
-		{
-			Label label = new Label();
-			label.Text = caption;
-			label.SetBounds(8, top + 3, 136, 16);
-			TextBox box = new TextBox();
-			box.ReadOnly = true;
-			box.BorderStyle = BorderStyle.None;
-			box.BackColor = BackColor;
-			box.SetBounds(148, top + 3, 244, 16);
-			box.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-			Controls.Add(label);
-			Controls.Add(box);
-			return box;
-		}
-
 		public override void UpdatePropertiesView()
 		{
 			base.UpdatePropertiesView();

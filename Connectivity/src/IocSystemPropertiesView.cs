@@ -51,22 +51,6 @@ namespace Agilent.TMFramework.Connectivity
 			m_operatingSystemTextBox = AddRow("Operating system:", 104);
 		}
 
-		private TextBox AddRow(string caption, int top)
-		{
-			Label label = new Label();
-			label.Text = caption;
-			label.SetBounds(8, top + 3, 120, 16);
-			TextBox box = new TextBox();
-			box.ReadOnly = true;
-			box.BorderStyle = BorderStyle.None;
-			box.BackColor = BackColor;
-			box.SetBounds(132, top + 3, 260, 16);
-			box.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-			Controls.Add(label);
-			Controls.Add(box);
-			return box;
-		}
-
 		public override void UpdatePropertiesView()
 		{
 			base.UpdatePropertiesView();
