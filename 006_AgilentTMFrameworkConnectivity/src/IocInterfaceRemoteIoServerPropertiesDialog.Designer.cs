@@ -395,7 +395,7 @@ namespace Agilent.TMFramework.Connectivity
         private void IocInterfaceRemoteIoServerPropertiesDialog_Load(object sender, System.EventArgs e)
         {
             String title = Agilent.TMFramework.Connectivity.ResMgr.GetString("ViewTitle");
-            this.DialogTitle = title;
+            this.DialogTitle = String.Format(title, m_IocInterfaceRemoteIoServer.DisplayName);
             this.DialogAction = Agilent.TMFramework.Connectivity.ResMgr.GetString("DialogSynopsis");
         }
 

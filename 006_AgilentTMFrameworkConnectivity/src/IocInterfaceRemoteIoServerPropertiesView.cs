@@ -80,8 +80,6 @@ namespace Agilent.TMFramework.Connectivity
  
             // Set the "View Settings" description of this view
             string viewDescription = ResMgr.GetString("InterfaceDescriptionText");
-            // The constructor reads the description from the InterfaceDescriptionText key, while
-            // UpdatePropertiesView reads the ViewDescription key.
             this.ViewDescription = viewDescription;
 
             // Make the description visible
@@ -121,13 +119,11 @@ namespace Agilent.TMFramework.Connectivity
 
 		    // Set the title of this view
 		    String title;
-		    // The resource string is used as is here, without the DisplayName substitution the
-		    // constructor applies.
-		    title = ResMgr.GetString("ViewTitle");
+		    title = String.Format(ResMgr.GetString("ViewTitle"), m_IocInterfaceRemoteIoServer.DisplayName);
 		    this.ViewTitle = title;
 		
 		    // Set the "View Settings" description of this view
-		    string viewDescription = ResMgr.GetString("ViewDescription");
+		    string viewDescription = ResMgr.GetString("InterfaceDescriptionText");
             this.ViewDescription = viewDescription;
 
             // Copies the model's discovery flag over the designer default of true set in

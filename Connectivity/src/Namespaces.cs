@@ -5,3 +5,9 @@
  */
 namespace Agilent.TMFramework.Connectivity.Info { }
 namespace Agilent.TMFramework.IoConfiguration { }
+namespace Agilent.TMFramework.ApplicationServices { }
+namespace Agilent.TMFramework.ApplicationUtilities { }
+namespace Agilent.TMFramework.IoUtilities { }
+namespace Agilent.TMFramework.Common { }
+namespace Agilent.TMFramework.InstrumentIO.RemoteIo.Client { }
+namespace Agilent.TMFramework.Connectivity.UserInterface { }
