@@ -1,8 +1,9 @@
 /*
  * Starts the connectivity program: builds the application services, shows the splash screen while
  * the explorer discovers the computer's interfaces, then opens the main window with the explorer
- * and the task guide. The window routes the views' application events, and when it closes the
- * explorer shuts down and the user settings are saved.
+ * and the task guide. The window routes the views' application events (a restart of the computer
+ * goes to the restart stand-in), and when it closes the explorer shuts down and the user settings
+ * are saved.
  */
 using System;
 using System.Drawing;
@@ -75,6 +76,9 @@ namespace Agilent.TMFramework.Connectivity
 			{
 				case ApplicationEventType.SelectionChanged:
 					((TaskGuideController)m_taskGuideView.ViewController).UpdateExplorerContext((IxTreeNode)e.EventPayload);
+					break;
+				case ApplicationEventType.OperatingSystemRestartRequired:
+					RestartNotice.Announce();
 					break;
 			}
 		}

@@ -99,7 +99,9 @@ namespace Tests
 				foreach (TreeNode agent in tree.Nodes)
 					foreach (TreeNode instance in agent.Nodes)
 						listed.Add(agent.Text + "/" + instance.Text.Trim());
-				tree.SelectedNode = tree.Nodes[0].Nodes[0];
+				foreach (TreeNode agent in tree.Nodes)
+					if (agent.Text == "LAN (TCP/IP) interface")
+						tree.SelectedNode = agent.Nodes[0];
 				Support.Field<Button>(dialog, "m_addButton").PerformClick();
 			});
 			m_explorer.ShowAddInterfaceDialog();
@@ -134,7 +136,7 @@ namespace Tests
 			m_explorer.DebugDiscoveryEnabled = true;
 			m_explorer.IoLibDiscoveryEnabled = false;
 			m_explorer.DiscoverAll(null, null, null);
-			Assert.Equal(new[] { "IocInterfaceTcpip", "IocInterfaceVxiGpib" }, Tree());
+			Assert.Equal(new[] { "IocInterfaceGpibIsa", "IocInterfaceTcpip", "IocInterfaceVxiGpib" }, Tree());
 			Assert.Null(Support.IoValue("ConfigStatus\\lan", "Valid"));
 		}
 	}

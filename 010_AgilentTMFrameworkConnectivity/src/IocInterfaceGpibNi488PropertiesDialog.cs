@@ -55,6 +55,16 @@ namespace Agilent.TMFramework.Connectivity
 		}
 
 		/// <summary>
+		/// Construction for the interface the dialog changes
+		/// </summary>
+		public IocInterfaceGpibNi488PropertiesDialog(IocElement element, IocModel model, ApplicationServices services)
+			: base(element, model, services)
+		{
+			InitializeComponent();
+			m_IocInterfaceGpibNi488 = (IocInterfaceGpibNi488)element;
+		}
+
+		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
 		protected override void Dispose( bool disposing )

@@ -1,7 +1,7 @@
 /*
  * The base of the program's views: a user control built with the application services, which
  * keeps their help and settings at hand, has a title, sends view events to its controller, and
- * passes context menu events on to that controller.
+ * passes context menu events on to that controller. F1 within the view asks the view for help.
  */
 using System.Windows.Forms;
 
@@ -55,6 +55,23 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			if (SendViewEvent != null)
 				SendViewEvent(this, e);
+		}
+
+		/// <summary>
+		/// F1 anywhere in the view asks the view for help, and the views around it when it does not
+		/// answer, as Windows passes a help request on to the parents; Mono asks the focused control
+		/// alone.
+		/// </summary>
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			if (keyData == Keys.F1)
+			{
+				HelpEventArgs e = new HelpEventArgs(MousePosition);
+				OnHelpRequested(e);
+				if (e.Handled)
+					return true;
+			}
+			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
 		/// <summary>

@@ -2,7 +2,8 @@
  * The registry key of the instrument I/O configuration, HKEY_LOCAL_MACHINE\SOFTWARE\Agilent\IO
  * Libraries\CurrentVersion (the key whose BaseDir names the I/O libraries' folder), and its
  * subkeys, one per configured interface. Values are kept as text; an integer read converts the
- * text. Each instance holds its key open until it is disposed.
+ * text. A value is read by its name in any case, as the registry of Windows finds it (Mono's
+ * registry tells case apart). Each instance holds its key open until it is disposed.
  */
 using System;
 using Microsoft.Win32;
@@ -51,7 +52,7 @@ namespace Agilent.TMFramework.Connectivity
 		/// </summary>
 		public int GetValue(string name, int defaultValue)
 		{
-			object value = m_key.GetValue(name);
+			object value = Value(name);
 			try
 			{
 				return value == null ? defaultValue : Convert.ToInt32(value);
@@ -64,8 +65,18 @@ namespace Agilent.TMFramework.Connectivity
 
 		public string GetValue(string name, string defaultValue)
 		{
-			object value = m_key.GetValue(name);
+			object value = Value(name);
 			return value == null ? defaultValue : value.ToString();
+		}
+
+		private object Value(string name)
+		{
+			object value = m_key.GetValue(name);
+			if (value == null)
+				foreach (string other in m_key.GetValueNames())
+					if (string.Compare(other, name, true) == 0)
+						return m_key.GetValue(other);
+			return value;
 		}
 
 		public void SetValue(string name, string value)

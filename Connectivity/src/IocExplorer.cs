@@ -8,6 +8,7 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
+using Agilent.TMFramework.Connectivity.Model.DerivedElements;
 
 namespace Agilent.TMFramework.Connectivity
 {
@@ -238,6 +239,8 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			if (e.EventType == IocElementPropertiesViewEventType.ChangeRequested)
 				ChangeProperties(SelectedIocElement);
+			else if (e.EventType == IocElementPropertiesViewEventType.Agilent488Requested || e.EventType == IocElementPropertiesViewEventType.AdvancedSettings)
+				Change488Properties(SelectedIocElement as IocInterfaceGpib);
 		}
 
 		#region Changing the configuration
@@ -282,6 +285,33 @@ namespace Agilent.TMFramework.Connectivity
 				if (dialog.ShowDialog(this) != DialogResult.OK)
 					return;
 			}
+			SaveAndShow(intf, dependents);
+		}
+
+		/// <summary>
+		/// Opens the 488 properties dialog of intf; OK saves the change and shows the interface
+		/// read anew.
+		/// </summary>
+		private void Change488Properties(IocInterfaceGpib intf)
+		{
+			if (intf == null)
+				return;
+			using (Agt488PropertiesDialog dialog = new Agt488PropertiesDialog(intf, m_services.HelpWrapper))
+			{
+				dialog.UpdatePropertiesDialog();
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+					return;
+				dialog.UpdateAgt488Properties();
+			}
+			SaveAndShow(intf, new ArrayList());
+		}
+
+		/// <summary>
+		/// Saves the changed intf and then its dependents, shows intf, and asks for a restart when
+		/// the change needs one.
+		/// </summary>
+		private void SaveAndShow(IocInterface intf, ArrayList dependents)
+		{
 			Save(intf);
 			foreach (IocInterface dependent in dependents)
 			{

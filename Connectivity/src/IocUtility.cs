@@ -78,6 +78,66 @@ namespace Agilent.TMFramework.Connectivity
 				key.SetValue(valueName, defaultValue);
 		}
 
+		/// <summary>
+		/// Whether no configured interface holds irq as its IRQ.
+		/// </summary>
+		public static bool IrqAvailable(int irq)
+		{
+			using (IoRegistry root = new IoRegistry())
+				foreach (string name in root.GetSubkeyNames())
+					using (IoRegistry section = root.OpenSubkey(name))
+						if (section != null && section.GetValue("IRQ", -1) == irq)
+							return false;
+			return true;
+		}
+
+		/// <summary>
+		/// Whether a 488 board that no agent reads (one of another 488 library) has boardNumber.
+		/// </summary>
+		public static bool DoesNonAgilent488BoardExist(int boardNumber)
+		{
+			using (IoRegistry root = new IoRegistry())
+				foreach (string name in root.GetSubkeyNames())
+					using (IoRegistry section = root.OpenSubkey(name))
+						if (section != null && section.GetValue(IocInterfaceGpib.BoardNumberValueName, -1) == boardNumber &&
+							!IsAgentDriver(section.GetValue("Driver", string.Empty)))
+							return true;
+			return false;
+		}
+
+		private static bool IsAgentDriver(string driver)
+		{
+			foreach (IocAgent agent in IocAgent.Agents)
+				if (string.Compare(agent.DriverName, driver, true) == 0)
+					return true;
+			return false;
+		}
+
+		/// <summary>
+		/// Whether 488 programs reach this program's GPIB interfaces (488Enabled, 1 when missing).
+		/// </summary>
+		public static bool Agilent488EnableState
+		{
+			get
+			{
+				using (IoRegistry root = new IoRegistry())
+					return root.GetValue("488Enabled", 1) != 0;
+			}
+		}
+
+		/// <summary>
+		/// Whether the user turned off the board number warnings (488WarningDisabled, 0 when
+		/// missing).
+		/// </summary>
+		public static bool Agilent488WarningDisabledState
+		{
+			get
+			{
+				using (IoRegistry root = new IoRegistry())
+					return root.GetValue("488WarningDisabled", 0) != 0;
+			}
+		}
+
 		public static void AddConfigStatusEntry(string intfSectionName, string driverName, bool valid)
 		{
 			using (RegistryKey entry = Registry.LocalMachine.CreateSubKey(ConfigStatusKeyName + "\\" + intfSectionName))

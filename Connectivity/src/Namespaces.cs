@@ -5,3 +5,8 @@
  */
 namespace Agilent.TMFramework.Connectivity.Info { }
 namespace Agilent.TMFramework.IoConfiguration { }
+namespace Agilent.TMFramework.Connectivity.ApplicationUtilities { }
+namespace Agilent.TMFramework.Connectivity.IoConfiguration { }
+namespace Agilent.TMFramework.InstrumentIO { }
+namespace Agilent.TMFramework.ApplicationFramework { }
+namespace Agilent.TMFramework.ApplicationUtilities { }

@@ -214,6 +214,8 @@ static void entry_to_values(const void *entry, struct cfg_values *values)
 		const char *member = (const char *)entry + field->offset;
 		if (field->kind == CFG_STRING)
 			snprintf(text, sizeof text, "%.*s", field->size - 1, member);
+		else if (field->kind == CFG_HEX)
+			snprintf(text, sizeof text, "0x%X", *(const unsigned *)member);
 		else
 			snprintf(text, sizeof text, "%d", *(const int *)member);
 		cfg_set(values, field->value_name, text);
@@ -229,7 +231,9 @@ static void values_to_entry(struct cfg_values *values, void *entry)
 			memset(member, 0, field->size);
 			if (text)
 				strncpy(member, text, field->size - 1);
-		} else
+		} else if (field->kind == CFG_HEX)
+			*(int *)member = text ? (int)strtoul(text, NULL, 16) : 0;
+		else
 			*(int *)member = text ? atoi(text) : 0;
 	}
 }
@@ -277,6 +281,52 @@ static struct cfg_values *unconfigured(int index)
 		if (!section_exists(key_of(&present[i])) && index-- == 0)
 			return &present[i];
 	return NULL;
+}
+
+struct cfg_values *cfg_present(const char *key)
+{
+	if (present_count < 0)
+		load_present();
+	for (int i = 0; i < present_count; i++)
+		if (strcasecmp(key_of(&present[i]), key) == 0)
+			return &present[i];
+	return NULL;
+}
+
+struct cfg_values *cfg_read_section(const char *section)
+{
+	char folder[1024];
+	struct cfg_values *values = malloc(sizeof *values);
+	if (load_section(section, values, folder, sizeof folder))
+		return values;
+	free(values);
+	return NULL;
+}
+
+void cfg_free_section(struct cfg_values *values)
+{
+	free_values(values);
+	free(values);
+}
+
+int cfg_count_sections(const char *name, const char *text)
+{
+	char folder[1024], section[1300];
+	struct cfg_values values;
+	int count = 0;
+	key_path(folder, sizeof folder, root_key, NULL);
+	DIR *dir = opendir(folder);
+	if (!dir)
+		return 0;
+	for (struct dirent *d; (d = readdir(dir)); )
+		if (d->d_name[0] != '.' && load_section(d->d_name, &values, section, sizeof section)) {
+			const char *value = cfg_get(&values, name);
+			if (value && strcasecmp(value, text) == 0)
+				count++;
+			free_values(&values);
+		}
+	closedir(dir);
+	return count;
 }
 
 EXPORT int initialize_dll(void)

@@ -11,7 +11,8 @@
 #ifndef CFG_H
 #define CFG_H
 
-enum cfg_kind { CFG_STRING, CFG_INT };
+/* CFG_HEX: an int kept as hexadecimal text ("0x1F"). */
+enum cfg_kind { CFG_STRING, CFG_INT, CFG_HEX };
 
 /* One member of the entry record and the registry value it is kept in. */
 struct cfg_field {
@@ -47,5 +48,14 @@ extern const struct cfg_library cfg_library;
 /* Values of one registry key, as read from its values.xml. */
 const char *cfg_get(struct cfg_values *values, const char *name);
 void cfg_set(struct cfg_values *values, const char *name, const char *text);
+
+/* For the hooks of a table: */
+/* The values of the present interface whose key member is key, or null. */
+struct cfg_values *cfg_present(const char *key);
+/* The values of this driver's section as stored, or null; freed by cfg_free_section. */
+struct cfg_values *cfg_read_section(const char *section);
+void cfg_free_section(struct cfg_values *values);
+/* The number of this driver's sections whose value name holds text. */
+int cfg_count_sections(const char *name, const char *text);
 
 #endif

@@ -1,0 +1,97 @@
+/*
+ * The small controls the GPIB views and dialogs share: whether the interface is the system
+ * controller and its 488 board number, as a view shows them, and the entry of a SICL name with the
+ * names still free offered in a list.
+ */
+using System.Windows.Forms;
+
+namespace Agilent.TMFramework.Connectivity
+{
+	/// <summary>
+	/// Shows whether the interface is the system controller of its bus, as a check box that the
+	/// user reads but does not change here.
+	/// </summary>
+	public class SystemControllerControl : UserControl
+	{
+		private CheckBox m_checkBox;
+
+		public SystemControllerControl()
+		{
+			m_checkBox = new CheckBox();
+			m_checkBox.AutoCheck = false;
+			m_checkBox.Dock = DockStyle.Fill;
+			m_checkBox.Text = "System controller";
+			Controls.Add(m_checkBox);
+			Height = 20;
+		}
+
+		public bool SystemController
+		{
+			get { return m_checkBox.Checked; }
+			set { m_checkBox.Checked = value; }
+		}
+	}
+
+	/// <summary>
+	/// Shows the 488 board number of the interface, as a caption and the number.
+	/// </summary>
+	public class BoardNumberControl : UserControl
+	{
+		private Label m_label;
+		private Label m_numberLabel;
+
+		public BoardNumberControl()
+		{
+			m_label = new Label();
+			m_label.Text = "488 board number:";
+			m_label.SetBounds(0, 3, 136, 16);
+			m_numberLabel = new Label();
+			m_numberLabel.SetBounds(140, 3, 60, 16);
+			Controls.Add(m_label);
+			Controls.Add(m_numberLabel);
+			Height = 22;
+		}
+
+		public string BoardNumber
+		{
+			get { return m_numberLabel.Text; }
+			set { m_numberLabel.Text = value; }
+		}
+	}
+
+	/// <summary>
+	/// The entry of a SICL name: the user types one or picks one of the names still free.
+	/// </summary>
+	public class SiclAddressInputControl : UserControl
+	{
+		private ComboBox m_comboBox;
+
+		public SiclAddressInputControl()
+		{
+			m_comboBox = new ComboBox();
+			m_comboBox.DropDownStyle = ComboBoxStyle.DropDown;
+			m_comboBox.Dock = DockStyle.Fill;
+			Controls.Add(m_comboBox);
+			Height = 21;
+		}
+
+		/// <summary>
+		/// Offers the names of list, with current entered.
+		/// </summary>
+		public void Setup(ComboBox list, string current, IocModel model)
+		{
+			m_comboBox.Items.Clear();
+			foreach (object name in list.Items)
+				m_comboBox.Items.Add(name);
+			m_comboBox.Text = current;
+		}
+
+		/// <summary>
+		/// The name entered, without surrounding blanks.
+		/// </summary>
+		public string SiclAddress
+		{
+			get { return m_comboBox.Text.Trim(); }
+		}
+	}
+}

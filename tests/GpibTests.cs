@@ -1,0 +1,334 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Windows.Forms;
+using Agilent.TMFramework.Connectivity;
+using Agilent.TMFramework.Connectivity.Model.DerivedElements;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// The GPIB interfaces in the main window as the program builds it: ISA cards through their
+	/// agent (004) and the configuration library stand-in, the NI-488 interface (010) through its
+	/// registry section.
+	/// </summary>
+	public class GpibTests : IDisposable
+	{
+		const string Conflict = "A board of another 488 library has this board number too.";
+		readonly MainWindow m_window;
+		readonly IocExplorer m_explorer;
+
+		public GpibTests()
+		{
+			Support.LoadConfiguration("Gpib.ini");
+			IocElementPropertiesView.DetailedViewPersistentState = false;
+			m_window = new MainWindow(new ApplicationServices());
+			m_explorer = m_window.ExplorerView.IocExplorer;
+			m_explorer.DiscoverAll(null, null, null);
+			m_window.Show();
+		}
+
+		public void Dispose()
+		{
+			m_explorer.Shutdown();
+			m_window.Dispose();
+			foreach (Form form in new ArrayList(Application.OpenForms))
+				if (form.Text == "Restart" || form.Text.StartsWith("Help - "))
+					form.Dispose();
+		}
+
+		string[] Tree()
+		{
+			ArrayList names = new ArrayList();
+			foreach (TreeNode node in m_explorer.SelectedIxTreeNode.TreeView.Nodes[0].Nodes)
+				names.Add(node.Text);
+			return (string[])names.ToArray(typeof(string));
+		}
+
+		IocInterface Select(string name)
+		{
+			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
+			foreach (IxTreeNode node in tree.Nodes[0].Nodes)
+				if (node.Text == name)
+					tree.SelectedNode = node;
+			return (IocInterface)m_explorer.SelectedIocElement;
+		}
+
+		T View<T>(string field)
+		{
+			return Support.Field<T>(m_window.ExplorerView.ActivePropertiesView, field);
+		}
+
+		/// <summary>
+		/// Answers the next message box with answer, from within its modal loop; the box's caption
+		/// goes into captions.
+		/// </summary>
+		static void OnMessageBox(string answer, ArrayList captions)
+		{
+			EventHandler idle = null;
+			idle = delegate
+			{
+				foreach (Form form in Application.OpenForms)
+					if (form.GetType().Name == "MessageBoxForm" && form.Visible)
+					{
+						Application.Idle -= idle;
+						captions.Add(form.Text);
+						foreach (Control control in form.Controls)
+							if (control is Button && control.Text.Replace("&", "") == answer)
+								((Button)control).PerformClick();
+						return;
+					}
+			};
+			Application.Idle += idle;
+		}
+
+		[Theory]
+		[InlineData("GPIB0", typeof(IocInterfaceGpibIsaPropertiesView), "21", "ISA GPIB interface properties")]
+		[InlineData("GPIB2", typeof(IocInterfaceGpibNi488PropertiesView), "0", "NI-488 interface properties")]
+		public void EachKindShowsItsValuesTogglesItsDetailsAndReachesItsHelp(string name, Type viewType, string busAddress, string topic)
+		{
+			Assert.Equal(new[] { "GPIB0", "GPIB1", "GPIB2" }, Tree());
+			Select(name);
+			Assert.IsType(viewType, m_window.ExplorerView.ActivePropertiesView);
+			Assert.Equal(name, View<TextBox>("m_visaNameTextBox").Text);
+			Assert.Equal(busAddress, View<TextBox>("m_busAddressTextBox").Text);
+			Assert.Equal("0", View<BoardNumberControl>("m_boardNumberControl").BoardNumber);
+			Assert.False(View<TextBox>("m_busAddressTextBox").Visible);
+			View<Button>("m_moreButton").PerformClick();
+			Assert.True(View<TextBox>("m_busAddressTextBox").Visible);
+			View<Button>("m_lessButton").PerformClick();
+			Assert.False(View<TextBox>("m_busAddressTextBox").Visible);
+			// F1 on the focused More button
+			typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(View<Button>("m_moreButton"), new object[] { new Message(), Keys.F1 });
+			Assert.Equal(topic, ConnectivityStartTests.HelpShown());
+		}
+
+		[Fact]
+		public void IsaDialogWarnsOfTheBoardNumberAndWritesThroughTheAgentOnOkOnly()
+		{
+			Select("GPIB0");
+			Assert.Equal(Conflict, View<ErrorProvider>("m_infoProvider").GetError(View<Control>("m_boardNumberControl")));
+			ArrayList warnings = new ArrayList();
+			Support.OnDialog<IocInterfaceGpibIsaPropertiesDialog>(dialog =>
+			{
+				Support.Field<ComboBox>(dialog, "m_busAddressComboBox").SelectedItem = "5";
+				Support.Field<Button>(dialog, "buttonCancel").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Assert.Equal("21", Support.IoValue("CurrentVersion\\gpib0", "BusAddr"));
+
+			Support.OnDialog<IocInterfaceGpibIsaPropertiesDialog>(dialog =>
+			{
+				ComboBox boardNumber = Support.Field<ComboBox>(dialog, "m_boardNumberComboBox");
+				ErrorProvider warning = Support.Field<ErrorProvider>(dialog, "m_warningErrorProvider");
+				warnings.Add(warning.GetError(boardNumber));
+				boardNumber.SelectedItem = "3";
+				warnings.Add(warning.GetError(boardNumber));
+				Support.Field<ComboBox>(dialog, "m_busAddressComboBox").SelectedItem = "5";
+				Support.Field<ComboBox>(dialog, "m_logicalUnitComboBox").SelectedItem = "17";
+				Support.Field<Button>(dialog, "buttonOK").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Assert.Equal(new object[] { Conflict, "" }, warnings.ToArray());
+			Assert.Equal(new object[] { "5", "17", "3" }, new object[] { Support.IoValue("CurrentVersion\\gpib0", "BusAddr"),
+				Support.IoValue("CurrentVersion\\gpib0", "Lu"), Support.IoValue("CurrentVersion\\gpib0", "488BoardNumber") });
+			Assert.Equal("5", View<TextBox>("m_busAddressTextBox").Text);
+			Assert.Equal("", View<ErrorProvider>("m_infoProvider").GetError(View<Control>("m_boardNumberControl")));
+		}
+
+		[Fact]
+		public void The488ButtonOpensThe488DialogWhoseOkSavesTheBoardNumber()
+		{
+			Select("GPIB1");
+			Support.OnDialog<Agt488PropertiesDialog>(dialog =>
+			{
+				Support.Field<ComboBox>(dialog, "m_boardNumberComboBox").SelectedItem = "6";
+				dialog.AcceptButton.PerformClick();
+			});
+			View<Button>("m_moreButton").PerformClick();
+			View<Button>("m_ag488PropertiesButton").PerformClick();
+			Assert.Equal("6", Support.IoValue("CurrentVersion\\gpib1", "488BoardNumber"));
+			Assert.Equal("6", View<BoardNumberControl>("m_boardNumberControl").BoardNumber);
+		}
+
+		[Fact]
+		public void Ni488DialogWritesIntoTheRegistrySectionOnOkOnly()
+		{
+			Select("GPIB2");
+			Support.OnDialog<IocInterfaceGpibNi488PropertiesDialog>(dialog =>
+			{
+				Support.Field<CheckBox>(dialog, "m_systemControllerCheckBox").Checked = false;
+				Support.Field<Button>(dialog, "buttonCancel").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Assert.Equal("1", Support.IoValue("CurrentVersion\\gpib2", "SysCtl"));
+
+			Support.OnDialog<IocInterfaceGpibNi488PropertiesDialog>(dialog =>
+			{
+				Assert.Equal("GPIB2", Support.Field<ComboBox>(dialog, "m_visaNameComboBox").SelectedItem);
+				Support.Field<CheckBox>(dialog, "m_systemControllerCheckBox").Checked = false;
+				Support.Field<ComboBox>(dialog, "m_busAddressComboBox").SelectedItem = "4";
+				Support.Field<Button>(dialog, "buttonOK").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Assert.Equal(new object[] { "0", "4", "ni488" }, new object[] { Support.IoValue("CurrentVersion\\gpib2", "SysCtl"),
+				Support.IoValue("CurrentVersion\\gpib2", "BusAddr"), Support.IoValue("CurrentVersion\\gpib2", "Driver") });
+			Assert.IsType<IocInterfaceGpibNi488>(m_explorer.SelectedIocElement);
+			Assert.Equal("4", View<TextBox>("m_busAddressTextBox").Text);
+		}
+
+		[Fact]
+		public void AddingThePresentCardAsksForARestartWhoseYesReachesTheRestartStandIn()
+		{
+			ArrayList captions = new ArrayList();
+			Support.OnDialog<AddInterfaceDialog>(dialog =>
+			{
+				TreeView tree = Support.Field<TreeView>(dialog, "m_treeView");
+				foreach (TreeNode agent in tree.Nodes)
+					if (agent.Text == "GPIB card (ISA)")
+						tree.SelectedNode = agent.Nodes[0];
+				Support.Field<Button>(dialog, "m_addButton").PerformClick();
+			});
+			OnMessageBox("Yes", captions);
+			m_explorer.ShowAddInterfaceDialog();
+			Assert.Equal(new object[] { "Restart required" }, captions.ToArray());
+			Assert.Equal("GPIB3", m_explorer.SelectedIxTreeNode.Text);
+			Assert.Equal(new object[] { "ag341i", "00101", "2" }, new object[] { Support.IoValue("CurrentVersion\\gpib3", "Driver"),
+				Support.IoValue("CurrentVersion\\gpib3", "Switches"), Support.IoValue("CurrentVersion\\gpib3", "488BoardNumber") });
+			bool announced = false;
+			foreach (Form form in Application.OpenForms)
+				announced |= form.Text == "Restart" && form.Visible;
+			Assert.True(announced);
+		}
+
+		[Fact]
+		public void IsaSectionsWithABadBusAddressOrBadSwitchesShowTheAgentsMessage()
+		{
+			Support.SetMachineValue("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\gpib0", "BusAddr", "31");
+			m_explorer.DiscoverAll(null, null, null);
+			Assert.Equal(IocElementDisplayState.Failed, Select("GPIB0").DisplayState);
+			Assert.Equal("The bus address 31 is outside 0 to 30.", View<Label>("m_statusLabel").Text);
+			Select("GPIB1");
+			Assert.Equal("The switch settings \"0x250\" are not valid.", View<Label>("m_statusLabel").Text);
+			Assert.Equal("0", Support.IoValue("ConfigStatus\\gpib1", "Valid"));
+		}
+
+		[Fact]
+		public void DeletingAnIsaCardRemovesItsSection()
+		{
+			m_explorer.DeleteInterface(Select("GPIB1"));
+			Assert.Null(Support.IoValue("CurrentVersion\\gpib1", "Driver"));
+			Assert.Equal(new[] { "GPIB0", "GPIB2" }, Tree());
+		}
+	}
+
+	/// <summary>
+	/// The rules the GPIB jobs rest on: the ISA record and the library, the checks of an ISA
+	/// section, and the board number warning.
+	/// </summary>
+	public class GpibRuleTests
+	{
+		const string Gpib0 = "SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\gpib0";
+
+		public GpibRuleTests()
+		{
+			Support.LoadConfiguration("Gpib.ini");
+		}
+
+		[Fact]
+		public void IsaRecordRoundTripsThroughTheLibraryWhichAsksForARestartOnNewResources()
+		{
+			IocInterfaceGpibIsa card = new IocInterfaceGpibIsa();
+			card.SiclInterfaceId = "gpib7";
+			card.VisaInterfaceId = "GPIB7";
+			card.LogicalUnit = "17";
+			card.BaseAddress = "0x390";
+			card.Irq = 12;
+			card.BusAddress = 3;
+			card.SystemController = false;
+			card.PnpVendorId = 0x10;
+			card.PnpSerialNumber = 0xABC;
+			card.Agilent488BoardNumber = 5;
+			Assert.Equal(1, IocAgentGpibIsa.AddInterfaceEntry(card));
+			Assert.True(card.RebootRequired);
+			Assert.Equal(new object[] { "0x10", "0xABC", "12" }, new object[] { Support.IoValue("CurrentVersion\\gpib7", "PNPvid"),
+				Support.IoValue("CurrentVersion\\gpib7", "PNPsn"), Support.IoValue("CurrentVersion\\gpib7", "IRQ") });
+			IocInterface read;
+			Assert.Equal(1, IocAgentGpibIsa.ReadInterfaceEntry("gpib7", out read));
+			IocInterfaceGpibIsa back = (IocInterfaceGpibIsa)read;
+			Assert.Equal(new object[] { "gpib7", "GPIB7", "17", "0x390", 12, 3, false, 0x10, 0xABC, 5, true, false, "ag341i", true },
+				new object[] { back.SiclInterfaceId, back.VisaInterfaceId, back.LogicalUnit, back.BaseAddress, back.Irq,
+					back.BusAddress, back.SystemController, back.PnpVendorId, back.PnpSerialNumber, back.Agilent488BoardNumber, back.IrqIsAuto,
+					back.RebootRequired, back.DriverName, back.Valid });
+			back.LogicalUnit = "18";
+			Assert.Equal(1, IocAgentGpibIsa.UpdateInterfaceEntry("gpib7", ref read));
+			Assert.False(back.RebootRequired);
+			back.Irq = 9;
+			Assert.Equal(1, IocAgentGpibIsa.UpdateInterfaceEntry("gpib7", ref read));
+			Assert.True(back.RebootRequired);
+			IocAgentGpibIsa.ReadInterfaceEntry("gpib0", out read);
+			Assert.False(((IocInterfaceGpibIsa)read).IrqIsAuto);
+		}
+
+		[Theory]
+		[InlineData("00000", "0x250")]
+		[InlineData("00100", "0x270")]
+		[InlineData("00010", "0x350")]
+		[InlineData("00110", "0x370")]
+		[InlineData("00001", "0x220")]
+		[InlineData("00101", "0x280")]
+		[InlineData("00011", "0x390")]
+		[InlineData("00111", "0x380")]
+		[InlineData("11000", "0x250")]
+		public void SwitchBitsNameTheBaseAddressOfAMissingCard(string switches, string baseAddress)
+		{
+			Support.SetMachineValue(Gpib0, "SiclName", "gpib9");
+			Support.SetMachineValue(Gpib0, "Switches", switches);
+			string[] messages;
+			Assert.False(IocAgentGpibIsa.ValidateIntfSection("gpib0", out messages));
+			Assert.Equal(new[] { "The card at base address " + baseAddress + " is not found in this computer." }, messages);
+		}
+
+		[Theory]
+		[InlineData("", "", "1")]
+		[InlineData("SiclName", "gpib9", "The card at base address 0x370 is not found in this computer.")]
+		[InlineData("PNPsn", "0x1F", "The card with serial number 0x1F is not found in this computer.")]
+		[InlineData("Switches", "0x370", "The switch settings \"0x370\" are not valid.")]
+		[InlineData("IRQ", "", "The card has no IRQ.")]
+		[InlineData("IRQ", "16", "The IRQ of the card is not valid.")]
+		[InlineData("IRQ", "10", "Another card uses the IRQ 10 too.")]
+		public void EachStatusOfTheLibraryGivesItsMessage(string name, string value, string message)
+		{
+			if (name.Length > 0)
+				Support.SetMachineValue(Gpib0, name, value);
+			if (name == "PNPsn")
+				Support.SetMachineValue(Gpib0, "SiclName", "gpib9");
+			string[] messages;
+			bool valid = IocAgentGpibIsa.ValidateIntfSection("gpib0", out messages);
+			Assert.Equal(message == "1", valid);
+			Assert.Equal(message == "1" ? new string[0] : new[] { message }, messages);
+			Assert.Equal(valid ? "1" : "0", Support.IoValue("ConfigStatus\\gpib0", "Valid"));
+		}
+
+		[Fact]
+		public void BoardNumberWarningFollowsThe488SwitchesAndTheOtherLibrarysBoards()
+		{
+			using (IocInterfaceGpibPropertiesDialog dialog = new IocInterfaceGpibPropertiesDialog())
+			using (ErrorProvider provider = new ErrorProvider())
+			{
+				ArrayList shown = new ArrayList();
+				foreach (string[] state in new string[][] { new[] { "1", "0", "0" }, new[] { "1", "0", "1" }, new[] { "0", "0", "1" }, new[] { "0", "1", "0" } })
+				{
+					Support.SetMachineValue("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion", "488Enabled", state[0]);
+					Support.SetMachineValue("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion", "488WarningDisabled", state[1]);
+					dialog.SetBoardNumberConflictState(int.Parse(state[2]), provider, dialog);
+					shown.Add(provider.GetError(dialog));
+				}
+				Assert.Equal(new object[] { "A board of another 488 library has this board number too.", "",
+					"488 programs reach the boards of another 488 library, not this one.", "" }, shown.ToArray());
+			}
+		}
+	}
+}
