@@ -5,17 +5,13 @@
  */
 namespace Agilent.TMFramework.Connectivity.Info { }
 namespace Agilent.TMFramework.IoConfiguration { }
-<<<<<<< HEAD
 namespace Agilent.TMFramework.ApplicationServices { }
 namespace Agilent.TMFramework.ApplicationUtilities { }
 namespace Agilent.TMFramework.IoUtilities { }
 namespace Agilent.TMFramework.Common { }
 namespace Agilent.TMFramework.InstrumentIO.RemoteIo.Client { }
 namespace Agilent.TMFramework.Connectivity.UserInterface { }
-=======
 namespace Agilent.TMFramework.Connectivity.ApplicationUtilities { }
 namespace Agilent.TMFramework.Connectivity.IoConfiguration { }
 namespace Agilent.TMFramework.InstrumentIO { }
 namespace Agilent.TMFramework.ApplicationFramework { }
-namespace Agilent.TMFramework.ApplicationUtilities { }
->>>>>>> step5
