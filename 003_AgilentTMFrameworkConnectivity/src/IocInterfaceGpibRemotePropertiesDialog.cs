@@ -74,6 +74,15 @@ namespace Agilent.TMFramework.Connectivity
 		{
             InitializeComponent();
         }
+
+		public IocInterfaceGpibRemotePropertiesDialog(IocElement element, IocModel model, ApplicationServices services)
+			: base(element, model, services)
+		{
+			InitializeComponent();
+			m_iocInterfaceGpibRemote = (IocInterfaceGpibRemote)element;
+			m_services = services;
+			HelpLinkName = HelpConstants.InterfaceGpibRemoteDialogHelpLink;
+		}
         //=========================================================
         #endregion
 

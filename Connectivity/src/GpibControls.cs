@@ -1,7 +1,7 @@
 /*
  * The small controls the GPIB views and dialogs share: whether the interface is the system
- * controller and its 488 board number, as a view shows them, and the entry of a SICL name with the
- * names still free offered in a list.
+ * controller, its 488 board number, its SICL address and its logical unit, as a view shows them,
+ * and the entry of a SICL name with the names still free offered in a list.
  */
 using System.Windows.Forms;
 
@@ -55,6 +55,66 @@ namespace Agilent.TMFramework.Connectivity
 		public string BoardNumber
 		{
 			get { return m_numberLabel.Text; }
+			set { m_numberLabel.Text = value; }
+		}
+	}
+
+	/// <summary>
+	/// Shows the SICL address of the interface, as a caption and the address.
+	/// </summary>
+	public class SiclAddressControl : UserControl
+	{
+		private Label m_label;
+		private Label m_addressLabel;
+
+		public SiclAddressControl()
+		{
+			m_label = new Label();
+			m_label.Text = "SICL address:";
+			m_label.SetBounds(0, 3, 136, 16);
+			m_addressLabel = new Label();
+			m_addressLabel.SetBounds(140, 3, 200, 16);
+			Controls.Add(m_label);
+			Controls.Add(m_addressLabel);
+			Height = 22;
+		}
+
+		public string SiclAddress
+		{
+			set { m_addressLabel.Text = value; }
+		}
+
+		/// <summary>
+		/// The caption before the address.
+		/// </summary>
+		public string SiclLabel
+		{
+			set { m_label.Text = value; }
+		}
+	}
+
+	/// <summary>
+	/// Shows the logical unit of the interface, as a caption and the number.
+	/// </summary>
+	public class LogicalUnitControl : UserControl
+	{
+		private Label m_label;
+		private Label m_numberLabel;
+
+		public LogicalUnitControl()
+		{
+			m_label = new Label();
+			m_label.Text = "Logical unit:";
+			m_label.SetBounds(0, 3, 136, 16);
+			m_numberLabel = new Label();
+			m_numberLabel.SetBounds(140, 3, 60, 16);
+			Controls.Add(m_label);
+			Controls.Add(m_numberLabel);
+			Height = 22;
+		}
+
+		public string LogicalUnit
+		{
 			set { m_numberLabel.Text = value; }
 		}
 	}

@@ -15,3 +15,8 @@ namespace Agilent.TMFramework.Connectivity.ApplicationUtilities { }
 namespace Agilent.TMFramework.Connectivity.IoConfiguration { }
 namespace Agilent.TMFramework.InstrumentIO { }
 namespace Agilent.TMFramework.ApplicationFramework { }
+namespace Agilent.TMFramework.DevicesForm { }
+namespace Agilent.TMFramework.Common.CustomControls { }
+namespace Agilent.TMFramework.Common.ConnectivityCommon { }
+namespace Agilent.TMFramework.IoConfiguration.ApplicationInterface { }
+namespace Agilent.TMFramework.Visa.ApplicationInterface { }
