@@ -70,6 +70,12 @@ namespace Tests
 			return Support.IoValue("CurrentVersion\\gpib4", name);
 		}
 
+		/// <summary>A value of the section GPIB4 moves to when its SICL name becomes gpib9.</summary>
+		static object Gpib9(string name)
+		{
+			return Support.IoValue("CurrentVersion\\gpib9", name);
+		}
+
 		[Fact]
 		public void ViewShowsTheRemoteInterfacesValuesTogglesItsDetailsAndReachesItsHelp()
 		{
@@ -137,8 +143,9 @@ namespace Tests
 				Support.Field<Button>(dialog, "buttonOK").PerformClick();
 			});
 			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
-			Assert.Equal(new object[] { "lan1", "bench-pc-3", "gpib2", "gpib9", "20" }, new[] { Gpib4("LocalLANName"),
-				Gpib4("Hostname"), Gpib4("RemoteSiclIntf"), Gpib4("SiclName"), Gpib4("Lu") });
+			Assert.Null(Gpib4("SiclName"));
+			Assert.Equal(new object[] { "lan1", "bench-pc-3", "gpib2", "gpib9", "20" }, new[] { Gpib9("LocalLANName"),
+				Gpib9("Hostname"), Gpib9("RemoteSiclIntf"), Gpib9("SiclName"), Gpib9("Lu") });
 			Assert.Equal(new[] { "TCPIP1", "bench-pc-3", "gpib2", "gpib9", "20" }, new[] { View<TextBox>("m_tcpipNameTextBox").Text,
 				View<TextBox>("m_hostnameTextBox").Text, View<TextBox>("m_remoteNameTextBox").Text,
 				ViewValue("m_siclAddressControl", "m_addressLabel"), ViewValue("m_logicalUnitControl", "m_numberLabel") });

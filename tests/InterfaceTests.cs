@@ -83,7 +83,8 @@ namespace Tests
 				Support.Field<Button>(dialog, "buttonOK").PerformClick();
 			});
 			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
-			Assert.Equal("33", Support.IoValue("CurrentVersion\\lan1", "Lu"));
+			Assert.Equal("33", Support.IoValue("CurrentVersion\\lanb", "Lu"));
+			Assert.Null(Support.IoValue("CurrentVersion\\lan1", "Lu"));
 			IocInterface reread = (IocInterface)m_explorer.SelectedIocElement;
 			Assert.Equal("lanb", reread.SiclInterfaceId);
 			Assert.Equal("33", Support.Field<TextBox>(m_window.ExplorerView.ActivePropertiesView, "m_logicalUnitTextBox").Text);

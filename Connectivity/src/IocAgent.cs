@@ -196,9 +196,14 @@ namespace Agilent.TMFramework.Connectivity
 			return intf;
 		}
 
+		/// <summary>
+		/// Writes intf into its section. The library moves the section when the name it is kept
+		/// under changes, so the interface's own values go to the section of its new name.
+		/// </summary>
 		public int UpdateInterfaceEntry(IocInterface intf)
 		{
 			object[] args = new object[] { intf.IntfSectionName, intf };
+			intf.IntfSectionName = null;
 			return (int)CallLibrary("UpdateInterfaceEntry", args);
 		}
 

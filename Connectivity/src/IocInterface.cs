@@ -176,7 +176,7 @@ namespace Agilent.TMFramework.Connectivity
 
 		/// <summary>
 		/// The registry section of the interface: the one it was read from, or else its SICL name,
-		/// or its VISA name when it has no SICL name, as the configuration libraries name new
+		/// or its VISA name when it has no SICL name, as the configuration libraries name their
 		/// sections.
 		/// </summary>
 		public string IntfSectionName

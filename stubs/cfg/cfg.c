@@ -424,6 +424,20 @@ EXPORT int update_interface_entry(const char *section, void *entry)
 	entry_to_values(entry, &values);
 	if (cfg_library.written)
 		cfg_library.written(entry, &values);
+	/* A section is named by its key member: when that changes, the section moves to the new name. */
+	const char *key = key_of(&values);
+	char moved[1024], file[1100];
+	if (key[0] && strcasecmp(key, section) != 0) {
+		if (section_exists(key)) {
+			free_values(&values);
+			return 0;
+		}
+		snprintf(file, sizeof file, "%s/values.xml", folder);
+		unlink(file);
+		rmdir(folder);
+		key_path(moved, sizeof moved, root_key, key);
+		strcpy(folder, moved);
+	}
 	int saved = save_values(folder, &values);
 	free_values(&values);
 	return saved;
