@@ -85,6 +85,11 @@ connectivity)
 	# program are still there at the next start; delete .run/registry to start over. The user
 	# settings are kept in the user's application data folder (Connectivity/UserSettings.xml).
 	[ -d "$MONO_REGISTRY_PATH/LocalMachine/software/agilent/io libraries" ] || regload samples/connectivity/registry.ini
+	# BaseDir names the I/O libraries' folder, whose bin/ holds the stand-in of the resource manager
+	# editor (started by a FireWire VXI interface's dialog).
+	mkdir -p .run/iolibs/bin
+	cp stubs/rmedit/bin/Debug/net48/rmedit.exe .run/iolibs/bin/
+	regset 'SOFTWARE\Agilent\IO Libraries\CurrentVersion' BaseDir "$here/.run/iolibs"
 	show App/bin/Debug/net48/Connectivity.exe
 	;;
 *)

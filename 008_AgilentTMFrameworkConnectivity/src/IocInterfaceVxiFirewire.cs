@@ -17,7 +17,7 @@ namespace Agilent.TMFramework.Connectivity
 	/// Adds FireWire-specific VXI settings on top of IocInterfaceVxi and overrides its comparison,
 	/// merge, copy, dump and view-creation members.
 	/// </summary>
-	public class IocInterfaceVxiFirewire : IocInterfaceVxi
+	public partial class IocInterfaceVxiFirewire : IocInterfaceVxi
 	{
 		//--- Enumerations ---
 

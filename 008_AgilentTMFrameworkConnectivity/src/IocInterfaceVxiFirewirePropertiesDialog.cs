@@ -1146,9 +1146,6 @@ namespace Agilent.TMFramework.Connectivity
                 // Maps the stored numeric level to a named state; the state Other means the level
                 // matches no preset.
                 IocInterfaceVxiFirewire.TrigLevelState trigState = IocInterfaceVxiFirewire.TrigLevelStateForLevel(level);
-                // Setting SelectedIndex here raises SelectedIndexChanged, so the level-state
-                // handler already runs once during this fill, before the limits below are set.
-                FillAvailableTriggerLevelStates(m_extTrigInLevelStateComboBox, trigState);
 
                 // The limits must be set before Value, because NumericUpDown throws when Value
                 // lies outside Minimum to Maximum. For example, a level outside the default 0 to
@@ -1156,6 +1153,9 @@ namespace Agilent.TMFramework.Connectivity
                 m_extTrigInLevelValueNumericUpDown.Maximum = IocInterfaceVxiFirewire.TrigInLevelMax;
                 m_extTrigInLevelValueNumericUpDown.Minimum = IocInterfaceVxiFirewire.TrigInLevelMin;
                 m_extTrigInLevelValueNumericUpDown.Increment = IocInterfaceVxiFirewire.TrigInLevelIncrement;
+                // Setting SelectedIndex here raises SelectedIndexChanged, so the level-state
+                // handler already runs once during this fill and writes the preset level.
+                FillAvailableTriggerLevelStates(m_extTrigInLevelStateComboBox, trigState);
                 // Overwrites any preset value the level-state handler wrote during the fill with
                 // the exact stored level.
                 m_extTrigInLevelValueNumericUpDown.Value = (decimal)level;

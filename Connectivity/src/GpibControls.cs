@@ -64,6 +64,19 @@ namespace Agilent.TMFramework.Connectivity
 	/// </summary>
 	public class SiclAddressInputControl : UserControl
 	{
+		public delegate void RequestEnableDisableOkButtonEventHandler();
+
+		/// <summary>
+		/// Asks the dialog to keep OK disabled while the entered name is not acceptable; this
+		/// control accepts every name, so it never asks.
+		/// </summary>
+		public event RequestEnableDisableOkButtonEventHandler RequestDisableOkButton;
+
+		/// <summary>
+		/// Asks the dialog to enable OK again once the entered name is acceptable.
+		/// </summary>
+		public event RequestEnableDisableOkButtonEventHandler RequestEnableOkButton;
+
 		private ComboBox m_comboBox;
 
 		public SiclAddressInputControl()

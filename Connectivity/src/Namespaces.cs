@@ -15,3 +15,4 @@ namespace Agilent.TMFramework.Connectivity.ApplicationUtilities { }
 namespace Agilent.TMFramework.Connectivity.IoConfiguration { }
 namespace Agilent.TMFramework.InstrumentIO { }
 namespace Agilent.TMFramework.ApplicationFramework { }
+namespace Agilent.TMFramework.Connectivity.Logic { }
