@@ -20,3 +20,4 @@ namespace Agilent.TMFramework.Common.CustomControls { }
 namespace Agilent.TMFramework.Common.ConnectivityCommon { }
 namespace Agilent.TMFramework.IoConfiguration.ApplicationInterface { }
 namespace Agilent.TMFramework.Visa.ApplicationInterface { }
+namespace Agilent.TMFramework.Connectivity.Logic { }
