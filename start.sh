@@ -90,6 +90,15 @@ connectivity)
 	mkdir -p .run/iolibs/bin
 	cp stubs/rmedit/bin/Debug/net48/rmedit.exe .run/iolibs/bin/
 	regset 'SOFTWARE\Agilent\IO Libraries\CurrentVersion' BaseDir "$here/.run/iolibs"
+	# Mono starts a web address as a program of that name on PATH: each address of the task guide
+	# pages is a link to the browser stand-in below .run/browser, which records it in
+	# .run/browser.log.
+	rm -rf .run/browser
+	for address in $(grep -o 'deviceDescriptor="https\?://[^"]*"' Connectivity/src/GuideDefinition.xml | cut -d'"' -f2); do
+		mkdir -p "$(dirname ".run/browser/$address")"
+		ln -s "$here/stubs/browser/browser" ".run/browser/$address"
+	done
+	export PATH="$here/.run/browser:$PATH"
 	show App/bin/Debug/net48/Connectivity.exe
 	;;
 *)

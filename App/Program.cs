@@ -1,9 +1,10 @@
 /*
  * Starts the connectivity program: builds the application services, shows the splash screen while
  * the explorer discovers the computer's interfaces, then opens the main window with the explorer
- * and the task guide. The window routes the views' application events (a restart of the computer
- * goes to the restart stand-in), and when it closes the explorer shuts down and the user settings
- * are saved.
+ * and the task guide. The window routes the views' application events that the program can serve
+ * (the task guide's links to the explorer, a restart of the computer to the restart stand-in, the
+ * task guide's close to the pane, which the View menu shows again), and when it closes the
+ * explorer shuts down and the user settings are saved.
  */
 using System;
 using System.Drawing;
@@ -16,6 +17,8 @@ namespace Agilent.TMFramework.Connectivity
 		private ApplicationServices m_services;
 		private InstrumentExplorerView m_explorerView;
 		private TaskGuideView m_taskGuideView;
+		private Splitter m_taskGuideSplitter;
+		private MenuItem m_taskGuideMenuItem;
 
 		public MainWindow(ApplicationServices services)
 		{
@@ -40,9 +43,12 @@ namespace Agilent.TMFramework.Connectivity
 			m_taskGuideView.ViewTitle = "Tasks";
 			m_taskGuideView.AddPages(m_explorerView);
 			m_taskGuideView.ViewController.SendApplicationEvent += new ApplicationEventHandler(ReceiveApplicationEvent);
-			Splitter splitter = new Splitter();
-			splitter.Dock = DockStyle.Right;
-			Controls.AddRange(new Control[] { m_explorerView, splitter, m_taskGuideView });
+			m_taskGuideSplitter = new Splitter();
+			m_taskGuideSplitter.Dock = DockStyle.Right;
+			Controls.AddRange(new Control[] { m_explorerView, m_taskGuideSplitter, m_taskGuideView });
+			m_taskGuideMenuItem = new MenuItem("&Task Guide", new EventHandler(m_taskGuideMenuItem_Click));
+			m_taskGuideMenuItem.Checked = true;
+			Menu = new MainMenu(new MenuItem[] { new MenuItem("&View", new MenuItem[] { m_taskGuideMenuItem }) });
 			Text = "Instrument I/O Configuration";
 			ClientSize = new Size(940, 540);
 		}
@@ -72,6 +78,7 @@ namespace Agilent.TMFramework.Connectivity
 
 		private void ReceiveApplicationEvent(object sender, ApplicationEventArgs e)
 		{
+			IocExplorer explorer = m_explorerView.IocExplorer;
 			switch (e.EventType)
 			{
 				case ApplicationEventType.SelectionChanged:
@@ -80,7 +87,42 @@ namespace Agilent.TMFramework.Connectivity
 				case ApplicationEventType.OperatingSystemRestartRequired:
 					RestartNotice.Announce();
 					break;
+				case ApplicationEventType.ShowProperties:
+					explorer.ChangeProperties(explorer.SelectedIocElement);
+					break;
+				case ApplicationEventType.NewInterface:
+					explorer.ShowAddInterfaceDialog();
+					break;
+				case ApplicationEventType.RemoveInterfaceElement:
+					explorer.DeleteSelectedInterface();
+					break;
+				case ApplicationEventType.RefreshAll:
+				case ApplicationEventType.CheckOnlineState:
+					explorer.DiscoverAll(explorer.SelectedIxTreeNode, null, null);
+					break;
+				case ApplicationEventType.CloseTaskGuideView:
+					ShowTaskGuide(false);
+					break;
+				case ApplicationEventType.ViewTaskGuide:
+					ShowTaskGuide(true);
+					break;
 			}
+		}
+
+		private void ShowTaskGuide(bool visible)
+		{
+			m_taskGuideView.Visible = visible;
+			m_taskGuideSplitter.Visible = visible;
+			m_taskGuideMenuItem.Checked = visible;
+		}
+
+		/// <summary>
+		/// View > Task Guide shows the task guide when it is hidden and closes it when it shows.
+		/// </summary>
+		private void m_taskGuideMenuItem_Click(object sender, EventArgs e)
+		{
+			ReceiveApplicationEvent(this, new ApplicationEventArgs(
+				m_taskGuideView.Visible ? ApplicationEventType.CloseTaskGuideView : ApplicationEventType.ViewTaskGuide, null));
 		}
 
 		protected override void OnClosed(EventArgs e)

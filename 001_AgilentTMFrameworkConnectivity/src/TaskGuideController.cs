@@ -333,7 +333,7 @@ namespace Agilent.TMFramework.Connectivity
 
         private void SyncContext()
         {
-            m_View.SelectPage(this.Model.Element.TaskGuideStateName);
+            m_View.SelectPage(this.Model.CurrentContextName);
         }
 
         public void SyncContext(IocElement element)

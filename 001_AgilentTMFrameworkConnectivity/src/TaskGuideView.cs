@@ -191,6 +191,8 @@ namespace Agilent.TMFramework.Connectivity
 
 			// Initialize other view components
 			InitializeView();
+
+			m_taskGuideControl.AddPages(data);
 		}
 
 		#endregion

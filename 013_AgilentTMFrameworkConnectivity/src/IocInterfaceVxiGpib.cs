@@ -14,6 +14,11 @@ namespace Agilent.TMFramework.Connectivity
 			VisaInterfaceType = VisaInterfaceType.vxi_gpib;
 		}
 
+		public override IocElementType PrimaryElementType
+		{
+			get { return IocElementType.VxiElement; }
+		}
+
 		/// <summary>
 		/// The GPIB interface the command module is connected to.
 		/// </summary>

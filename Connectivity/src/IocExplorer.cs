@@ -397,6 +397,14 @@ namespace Agilent.TMFramework.Connectivity
 
 		private void m_deleteMenuItem_Click(object sender, EventArgs e)
 		{
+			DeleteSelectedInterface();
+		}
+
+		/// <summary>
+		/// Asks whether the selected interface is to be deleted and, on Yes, deletes it.
+		/// </summary>
+		public void DeleteSelectedInterface()
+		{
 			IocInterface intf = SelectedIocElement as IocInterface;
 			if (intf != null && MessageBox.Show(this, "Delete the interface " + intf.DisplayName + " from the configuration?",
 				"Delete Interface", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

@@ -1,0 +1,201 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Agilent.TMFramework.Connectivity;
+using Agilent.TMFramework.InternalUtils.WinForms;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// The task guide beside the explorer: its pages follow the selection and its links act through
+	/// the controller and the program's routing of application events.
+	/// </summary>
+	public class TaskGuideTests : IDisposable
+	{
+		readonly MainWindow m_window;
+		readonly IocExplorer m_explorer;
+		readonly TaskGuideControl m_guide;
+
+		public TaskGuideTests()
+		{
+			Support.LoadConfiguration("Interfaces.ini");
+			m_window = new MainWindow(new ApplicationServices());
+			m_explorer = m_window.ExplorerView.IocExplorer;
+			m_explorer.DiscoverAll(null, null, null);
+			m_window.Show();
+			m_guide = Support.Field<TaskGuideControl>(m_window.TaskGuideView, "m_taskGuideControl");
+		}
+
+		public void Dispose()
+		{
+			m_explorer.Shutdown();
+			m_window.Dispose();
+		}
+
+		void Select(string name)
+		{
+			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
+			foreach (TreeNode node in tree.Nodes[0].Nodes)
+				if (node.Text == name)
+					tree.SelectedNode = node;
+		}
+
+		static LinkLabel FindLink(Control parent, string text)
+		{
+			foreach (Control child in parent.Controls)
+			{
+				LinkLabel link = child as LinkLabel;
+				if (link != null && link.Text == text)
+					return link;
+				link = FindLink(child, text);
+				if (link != null)
+					return link;
+			}
+			return null;
+		}
+
+		/// <summary>Clicks the link with text on the page the guide shows.</summary>
+		public static void Click(TaskGuideControl guide, string text)
+		{
+			LinkLabel link = FindLink(guide, text);
+			typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+		}
+
+		[Fact]
+		public void TheGuideShowsThePageOfTheSelectedKind()
+		{
+			Assert.Equal("IocSystemElement", m_guide.CurrentPage);
+			Assert.NotNull(FindLink(m_guide, "Add an interface"));
+			Select("TCPIP0");
+			Assert.Equal("IocInterfaceTcpip", m_guide.CurrentPage);
+			Assert.NotNull(FindLink(m_guide, "Change properties"));
+			Select("GPIB-VXI0");
+			Assert.NotNull(FindLink(m_guide, "Delete this interface"));
+		}
+
+		[Fact]
+		public void EveryKindOfElementHasItsPage()
+		{
+			m_explorer.DebugDiscoveryEnabled = true;
+			m_explorer.IoLibDiscoveryEnabled = false;
+			m_explorer.DiscoverAll(null, null, null);
+			ArrayList kinds = new ArrayList();
+			kinds.Add(new IocSystemElement());
+			kinds.Add(new IocInterfaceGpibNi488());
+			kinds.Add(new IocInterfaceVxiFirewire());
+			kinds.AddRange(m_explorer.ConfigurationModel.Elements);
+			ArrayList pages = new ArrayList(m_guide.GetPageNames());
+			foreach (IocElement element in kinds)
+				Assert.True(pages.Contains(element.TaskGuideStateName), element.TaskGuideStateName);
+		}
+
+		[Fact]
+		public void LocalLinksDoWhatTheirActionsSay()
+		{
+			ArrayList opened = new ArrayList();
+			Support.OnDialog<AddInterfaceDialog>(dialog => { opened.Add(dialog.Text); dialog.Close(); });
+			Click(m_guide, "Add an interface");
+			Click(m_guide, "Help on the explorer");
+			Assert.Equal("Explorer", ConnectivityStartTests.HelpShown());
+			Microsoft.Win32.Registry.LocalMachine.CreateSubKey("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\GPIB-VXI3").SetValue("Driver", "cfggpv");
+			Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\GPIB-VXI3", true).SetValue("VisaName", "GPIB-VXI3");
+			Click(m_guide, "Refresh all");
+			Assert.Equal(5, m_explorer.ConfigurationModel.Elements.Length);
+
+			Select("TCPIP0");
+			Support.OnDialog<IocInterfacePropertiesDialog>(dialog => { opened.Add(dialog.Text); dialog.Close(); });
+			Click(m_guide, "Change properties");
+			Assert.Equal(new[] { "Add Interface", "TCPIP0 Properties" }, opened.ToArray());
+
+			Select("GPIB-VXI0");
+			EventHandler yes = null;
+			yes = delegate
+			{
+				foreach (Form form in Application.OpenForms)
+					if (form.Text == "Delete Interface")
+						foreach (Control control in form.Controls)
+							if (control is Button && control.Text.Replace("&", "") == "Yes")
+							{
+								Application.Idle -= yes;
+								((Button)control).PerformClick();
+								return;
+							}
+			};
+			Application.Idle += yes;
+			Click(m_guide, "Delete this interface");
+			Assert.Null(Support.IoValue("CurrentVersion\\GPIB-VXI0", "Driver"));
+			Assert.Equal(4, m_explorer.ConfigurationModel.Elements.Length);
+		}
+
+		[Fact]
+		public void UrlLinkReachesTheBrowserStandIn()
+		{
+			const string address = "https://www.ivifoundation.org/specifications";
+			string browser = Support.NewFolder("browser");
+			Directory.CreateDirectory(Path.GetDirectoryName(browser + "/" + address));
+			Support.Symlink(Path.GetFullPath(Path.Combine(Support.BinDir, "../../../../stubs/browser/browser")), browser + "/" + address);
+			string log = Path.Combine(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"), "..", "browser.log");
+			File.Delete(log);
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", browser + ":" + path);
+			try
+			{
+				Click(m_guide, "VISA specifications on the web");
+				for (int i = 0; i < 50 && !File.Exists(log); i++)
+					Thread.Sleep(100);
+				Assert.Equal(address, File.ReadAllText(log).Trim());
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PATH", path);
+			}
+		}
+
+		[Fact]
+		public void CloseHidesTheGuideAndTheViewMenuShowsItAgain()
+		{
+			foreach (Control control in m_guide.Controls)
+				if (control is Button)
+					((Button)control).PerformClick();
+			Assert.False(m_window.TaskGuideView.Visible);
+			m_window.Menu.MenuItems[0].MenuItems[0].PerformClick();
+			Assert.True(m_window.TaskGuideView.Visible);
+		}
+
+		[Fact]
+		public void ControllerTurnsEachActionIntoItsApplicationEvent()
+		{
+			ApplicationServices services = new ApplicationServices();
+			using (Form form = new Form())
+			using (FileStream data = File.OpenRead(Path.Combine(Support.BinDir, "data", "TaskGuideActions.xml")))
+			using (TaskGuideView view = new TaskGuideView(services, null, data))
+			{
+				form.Controls.Add(view);
+				form.Show();
+				TaskGuideController controller = (TaskGuideController)view.ViewController;
+				ArrayList raised = new ArrayList();
+				controller.SendApplicationEvent += (sender, e) => raised.Add(e.EventType);
+				controller.SyncContext("Actions");
+				TaskGuideControl guide = Support.Field<TaskGuideControl>(view, "m_taskGuideControl");
+				Assert.Equal("Actions", guide.CurrentPage);
+				controller.Model.Element = new IocInterfaceVxiGpib();
+				string[] actions = { "AddVisaAlias", "ChangeConfigurationSettings", "DeleteVisaAlias", "DeleteDevice", "EditVisaAlias",
+					"DisableDevice", "DoPropertyEdit", "EditFriendlyName", "EnableDevice", "Refresh", "RefreshAll", "SaveConfiguration",
+					"StartInteractiveIo", "StartVxiResourceManager", "AddInstrument", "AddInterface", "NoAction" };
+				foreach (string action in actions)
+					Click(guide, action);
+				Assert.Equal(new object[] { ApplicationEventType.ChangeConfigurationSettings, ApplicationEventType.ShowProperties,
+					ApplicationEventType.RemoveVisaAlias, ApplicationEventType.RemoveInterfaceElement, ApplicationEventType.EditVisaAlias,
+					ApplicationEventType.DisableInterface, ApplicationEventType.ShowProperties, ApplicationEventType.EditManualItem,
+					ApplicationEventType.EnableInterface, ApplicationEventType.CheckOnlineState, ApplicationEventType.RefreshAll,
+					ApplicationEventType.SaveConfigurationFile, ApplicationEventType.StartInteractiveIo, ApplicationEventType.StartVxiResourceManager,
+					ApplicationEventType.NewInstrument, ApplicationEventType.NewInterface }, raised.ToArray());
+			}
+		}
+	}
+}
