@@ -137,7 +137,8 @@ namespace Tests
 			m_explorer.DebugDiscoveryEnabled = true;
 			m_explorer.IoLibDiscoveryEnabled = false;
 			m_explorer.DiscoverAll(null, null, null);
-			Assert.Equal(new[] { "IocInterfaceGpibIsa", "IocInterfaceGpibRemote", "IocInterfaceRemoteIoServer", "IocInterfaceTcpip", "IocInterfaceVxiGpib" }, Tree());
+			Assert.Equal(new[] { "IocInterfaceAsrlRemote", "IocInterfaceGpibIsa", "IocInterfaceGpibRemote", "IocInterfaceRemoteIoServer",
+				"IocInterfaceTcpip", "IocInterfaceUsbRemote", "IocInterfaceVxiGpib" }, Tree());
 			Assert.Null(Support.IoValue("ConfigStatus\\lan", "Valid"));
 		}
 	}

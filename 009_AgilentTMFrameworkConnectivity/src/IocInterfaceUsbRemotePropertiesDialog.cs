@@ -83,6 +83,15 @@ namespace Agilent.TMFramework.Connectivity
 			InitializeComponent();
 		}
 
+		public IocInterfaceUsbRemotePropertiesDialog(IocElement element, IocModel model, ApplicationServices services)
+			: base(element, model, services)
+		{
+			InitializeComponent();
+			m_iocInterfaceRemoteIoUsb = (IocInterfaceUsbRemote)element;
+			m_services = services;
+			HelpLinkName = HelpConstants.InterfaceUsbRemoteDialogHelpLink;
+		}
+
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>

@@ -175,9 +175,8 @@ namespace Agilent.TMFramework.Connectivity
 		}
 
 		/// <summary>
-		/// The registry section of the interface: the one it was read from, or else its SICL name,
-		/// or its VISA name when it has no SICL name, as the configuration libraries name their
-		/// sections.
+		/// The registry section of the interface: the one it was read from, or else the one its
+		/// configuration library names by its values (SectionKeyName).
 		/// </summary>
 		public string IntfSectionName
 		{
@@ -185,9 +184,18 @@ namespace Agilent.TMFramework.Connectivity
 			{
 				if (m_intfSectionName != null)
 					return m_intfSectionName;
-				return m_siclInterfaceId.Length > 0 ? m_siclInterfaceId : m_visaInterfaceId;
+				return SectionKeyName;
 			}
 			set { m_intfSectionName = value; }
+		}
+
+		/// <summary>
+		/// The name the configuration library gives the interface's section: its SICL name, or its
+		/// VISA name when it has none.
+		/// </summary>
+		protected virtual string SectionKeyName
+		{
+			get { return m_siclInterfaceId.Length > 0 ? m_siclInterfaceId : m_visaInterfaceId; }
 		}
 		#endregion
 

@@ -20,3 +20,8 @@ namespace Agilent.TMFramework.Common.CustomControls { }
 namespace Agilent.TMFramework.Common.ConnectivityCommon { }
 namespace Agilent.TMFramework.IoConfiguration.ApplicationInterface { }
 namespace Agilent.TMFramework.Visa.ApplicationInterface { }
+namespace Agilent.TMFramework.ApplicationStructure { }
+namespace Agilent.TMFramework.Utilities { }
+namespace Agilent.TMFramework.UtilityManagers { }
+namespace Agilent.TMFramework.Configuration { }
+namespace Agilent.TMFramework.UserInterface { }

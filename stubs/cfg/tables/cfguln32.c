@@ -1,0 +1,26 @@
+/*
+ * Table of the remote USB interface library, cfguln32: the record of IocAgentUsbRemote (164
+ * bytes). The record has no SICL name: a section is named by its VISA name. LocalLANName holds the
+ * SICL name of the LAN interface of this computer through which the remote host is reached. The
+ * agent also checks LANName, which the record has no member for: a new section gets it empty.
+ */
+#include <stddef.h>
+#include "../cfg.h"
+
+static const struct cfg_field fields[] = {
+	{ "VisaName", CFG_STRING, 0, 32 },
+	{ "VisaIntfType", CFG_STRING, 32, 12 },
+	{ "Hostname", CFG_STRING, 44, 80 },
+	{ "RemoteSiclIntf", CFG_STRING, 124, 20 },
+	{ "LocalLANName", CFG_STRING, 144, 20 },
+	{ NULL }
+};
+
+static const struct cfg_default defaults[] = {
+	{ "LANName", "" },
+	{ NULL }
+};
+
+const struct cfg_library cfg_library = {
+	"cfguln", "Remote USB interface", "USB", fields, 0, defaults, NULL, NULL
+};
