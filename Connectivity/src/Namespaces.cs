@@ -21,3 +21,8 @@ namespace Agilent.TMFramework.Common.ConnectivityCommon { }
 namespace Agilent.TMFramework.IoConfiguration.ApplicationInterface { }
 namespace Agilent.TMFramework.Visa.ApplicationInterface { }
 namespace Agilent.TMFramework.Connectivity.Logic { }
+namespace Agilent.TMFramework.ApplicationStructure { }
+namespace Agilent.TMFramework.Utilities { }
+namespace Agilent.TMFramework.UtilityManagers { }
+namespace Agilent.TMFramework.Configuration { }
+namespace Agilent.TMFramework.UserInterface { }
