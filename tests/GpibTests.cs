@@ -13,51 +13,12 @@ namespace Tests
 	/// agent (004) and the configuration library stand-in, the NI-488 interface (010) through its
 	/// registry section.
 	/// </summary>
-	public class GpibTests : IDisposable
+	public class GpibTests : ExplorerTests
 	{
 		const string Conflict = "A board of another 488 library has this board number too.";
-		readonly MainWindow m_window;
-		readonly IocExplorer m_explorer;
 
-		public GpibTests()
+		public GpibTests() : base("Gpib.ini")
 		{
-			Support.LoadConfiguration("Gpib.ini");
-			IocElementPropertiesView.DetailedViewPersistentState = false;
-			m_window = new MainWindow(new ApplicationServices());
-			m_explorer = m_window.ExplorerView.IocExplorer;
-			m_explorer.DiscoverAll(null, null, null);
-			m_window.Show();
-		}
-
-		public void Dispose()
-		{
-			m_explorer.Shutdown();
-			m_window.Dispose();
-			foreach (Form form in new ArrayList(Application.OpenForms))
-				if (form.Text == "Restart" || form.Text.StartsWith("Help - "))
-					form.Dispose();
-		}
-
-		string[] Tree()
-		{
-			ArrayList names = new ArrayList();
-			foreach (TreeNode node in m_explorer.SelectedIxTreeNode.TreeView.Nodes[0].Nodes)
-				names.Add(node.Text);
-			return (string[])names.ToArray(typeof(string));
-		}
-
-		IocInterface Select(string name)
-		{
-			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
-			foreach (IxTreeNode node in tree.Nodes[0].Nodes)
-				if (node.Text == name)
-					tree.SelectedNode = node;
-			return (IocInterface)m_explorer.SelectedIocElement;
-		}
-
-		T View<T>(string field)
-		{
-			return Support.Field<T>(m_window.ExplorerView.ActivePropertiesView, field);
 		}
 
 		/// <summary>

@@ -11,41 +11,11 @@ namespace Tests
 	/// (012) and VXI-over-GPIB (013) parts and the configuration library stand-ins, in the main
 	/// window as the program builds it.
 	/// </summary>
-	public class InterfaceTests : IDisposable
+	public class InterfaceTests : ExplorerTests
 	{
-		readonly MainWindow m_window;
-		readonly IocExplorer m_explorer;
 
-		public InterfaceTests()
+		public InterfaceTests() : base("Interfaces.ini")
 		{
-			Support.LoadConfiguration("Interfaces.ini");
-			m_window = new MainWindow(new ApplicationServices());
-			m_explorer = m_window.ExplorerView.IocExplorer;
-			m_explorer.DiscoverAll(null, null, null);
-			m_window.Show();
-		}
-
-		public void Dispose()
-		{
-			m_explorer.Shutdown();
-			m_window.Dispose();
-		}
-
-		string[] Tree()
-		{
-			ArrayList names = new ArrayList();
-			foreach (TreeNode node in m_explorer.SelectedIxTreeNode.TreeView.Nodes[0].Nodes)
-				names.Add(node.Text);
-			return (string[])names.ToArray(typeof(string));
-		}
-
-		IocInterface Select(string name)
-		{
-			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
-			foreach (IxTreeNode node in tree.Nodes[0].Nodes)
-				if (node.Text == name)
-					tree.SelectedNode = node;
-			return (IocInterface)m_explorer.SelectedIocElement;
 		}
 
 		[Fact]

@@ -9,28 +9,15 @@ namespace Tests
 	/// The remote I/O server (006) found, shown, changed and validated through its agent and the
 	/// configuration library stand-in, in the main window as the program builds it.
 	/// </summary>
-	public class RemoteIoServerTests : IDisposable
+	public class RemoteIoServerTests : ExplorerTests
 	{
 		internal const string TimeoutRefused = "The server timeout must be a whole number of seconds, 0 or more.";
-		readonly MainWindow m_window;
-		readonly IocExplorer m_explorer;
 
-		public RemoteIoServerTests()
+		public RemoteIoServerTests() : base("RemoteIoServer.ini")
 		{
-			Support.LoadConfiguration("RemoteIoServer.ini");
-			m_window = new MainWindow(new ApplicationServices());
-			m_explorer = m_window.ExplorerView.IocExplorer;
-			m_explorer.DiscoverAll(null, null, null);
-			m_window.Show();
 		}
 
-		public void Dispose()
-		{
-			m_explorer.Shutdown();
-			m_window.Dispose();
-		}
-
-		IocInterfaceRemoteIoServer Select(string name)
+		new IocInterfaceRemoteIoServer Select(string name)
 		{
 			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
 			foreach (IxTreeNode node in tree.Nodes[0].Nodes)

@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using Agilent.TMFramework.Connectivity;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -130,5 +132,59 @@ namespace Tests
 
 		[DllImport("libc", EntryPoint = "symlink")]
 		public static extern int Symlink(string target, string link);
+	}
+
+	/// <summary>
+	/// The main window as the program builds it, on the I/O configuration of an ini file in data/,
+	/// with the explorer's tree discovered: the base of the tests of the interface parts.
+	/// </summary>
+	public abstract class ExplorerTests : IDisposable
+	{
+		protected readonly MainWindow m_window;
+		protected readonly IocExplorer m_explorer;
+
+		protected ExplorerTests(string iniFile)
+		{
+			Support.LoadConfiguration(iniFile);
+			IocElementPropertiesView.DetailedViewPersistentState = false;
+			m_window = new MainWindow(new ApplicationServices());
+			m_explorer = m_window.ExplorerView.IocExplorer;
+			m_explorer.DiscoverAll(null, null, null);
+			m_window.Show();
+		}
+
+		public void Dispose()
+		{
+			m_explorer.Shutdown();
+			m_window.Dispose();
+			foreach (Form form in new ArrayList(Application.OpenForms))
+				if (form.Text == "Restart" || form.Text.StartsWith("Help - "))
+					form.Dispose();
+		}
+
+		/// <summary>The names of the interfaces in the tree, top to bottom.</summary>
+		protected string[] Tree()
+		{
+			ArrayList names = new ArrayList();
+			foreach (TreeNode node in m_explorer.SelectedIxTreeNode.TreeView.Nodes[0].Nodes)
+				names.Add(node.Text);
+			return (string[])names.ToArray(typeof(string));
+		}
+
+		/// <summary>Selects the interface named name in the tree and returns it.</summary>
+		protected IocInterface Select(string name)
+		{
+			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
+			foreach (IxTreeNode node in tree.Nodes[0].Nodes)
+				if (node.Text == name)
+					tree.SelectedNode = node;
+			return m_explorer.SelectedIocElement as IocInterface;
+		}
+
+		/// <summary>A control of the properties view on show.</summary>
+		protected T View<T>(string field)
+		{
+			return Support.Field<T>(m_window.ExplorerView.ActivePropertiesView, field);
+		}
 	}
 }

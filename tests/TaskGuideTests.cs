@@ -14,34 +14,13 @@ namespace Tests
 	/// The task guide beside the explorer: its pages follow the selection and its links act through
 	/// the controller and the program's routing of application events.
 	/// </summary>
-	public class TaskGuideTests : IDisposable
+	public class TaskGuideTests : ExplorerTests
 	{
-		readonly MainWindow m_window;
-		readonly IocExplorer m_explorer;
 		readonly TaskGuideControl m_guide;
 
-		public TaskGuideTests()
+		public TaskGuideTests() : base("Interfaces.ini")
 		{
-			Support.LoadConfiguration("Interfaces.ini");
-			m_window = new MainWindow(new ApplicationServices());
-			m_explorer = m_window.ExplorerView.IocExplorer;
-			m_explorer.DiscoverAll(null, null, null);
-			m_window.Show();
 			m_guide = Support.Field<TaskGuideControl>(m_window.TaskGuideView, "m_taskGuideControl");
-		}
-
-		public void Dispose()
-		{
-			m_explorer.Shutdown();
-			m_window.Dispose();
-		}
-
-		void Select(string name)
-		{
-			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
-			foreach (TreeNode node in tree.Nodes[0].Nodes)
-				if (node.Text == name)
-					tree.SelectedNode = node;
 		}
 
 		static LinkLabel FindLink(Control parent, string text)

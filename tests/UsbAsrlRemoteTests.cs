@@ -12,50 +12,11 @@ namespace Tests
 	/// builds it, through their agents and the configuration library stand-ins, with the LAN
 	/// interfaces (012) they are reached through.
 	/// </summary>
-	public class UsbAsrlRemoteTests : IDisposable
+	public class UsbAsrlRemoteTests : ExplorerTests
 	{
-		readonly MainWindow m_window;
-		readonly IocExplorer m_explorer;
 
-		public UsbAsrlRemoteTests()
+		public UsbAsrlRemoteTests() : base("UsbAsrlRemote.ini")
 		{
-			Support.LoadConfiguration("UsbAsrlRemote.ini");
-			IocElementPropertiesView.DetailedViewPersistentState = false;
-			m_window = new MainWindow(new ApplicationServices());
-			m_explorer = m_window.ExplorerView.IocExplorer;
-			m_explorer.DiscoverAll(null, null, null);
-			m_window.Show();
-		}
-
-		public void Dispose()
-		{
-			m_explorer.Shutdown();
-			m_window.Dispose();
-			foreach (Form form in new ArrayList(Application.OpenForms))
-				if (form.Text.StartsWith("Help - "))
-					form.Dispose();
-		}
-
-		string[] Tree()
-		{
-			ArrayList names = new ArrayList();
-			foreach (TreeNode node in m_explorer.SelectedIxTreeNode.TreeView.Nodes[0].Nodes)
-				names.Add(node.Text);
-			return (string[])names.ToArray(typeof(string));
-		}
-
-		IocInterface Select(string name)
-		{
-			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
-			foreach (IxTreeNode node in tree.Nodes[0].Nodes)
-				if (node.Text == name)
-					tree.SelectedNode = node;
-			return (IocInterface)m_explorer.SelectedIocElement;
-		}
-
-		T View<T>(string field)
-		{
-			return Support.Field<T>(m_window.ExplorerView.ActivePropertiesView, field);
 		}
 
 		string[] ViewValues()

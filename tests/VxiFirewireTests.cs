@@ -13,30 +13,13 @@ namespace Tests
 	/// written through its registry section, its dialog's resource manager and locate buttons
 	/// reaching their stand-ins.
 	/// </summary>
-	public class VxiFirewireTests : IDisposable
+	public class VxiFirewireTests : ExplorerTests
 	{
 		const string Section = "CurrentVersion\\vxi0";
 		const string DelayError = "The resource manager delay must be a whole number of seconds from 0 to 120.";
-		readonly MainWindow m_window;
-		readonly IocExplorer m_explorer;
 
-		public VxiFirewireTests()
+		public VxiFirewireTests() : base("VxiFirewire.ini")
 		{
-			Support.LoadConfiguration("VxiFirewire.ini");
-			IocElementPropertiesView.DetailedViewPersistentState = false;
-			m_window = new MainWindow(new ApplicationServices());
-			m_explorer = m_window.ExplorerView.IocExplorer;
-			m_explorer.DiscoverAll(null, null, null);
-			m_window.Show();
-		}
-
-		public void Dispose()
-		{
-			m_explorer.Shutdown();
-			m_window.Dispose();
-			foreach (Form form in new ArrayList(Application.OpenForms))
-				if (form.Text.StartsWith("Help - "))
-					form.Dispose();
 		}
 
 		/// <summary>The file a stand-in records into, beside the registry folder.</summary>
@@ -50,11 +33,6 @@ namespace Tests
 			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
 			Assert.Equal("VXI0", tree.Nodes[0].Nodes[0].Text);
 			tree.SelectedNode = tree.Nodes[0].Nodes[0];
-		}
-
-		T View<T>(string field)
-		{
-			return Support.Field<T>(m_window.ExplorerView.ActivePropertiesView, field);
 		}
 
 		string ViewText(string field)
