@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Agilent.TMFramework.Connectivity
 {
-	public class AddInterfaceDialog : Form
+	public class AddInterfaceDialog : FixedDialog
 	{
 		private TreeView m_treeView;
 		private Label m_descriptionLabel;
@@ -18,16 +18,10 @@ namespace Agilent.TMFramework.Connectivity
 		private IocAgent m_selectedAgent = null;
 		private int m_selectedIndex = -1;
 
-		public AddInterfaceDialog(ApplicationServices services)
+		public AddInterfaceDialog(ApplicationServices services) : base(new Size(420, 330))
 		{
 			m_help = services.HelpWrapper;
 			Text = "Add Interface";
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = false;
-			MinimizeBox = false;
-			ShowInTaskbar = false;
-			StartPosition = FormStartPosition.CenterParent;
-			ClientSize = new Size(420, 330);
 			Label label = new Label();
 			label.Text = "Select an interface that is present on this computer to add it to the configuration:";
 			label.SetBounds(8, 8, 404, 30);
@@ -63,15 +57,6 @@ namespace Agilent.TMFramework.Connectivity
 				m_treeView.Nodes.Add(agentNode);
 			}
 			m_treeView.ExpandAll();
-		}
-
-		private Button NewButton(string text, int left)
-		{
-			Button button = new Button();
-			button.Text = text;
-			button.SetBounds(left, 298, 75, 23);
-			Controls.Add(button);
-			return button;
 		}
 
 		private void m_treeView_AfterSelect(object sender, TreeViewEventArgs e)

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Agilent.TMFramework.Connectivity.Model.DerivedElements
 {
-	public class Agt488PropertiesDialog : Form
+	public class Agt488PropertiesDialog : FixedDialog
 	{
 		/// <summary>
 		/// Board numbers 0 … BoardNumberCount - 1 are offered.
@@ -19,17 +19,11 @@ namespace Agilent.TMFramework.Connectivity.Model.DerivedElements
 		private HelpWrapper m_help;
 		private ComboBox m_boardNumberComboBox;
 
-		public Agt488PropertiesDialog(IocInterfaceGpib intf, HelpWrapper help)
+		public Agt488PropertiesDialog(IocInterfaceGpib intf, HelpWrapper help) : base(new Size(300, 120))
 		{
 			m_interface = intf;
 			m_help = help;
 			Text = "488 Properties - " + intf.DisplayName;
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = false;
-			MinimizeBox = false;
-			ShowInTaskbar = false;
-			StartPosition = FormStartPosition.CenterParent;
-			ClientSize = new Size(300, 120);
 			Label actionLabel = new Label();
 			actionLabel.Text = "Choose the board number by which 488 programs reach this interface.";
 			actionLabel.SetBounds(8, 8, 284, 28);
@@ -56,15 +50,6 @@ namespace Agilent.TMFramework.Connectivity.Model.DerivedElements
 		/// Events of this dialog for the dialog that opened it; none is sent yet.
 		/// </summary>
 		public event IocElementPropertiesViewEventHandler SendPropertiesViewEvent;
-
-		private Button NewButton(string text, int left)
-		{
-			Button button = new Button();
-			button.Text = text;
-			button.SetBounds(left, 89, 75, 23);
-			Controls.Add(button);
-			return button;
-		}
 
 		private void helpButton_Click(object sender, EventArgs e)
 		{

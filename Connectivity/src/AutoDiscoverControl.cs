@@ -6,19 +6,12 @@ using System.Windows.Forms;
 
 namespace Agilent.TMFramework.Connectivity
 {
-	public class AutoDiscoverControl : UserControl
+	public class AutoDiscoverControl : ReadOnlyCheckControl
 	{
-		private CheckBox m_checkBox;
 		private ToolTip m_toolTip = new ToolTip();
 
-		public AutoDiscoverControl()
+		public AutoDiscoverControl() : base("Identify instruments automatically")
 		{
-			m_checkBox = new CheckBox();
-			m_checkBox.AutoCheck = false;
-			m_checkBox.Dock = DockStyle.Fill;
-			m_checkBox.Text = "Identify instruments automatically";
-			Controls.Add(m_checkBox);
-			Height = 20;
 		}
 
 		public bool AutoDiscover

@@ -11,18 +11,10 @@ namespace Agilent.TMFramework.Connectivity
 	/// Shows whether the interface is the system controller of its bus, as a check box that the
 	/// user reads but does not change here.
 	/// </summary>
-	public class SystemControllerControl : UserControl
+	public class SystemControllerControl : ReadOnlyCheckControl
 	{
-		private CheckBox m_checkBox;
-
-		public SystemControllerControl()
+		public SystemControllerControl() : base("System controller")
 		{
-			m_checkBox = new CheckBox();
-			m_checkBox.AutoCheck = false;
-			m_checkBox.Dock = DockStyle.Fill;
-			m_checkBox.Text = "System controller";
-			Controls.Add(m_checkBox);
-			Height = 20;
 		}
 
 		public bool SystemController
@@ -35,53 +27,31 @@ namespace Agilent.TMFramework.Connectivity
 	/// <summary>
 	/// Shows the 488 board number of the interface, as a caption and the number.
 	/// </summary>
-	public class BoardNumberControl : UserControl
+	public class BoardNumberControl : CaptionValueControl
 	{
-		private Label m_label;
-		private Label m_numberLabel;
-
-		public BoardNumberControl()
+		public BoardNumberControl() : base("488 board number:", 60)
 		{
-			m_label = new Label();
-			m_label.Text = "488 board number:";
-			m_label.SetBounds(0, 3, 136, 16);
-			m_numberLabel = new Label();
-			m_numberLabel.SetBounds(140, 3, 60, 16);
-			Controls.Add(m_label);
-			Controls.Add(m_numberLabel);
-			Height = 22;
 		}
 
 		public string BoardNumber
 		{
-			get { return m_numberLabel.Text; }
-			set { m_numberLabel.Text = value; }
+			get { return m_valueLabel.Text; }
+			set { m_valueLabel.Text = value; }
 		}
 	}
 
 	/// <summary>
 	/// Shows the SICL address of the interface, as a caption and the address.
 	/// </summary>
-	public class SiclAddressControl : UserControl
+	public class SiclAddressControl : CaptionValueControl
 	{
-		private Label m_label;
-		private Label m_addressLabel;
-
-		public SiclAddressControl()
+		public SiclAddressControl() : base("SICL address:", 200)
 		{
-			m_label = new Label();
-			m_label.Text = "SICL address:";
-			m_label.SetBounds(0, 3, 136, 16);
-			m_addressLabel = new Label();
-			m_addressLabel.SetBounds(140, 3, 200, 16);
-			Controls.Add(m_label);
-			Controls.Add(m_addressLabel);
-			Height = 22;
 		}
 
 		public string SiclAddress
 		{
-			set { m_addressLabel.Text = value; }
+			set { m_valueLabel.Text = value; }
 		}
 
 		/// <summary>
@@ -96,26 +66,15 @@ namespace Agilent.TMFramework.Connectivity
 	/// <summary>
 	/// Shows the logical unit of the interface, as a caption and the number.
 	/// </summary>
-	public class LogicalUnitControl : UserControl
+	public class LogicalUnitControl : CaptionValueControl
 	{
-		private Label m_label;
-		private Label m_numberLabel;
-
-		public LogicalUnitControl()
+		public LogicalUnitControl() : base("Logical unit:", 60)
 		{
-			m_label = new Label();
-			m_label.Text = "Logical unit:";
-			m_label.SetBounds(0, 3, 136, 16);
-			m_numberLabel = new Label();
-			m_numberLabel.SetBounds(140, 3, 60, 16);
-			Controls.Add(m_label);
-			Controls.Add(m_numberLabel);
-			Height = 22;
 		}
 
 		public string LogicalUnit
 		{
-			set { m_numberLabel.Text = value; }
+			set { m_valueLabel.Text = value; }
 		}
 	}
 

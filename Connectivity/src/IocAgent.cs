@@ -86,6 +86,18 @@ namespace Agilent.TMFramework.Connectivity
 		}
 
 		/// <summary>
+		/// The agent whose driver is named driver (in any case), or null.
+		/// </summary>
+		public static IocAgent ForDriver(string driver)
+		{
+			LoadParts();
+			foreach (IocAgent agent in s_agents)
+				if (string.Compare(agent.DriverName, driver, true) == 0)
+					return agent;
+			return null;
+		}
+
+		/// <summary>
 		/// A new interface of a class that no agent makes, for a section whose VISA interface
 		/// type has the text visaTypeString; null when no such class fits.
 		/// </summary>

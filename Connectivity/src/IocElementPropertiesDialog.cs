@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Agilent.TMFramework.Connectivity
 {
-	public class IocElementPropertiesDialog : Form
+	public class IocElementPropertiesDialog : FixedDialog
 	{
 		protected Button buttonOK;
 		protected Button buttonCancel;
@@ -26,12 +26,13 @@ namespace Agilent.TMFramework.Connectivity
 		private bool m_okEnabled = true;
 		private ArrayList m_errorControls = new ArrayList();
 
-		public IocElementPropertiesDialog()
+		public IocElementPropertiesDialog() : base(new Size(400, 300))
 		{
 			InitializeBase();
 		}
 
 		public IocElementPropertiesDialog(IocElement element, IocModel model, ApplicationServices services)
+			: base(new Size(400, 300))
 		{
 			m_IocElement = element;
 			m_IocModel = model;
@@ -41,12 +42,6 @@ namespace Agilent.TMFramework.Connectivity
 
 		private void InitializeBase()
 		{
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = false;
-			MinimizeBox = false;
-			ShowInTaskbar = false;
-			StartPosition = FormStartPosition.CenterParent;
-			ClientSize = new Size(400, 300);
 			m_toolTips = new ToolTip();
 			m_actionLabel = new Label();
 			m_actionLabel.SetBounds(8, 8, 384, 28);
@@ -60,16 +55,6 @@ namespace Agilent.TMFramework.Connectivity
 			Controls.Add(m_actionLabel);
 			AcceptButton = buttonOK;
 			CancelButton = buttonCancel;
-		}
-
-		private Button NewButton(string text, int left)
-		{
-			Button button = new Button();
-			button.Text = text;
-			button.SetBounds(left, 269, 75, 23);
-			button.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-			Controls.Add(button);
-			return button;
 		}
 
 		private void buttonOK_Click(object sender, EventArgs e)

@@ -504,10 +504,9 @@ namespace Agilent.TMFramework.Connectivity
 				driver = key.GetValue("Driver", string.Empty);
 				visaType = key.GetValue("VisaIntfType", string.Empty);
 			}
-			foreach (IocAgent agent in IocAgent.Agents)
+			IocAgent agent = IocAgent.ForDriver(driver);
+			if (agent != null)
 			{
-				if (string.Compare(agent.DriverName, driver, true) != 0)
-					continue;
 				string[] messages;
 				bool valid = agent.ValidateIntfSection(section, out messages);
 				IocInterface intf = agent.ReadInterfaceEntry(section);

@@ -100,16 +100,8 @@ namespace Agilent.TMFramework.Connectivity
 				foreach (string name in root.GetSubkeyNames())
 					using (IoRegistry section = root.OpenSubkey(name))
 						if (section != null && section.GetValue(IocInterfaceGpib.BoardNumberValueName, -1) == boardNumber &&
-							!IsAgentDriver(section.GetValue("Driver", string.Empty)))
+							IocAgent.ForDriver(section.GetValue("Driver", string.Empty)) == null)
 							return true;
-			return false;
-		}
-
-		private static bool IsAgentDriver(string driver)
-		{
-			foreach (IocAgent agent in IocAgent.Agents)
-				if (string.Compare(agent.DriverName, driver, true) == 0)
-					return true;
 			return false;
 		}
 

@@ -329,19 +329,18 @@ int cfg_count_sections(const char *name, const char *text)
 	return count;
 }
 
-EXPORT int initialize_dll(void)
-{
-	for (int i = 0; i < present_count; i++)
-		free_values(&present[i]);
-	load_present();
-	return 0;
-}
-
 EXPORT void uninitialize_dll(void)
 {
 	for (int i = 0; i < present_count; i++)
 		free_values(&present[i]);
 	present_count = -1;
+}
+
+EXPORT int initialize_dll(void)
+{
+	uninitialize_dll();
+	load_present();
+	return 0;
 }
 
 EXPORT char *get_interface_description(void) { return strdup(cfg_library.description); }
@@ -351,20 +350,7 @@ EXPORT int get_version(void) { return 1; }
 
 EXPORT int get_interface_count(void)
 {
-	char folder[1024], section[1300];
-	struct cfg_values values;
-	int count = 0;
-	key_path(folder, sizeof folder, root_key, NULL);
-	DIR *dir = opendir(folder);
-	if (!dir)
-		return 0;
-	for (struct dirent *d; (d = readdir(dir)); )
-		if (d->d_name[0] != '.' && load_section(d->d_name, &values, section, sizeof section)) {
-			count++;
-			free_values(&values);
-		}
-	closedir(dir);
-	return count;
+	return cfg_count_sections("Driver", cfg_library.driver_name);
 }
 
 EXPORT int get_unconfigured_interface_count(void)
