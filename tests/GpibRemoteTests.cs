@@ -46,7 +46,7 @@ namespace Tests
 			Assert.Equal(new[] { "GPIB4", "TCPIP0", "lab-gateway-1", "gpib0" }, new[] { View<TextBox>("m_visaNameTextBox").Text,
 				View<TextBox>("m_tcpipNameTextBox").Text, View<TextBox>("m_hostnameTextBox").Text, View<TextBox>("m_remoteNameTextBox").Text });
 			Assert.Equal(new[] { "4", "gpib4", "11" }, new[] { View<BoardNumberControl>("m_boardNumberControl").BoardNumber,
-				ViewValue("m_siclAddressControl", "m_addressLabel"), ViewValue("m_logicalUnitControl", "m_numberLabel") });
+				ViewValue("m_siclAddressControl", "m_valueLabel"), ViewValue("m_logicalUnitControl", "m_valueLabel") });
 			Assert.False(View<TextBox>("m_hostnameTextBox").Visible);
 			View<Button>("m_moreButton").PerformClick();
 			Assert.True(View<TextBox>("m_hostnameTextBox").Visible);
@@ -109,7 +109,7 @@ namespace Tests
 				Gpib9("Hostname"), Gpib9("RemoteSiclIntf"), Gpib9("SiclName"), Gpib9("Lu") });
 			Assert.Equal(new[] { "TCPIP1", "bench-pc-3", "gpib2", "gpib9", "20" }, new[] { View<TextBox>("m_tcpipNameTextBox").Text,
 				View<TextBox>("m_hostnameTextBox").Text, View<TextBox>("m_remoteNameTextBox").Text,
-				ViewValue("m_siclAddressControl", "m_addressLabel"), ViewValue("m_logicalUnitControl", "m_numberLabel") });
+				ViewValue("m_siclAddressControl", "m_valueLabel"), ViewValue("m_logicalUnitControl", "m_valueLabel") });
 		}
 
 		[Fact]
@@ -166,19 +166,10 @@ namespace Tests
 	/// </summary>
 	public class GpibRemoteRuleTests
 	{
-		const string LanMustBeSet = "Choose the LAN interface through which the remote host is reached.";
 
 		public GpibRemoteRuleTests()
 		{
 			Support.LoadConfiguration("GpibRemote.ini");
-		}
-
-		static IocInterfaceTcpip Lan(string sicl, string visa)
-		{
-			IocInterfaceTcpip lan = new IocInterfaceTcpip();
-			lan.SiclInterfaceId = sicl;
-			lan.VisaInterfaceId = visa;
-			return lan;
 		}
 
 		[Fact]
@@ -222,9 +213,9 @@ namespace Tests
 			IocInterface read;
 			IocAgentGpibRemote.ReadInterfaceEntry("gpib4", out read);
 			IocInterfaceGpibRemote remote = (IocInterfaceGpibRemote)read;
-			IocInterfaceTcpip lan = Lan("lan", "TCPIP0");
+			IocInterfaceTcpip lan = Support.Lan("lan", "TCPIP0");
 			Assert.True(remote.IsDependentOn(lan));
-			Assert.False(remote.IsDependentOn(Lan("lan1", "TCPIP1")));
+			Assert.False(remote.IsDependentOn(Support.Lan("lan1", "TCPIP1")));
 			lan.SiclInterfaceId = "lana";
 			remote.UpdateDependencies(lan);
 			Assert.Equal("lana", remote.LanInterfaceName);
@@ -241,26 +232,16 @@ namespace Tests
 		public void DialogOkWaitsForALanInterfaceWithItsMessage(string lanName, bool okAtOnce)
 		{
 			IocModel model = new IocModel();
-			model.AddElement(Lan("lan", "TCPIP0"));
-			model.AddElement(Lan("lan1", "TCPIP1"));
+			model.AddElement(Support.Lan("lan", "TCPIP0"));
+			model.AddElement(Support.Lan("lan1", "TCPIP1"));
 			IocInterfaceGpibRemote remote = new IocInterfaceGpibRemote();
 			remote.VisaInterfaceId = "GPIB4";
 			remote.LanInterfaceName = lanName;
 			remote.LogicalUnit = "11";
 			model.AddElement(remote);
 			using (IocElementPropertiesDialog dialog = remote.CreateDefaultPropertiesDialog(model, new ApplicationServices()))
-			{
-				ComboBox lans = Support.Field<ComboBox>(dialog, "m_tcpipNameComboBox");
-				ErrorProvider errors = Support.Field<ErrorProvider>(dialog, "m_errorProvider");
-				Button ok = Support.Field<Button>(dialog, "buttonOK");
-				Control box = Support.Field<Control>(dialog, "m_visaLanConnectionInfoGroupBox");
-				Assert.Equal(new object[] { okAtOnce, okAtOnce, okAtOnce ? "" : LanMustBeSet },
-					new object[] { ok.Enabled, box.Enabled, errors.GetError(lans) });
-				lans.SelectedIndex = 0;
-				Assert.Equal(new object[] { true, true, "" }, new object[] { ok.Enabled, box.Enabled, errors.GetError(lans) });
-				dialog.UpdateIocElement();
-				Assert.Equal("lan", remote.LanInterfaceName);
-			}
+				Support.ChooseFirstLanInterface(dialog, okAtOnce);
+			Assert.Equal("lan", remote.LanInterfaceName);
 		}
 	}
 }

@@ -119,6 +119,36 @@ namespace Tests
 			Application.Idle += idle;
 		}
 
+		/// <summary>The message of a remote interface's dialog while no LAN interface is chosen.</summary>
+		public const string LanMustBeSet = "Choose the LAN interface through which the remote host is reached.";
+
+		/// <summary>A LAN interface with its SICL and VISA names.</summary>
+		public static IocInterfaceTcpip Lan(string sicl, string visa)
+		{
+			IocInterfaceTcpip lan = new IocInterfaceTcpip();
+			lan.SiclInterfaceId = sicl;
+			lan.VisaInterfaceId = visa;
+			return lan;
+		}
+
+		/// <summary>
+		/// Checks that a remote interface's dialog keeps OK and its remote host group disabled, with
+		/// LanMustBeSet on its LAN list, until a LAN interface is chosen (okAtOnce: one is chosen
+		/// already); then chooses the first and writes the dialog into its interface.
+		/// </summary>
+		public static void ChooseFirstLanInterface(IocElementPropertiesDialog dialog, bool okAtOnce)
+		{
+			ComboBox lans = Field<ComboBox>(dialog, "m_tcpipNameComboBox");
+			ErrorProvider errors = Field<ErrorProvider>(dialog, "m_errorProvider");
+			Button ok = Field<Button>(dialog, "buttonOK");
+			Control box = Field<Control>(dialog, "m_visaLanConnectionInfoGroupBox");
+			Assert.Equal(new object[] { okAtOnce, okAtOnce, okAtOnce ? "" : LanMustBeSet },
+				new object[] { ok.Enabled, box.Enabled, errors.GetError(lans) });
+			lans.SelectedIndex = 0;
+			Assert.Equal(new object[] { true, true, "" }, new object[] { ok.Enabled, box.Enabled, errors.GetError(lans) });
+			dialog.UpdateIocElement();
+		}
+
 		public static T Field<T>(object owner, string name)
 		{
 			for (Type type = owner.GetType(); type != null; type = type.BaseType)

@@ -134,7 +134,6 @@ namespace Tests
 	/// </summary>
 	public class UsbAsrlRemoteRuleTests
 	{
-		const string LanMustBeSet = "Choose the LAN interface through which the remote host is reached.";
 
 		class UsbRemoteCopy : IocInterfaceUsbRemote { }
 		class AsrlRemoteCopy : IocInterfaceAsrlRemote { }
@@ -142,14 +141,6 @@ namespace Tests
 		public UsbAsrlRemoteRuleTests()
 		{
 			Support.LoadConfiguration("UsbAsrlRemote.ini");
-		}
-
-		static IocInterfaceTcpip Lan(string sicl, string visa)
-		{
-			IocInterfaceTcpip lan = new IocInterfaceTcpip();
-			lan.SiclInterfaceId = sicl;
-			lan.VisaInterfaceId = visa;
-			return lan;
 		}
 
 		/// <summary>A remote interface of the kind ("USB" or "ASRL"), or of its subclass.</summary>
@@ -221,9 +212,9 @@ namespace Tests
 			Assert.Equal("lan[]:", remote.SiclInterfaceId);
 			remote = Remote(kind, false, "X1", "lan", "h1", "r1");
 			Assert.Equal("lan[h1]:r1", remote.SiclInterfaceId);
-			IocInterfaceTcpip lan = Lan("lan", "TCPIP0");
+			IocInterfaceTcpip lan = Support.Lan("lan", "TCPIP0");
 			Assert.True(remote.IsDependentOn(lan));
-			Assert.False(remote.IsDependentOn(Lan("lan1", "TCPIP1")));
+			Assert.False(remote.IsDependentOn(Support.Lan("lan1", "TCPIP1")));
 			lan.SiclInterfaceId = "lana";
 			remote.UpdateDependencies(lan);
 			Assert.Equal(new[] { "lana", "lana[h1]:r1" }, new[] { Values(remote)[1], remote.SiclInterfaceId });
@@ -253,23 +244,13 @@ namespace Tests
 		public void DialogOkWaitsForALanInterfaceWithItsMessage(string kind, string lanName, bool okAtOnce)
 		{
 			IocModel model = new IocModel();
-			model.AddElement(Lan("lan", "TCPIP0"));
-			model.AddElement(Lan("lan1", "TCPIP1"));
+			model.AddElement(Support.Lan("lan", "TCPIP0"));
+			model.AddElement(Support.Lan("lan1", "TCPIP1"));
 			IocInterface remote = Remote(kind, false, kind + "1", lanName, "h1", "r1");
 			model.AddElement(remote);
 			using (IocElementPropertiesDialog dialog = remote.CreateDefaultPropertiesDialog(model, new ApplicationServices()))
-			{
-				ComboBox lans = Support.Field<ComboBox>(dialog, "m_tcpipNameComboBox");
-				ErrorProvider errors = Support.Field<ErrorProvider>(dialog, "m_errorProvider");
-				Button ok = Support.Field<Button>(dialog, "buttonOK");
-				Control box = Support.Field<Control>(dialog, "m_visaLanConnectionInfoGroupBox");
-				Assert.Equal(new object[] { okAtOnce, okAtOnce, okAtOnce ? "" : LanMustBeSet },
-					new object[] { ok.Enabled, box.Enabled, errors.GetError(lans) });
-				lans.SelectedIndex = 0;
-				Assert.Equal(new object[] { true, true, "" }, new object[] { ok.Enabled, box.Enabled, errors.GetError(lans) });
-				dialog.UpdateIocElement();
-				Assert.Equal("lan", Values(remote)[1]);
-			}
+				Support.ChooseFirstLanInterface(dialog, okAtOnce);
+			Assert.Equal("lan", Values(remote)[1]);
 		}
 
 		static object Section(string section, string name)
