@@ -6,9 +6,11 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build Connectivity.slnx -nologo -v q -clp:ErrorsOnly
 mkdir -p stubs/cfg/bin
+# The libraries export the same names: -Bsymbolic keeps each one's calls of its own entry points
+# within it, whichever library the program loaded first.
 for table in stubs/cfg/tables/*.c; do
 	name=$(basename "$table" .c)
-	gcc -shared -fPIC -O2 -Wall -fvisibility=hidden -o "stubs/cfg/bin/lib$name.so" stubs/cfg/cfg.c "$table"
+	gcc -shared -fPIC -O2 -Wall -fvisibility=hidden -Wl,-Bsymbolic -o "stubs/cfg/bin/lib$name.so" stubs/cfg/cfg.c "$table"
 	cp "stubs/cfg/bin/lib$name.so" App/bin/Debug/net48/
 	cp "stubs/cfg/bin/lib$name.so" tests/bin/Debug/net48/
 done

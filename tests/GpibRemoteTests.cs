@@ -99,7 +99,7 @@ namespace Tests
 				RemoteIoConnectionInfoGroupBox box = Support.Field<RemoteIoConnectionInfoGroupBox>(dialog, "m_visaLanConnectionInfoGroupBox");
 				Support.Field<TextBox>(box, "m_hostNameTextBox").Text = "bench-pc-3";
 				Support.Field<TextBox>(box, "m_remoteSiclNameTextBox").Text = "gpib2";
-				Support.Field<ComboBox>(Support.Field<Control>(dialog, "m_siclAddressInputControl"), "m_comboBox").Text = "gpib9";
+				Support.SiclEntry(dialog).Text = "gpib9";
 				Support.Field<ComboBox>(dialog, "m_logicalUnitComboBox").SelectedItem = "20";
 				Support.Field<Button>(dialog, "buttonOK").PerformClick();
 			});
@@ -140,7 +140,7 @@ namespace Tests
 			Select("TCPIP0");
 			Support.OnDialog<IocInterfacePropertiesDialog>(dialog =>
 			{
-				Support.Field<TextBox>(dialog, "m_siclNameTextBox").Text = "lana";
+				Support.SiclEntry(dialog).Text = "lana";
 				Support.Field<Button>(dialog, "buttonOK").PerformClick();
 			});
 			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
@@ -148,6 +148,25 @@ namespace Tests
 			Assert.Equal("lan1", Support.IoValue("CurrentVersion\\gpib5", "LocalLANName"));
 			Assert.Equal("lana", ((IocInterfaceGpibRemote)Select("GPIB4")).LanInterfaceName);
 			Assert.Equal("TCPIP0", View<TextBox>("m_tcpipNameTextBox").Text);
+		}
+
+		[Fact]
+		public void ARefusedChangeIsReportedAndItsDependentsAreLeft()
+		{
+			ArrayList captions = new ArrayList();
+			Support.OnMessageBox("OK", captions);
+			Select("TCPIP0");
+			Support.OnDialog<IocInterfacePropertiesDialog>(dialog =>
+			{
+				Support.SiclEntry(dialog).Text = "lana";
+				// Another program takes the name meanwhile, so the library refuses the move.
+				Support.SetMachineValue("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\lana", "Driver", "other");
+				Support.Field<Button>(dialog, "buttonOK").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Assert.Equal(new object[] { "Change Not Saved" }, captions.ToArray());
+			Assert.Equal(new object[] { "lan", "lan" }, new[] { Support.IoValue("CurrentVersion\\lan", "SiclName"), Gpib4("LocalLANName") });
+			Assert.Equal("lan", ((IocInterface)m_explorer.SelectedIocElement).SiclInterfaceId);
 		}
 
 		[Fact]
@@ -236,6 +255,7 @@ namespace Tests
 			model.AddElement(Support.Lan("lan1", "TCPIP1"));
 			IocInterfaceGpibRemote remote = new IocInterfaceGpibRemote();
 			remote.VisaInterfaceId = "GPIB4";
+			remote.SiclInterfaceId = "gpib4";
 			remote.LanInterfaceName = lanName;
 			remote.LogicalUnit = "11";
 			model.AddElement(remote);

@@ -21,29 +21,6 @@ namespace Tests
 		{
 		}
 
-		/// <summary>
-		/// Answers the next message box with answer, from within its modal loop; the box's caption
-		/// goes into captions.
-		/// </summary>
-		static void OnMessageBox(string answer, ArrayList captions)
-		{
-			EventHandler idle = null;
-			idle = delegate
-			{
-				foreach (Form form in Application.OpenForms)
-					if (form.GetType().Name == "MessageBoxForm" && form.Visible)
-					{
-						Application.Idle -= idle;
-						captions.Add(form.Text);
-						foreach (Control control in form.Controls)
-							if (control is Button && control.Text.Replace("&", "") == answer)
-								((Button)control).PerformClick();
-						return;
-					}
-			};
-			Application.Idle += idle;
-		}
-
 		[Theory]
 		[InlineData("GPIB0", typeof(IocInterfaceGpibIsaPropertiesView), "21", "ISA GPIB interface properties")]
 		[InlineData("GPIB2", typeof(IocInterfaceGpibNi488PropertiesView), "0", "NI-488 interface properties")]
@@ -152,7 +129,7 @@ namespace Tests
 						tree.SelectedNode = agent.Nodes[0];
 				Support.Field<Button>(dialog, "m_addButton").PerformClick();
 			});
-			OnMessageBox("Yes", captions);
+			Support.OnMessageBox("Yes", captions);
 			m_explorer.ShowAddInterfaceDialog();
 			Assert.Equal(new object[] { "Restart required" }, captions.ToArray());
 			Assert.Equal("GPIB3", m_explorer.SelectedIxTreeNode.Text);
@@ -174,6 +151,68 @@ namespace Tests
 			Select("GPIB1");
 			Assert.Equal("The switch settings \"0x250\" are not valid.", View<Label>("m_statusLabel").Text);
 			Assert.Equal("0", Support.IoValue("ConfigStatus\\gpib1", "Valid"));
+		}
+
+		/// <summary>The ISA cards the add dialog offers, which is then cancelled.</summary>
+		string[] OfferedCards()
+		{
+			ArrayList offered = new ArrayList();
+			Support.OnDialog<AddInterfaceDialog>(dialog =>
+			{
+				foreach (TreeNode agent in Support.Field<TreeView>(dialog, "m_treeView").Nodes)
+					if (agent.Text == "GPIB card (ISA)")
+						foreach (TreeNode card in agent.Nodes)
+							offered.Add(card.Text);
+				dialog.CancelButton.PerformClick();
+			});
+			m_explorer.ShowAddInterfaceDialog();
+			return (string[])offered.ToArray(typeof(string));
+		}
+
+		[Fact]
+		public void RenamingTheNi488InterfaceMovesItsSection()
+		{
+			Select("GPIB2");
+			Support.OnDialog<IocInterfaceGpibNi488PropertiesDialog>(dialog =>
+			{
+				Support.SiclEntry(dialog).Text = "gpib9";
+				Support.Field<Button>(dialog, "buttonOK").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Assert.Null(Support.IoValue("CurrentVersion\\gpib2", "Driver"));
+			Assert.Equal(new object[] { "ni488", "gpib9", "9" }, new[] { Support.IoValue("CurrentVersion\\gpib9", "Driver"),
+				Support.IoValue("CurrentVersion\\gpib9", "SiclName"), Support.IoValue("CurrentVersion\\gpib9", "Lu") });
+			Assert.Equal("gpib9", ((IocInterface)m_explorer.SelectedIocElement).IntfSectionName);
+		}
+
+		[Fact]
+		public void RefreshAllOffersACardThatBecamePresentMeanwhile()
+		{
+			Assert.Equal(new[] { "ISA GPIB card 0x280" }, OfferedCards());
+			foreach (string[] value in new[] { new[] { "SiclName", "gpib8" }, new[] { "VisaName", "GPIB8" }, new[] { "BaseAddress", "0x390" },
+				new[] { "IRQ", "12" }, new[] { "Switches", "00011" } })
+				Support.SetMachineValue("SOFTWARE\\Agilent\\IO Libraries\\Present\\ag341i\\3", value[0], value[1]);
+			Support.Field<TreeView>(m_explorer, "m_treeView").ContextMenu.MenuItems[4].PerformClick();
+			Assert.Equal(new[] { "ISA GPIB card 0x280", "ISA GPIB card 0x390" }, OfferedCards());
+		}
+
+		[Fact]
+		public void ARenamedCardStaysFoundWithoutARestart()
+		{
+			ArrayList captions = new ArrayList();
+			EventHandler restartAnswer = Support.OnMessageBox("No", captions);
+			Select("GPIB0");
+			Support.OnDialog<IocInterfaceGpibIsaPropertiesDialog>(dialog =>
+			{
+				Support.SiclEntry(dialog).Text = "gpib7";
+				Support.Field<Button>(dialog, "buttonOK").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Application.Idle -= restartAnswer;
+			Assert.Empty(captions);
+			Assert.Equal("gpib7", Support.IoValue("CurrentVersion\\gpib7", "SiclName"));
+			Assert.Equal(IocElementDisplayState.Normal, Select("GPIB0").DisplayState);
+			Assert.Equal(new[] { "ISA GPIB card 0x280" }, OfferedCards());
 		}
 
 		[Fact]
@@ -245,7 +284,7 @@ namespace Tests
 		[InlineData("11000", "0x250")]
 		public void SwitchBitsNameTheBaseAddressOfAMissingCard(string switches, string baseAddress)
 		{
-			Support.SetMachineValue(Gpib0, "SiclName", "gpib9");
+			Support.SetMachineValue(Gpib0, "BaseAddress", "0x220");
 			Support.SetMachineValue(Gpib0, "Switches", switches);
 			string[] messages;
 			Assert.False(IocAgentGpibIsa.ValidateIntfSection("gpib0", out messages));
@@ -254,7 +293,7 @@ namespace Tests
 
 		[Theory]
 		[InlineData("", "", "1")]
-		[InlineData("SiclName", "gpib9", "The card at base address 0x370 is not found in this computer.")]
+		[InlineData("BaseAddress", "0x220", "The card at base address 0x370 is not found in this computer.")]
 		[InlineData("PNPsn", "0x1F", "The card with serial number 0x1F is not found in this computer.")]
 		[InlineData("Switches", "0x370", "The switch settings \"0x370\" are not valid.")]
 		[InlineData("IRQ", "", "The card has no IRQ.")]
@@ -265,7 +304,7 @@ namespace Tests
 			if (name.Length > 0)
 				Support.SetMachineValue(Gpib0, name, value);
 			if (name == "PNPsn")
-				Support.SetMachineValue(Gpib0, "SiclName", "gpib9");
+				Support.SetMachineValue(Gpib0, "BaseAddress", "0x220");
 			string[] messages;
 			bool valid = IocAgentGpibIsa.ValidateIntfSection("gpib0", out messages);
 			Assert.Equal(message == "1", valid);

@@ -49,7 +49,7 @@ namespace Tests
 			Support.OnDialog<IocInterfacePropertiesDialog>(dialog =>
 			{
 				Support.Field<ComboBox>(dialog, "m_logicalUnitComboBox").SelectedItem = "33";
-				Support.Field<TextBox>(dialog, "m_siclNameTextBox").Text = "lanb";
+				Support.SiclEntry(dialog).Text = "lanb";
 				Support.Field<Button>(dialog, "buttonOK").PerformClick();
 			});
 			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
@@ -58,6 +58,27 @@ namespace Tests
 			IocInterface reread = (IocInterface)m_explorer.SelectedIocElement;
 			Assert.Equal("lanb", reread.SiclInterfaceId);
 			Assert.Equal("33", Support.Field<TextBox>(m_window.ExplorerView.ActivePropertiesView, "m_logicalUnitTextBox").Text);
+		}
+
+		[Fact]
+		public void AnEmptyOrTakenSiclNameKeepsOkDisabledWithItsReason()
+		{
+			Select("TCPIP0");
+			ArrayList states = new ArrayList();
+			Support.OnDialog<IocInterfacePropertiesDialog>(dialog =>
+			{
+				Control entry = Support.Field<Control>(dialog, "m_siclAddressInputControl");
+				foreach (string name in new[] { "", "LAN1", "lan" })
+				{
+					Support.SiclEntry(dialog).Text = name;
+					states.Add(Support.Field<Button>(dialog, "buttonOK").Enabled);
+					states.Add(Support.Field<ErrorProvider>(entry, "m_errorProvider").GetError(entry));
+				}
+				Support.Field<Button>(dialog, "buttonCancel").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Assert.Equal(new object[] { false, "Enter a SICL interface name.", false, "The SICL name \"LAN1\" is used by the interface TCPIP1.",
+				true, "" }, states.ToArray());
 		}
 
 		[Fact]

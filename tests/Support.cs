@@ -119,6 +119,37 @@ namespace Tests
 			Application.Idle += idle;
 		}
 
+		/// <summary>
+		/// Answers the next message box with answer, from within its modal loop; the box's caption
+		/// goes into captions. Returns the waiting handler, for a test that expects no box to
+		/// remove it from Application.Idle.
+		/// </summary>
+		public static EventHandler OnMessageBox(string answer, ArrayList captions)
+		{
+			EventHandler idle = null;
+			idle = delegate
+			{
+				foreach (Form form in Application.OpenForms)
+					if (form.GetType().Name == "MessageBoxForm" && form.Visible)
+					{
+						Application.Idle -= idle;
+						captions.Add(form.Text);
+						foreach (Control control in form.Controls)
+							if (control is Button && control.Text.Replace("&", "") == answer)
+								((Button)control).PerformClick();
+						return;
+					}
+			};
+			Application.Idle += idle;
+			return idle;
+		}
+
+		/// <summary>The entry of the SICL name in a dialog.</summary>
+		public static ComboBox SiclEntry(Form dialog)
+		{
+			return Field<ComboBox>(Field<Control>(dialog, "m_siclAddressInputControl"), "m_comboBox");
+		}
+
 		/// <summary>The message of a remote interface's dialog while no LAN interface is chosen.</summary>
 		public const string LanMustBeSet = "Choose the LAN interface through which the remote host is reached.";
 

@@ -102,7 +102,7 @@ namespace Tests
 			Select("TCPIP0");
 			Support.OnDialog<IocInterfacePropertiesDialog>(dialog =>
 			{
-				Support.Field<TextBox>(dialog, "m_siclNameTextBox").Text = "lana";
+				Support.SiclEntry(dialog).Text = "lana";
 				Support.Field<Button>(dialog, "buttonOK").PerformClick();
 			});
 			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);

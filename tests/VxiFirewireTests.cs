@@ -161,6 +161,7 @@ namespace Tests
 		public void DelayIsAcceptedOnlyAsAWholeNumberFrom0To120(string text, bool accepted)
 		{
 			IocInterfaceVxiFirewire intf = new IocInterfaceVxiFirewire();
+			intf.SiclInterfaceId = "vxi0";
 			using (IocInterfaceVxiFirewirePropertiesDialog dialog = (IocInterfaceVxiFirewirePropertiesDialog)intf.CreateDefaultPropertiesDialog(new IocModel(), new ApplicationServices()))
 			{
 				dialog.Show();

@@ -82,6 +82,7 @@ namespace Agilent.TMFramework.Connectivity
 			m_iocInterfaceGpibRemote = (IocInterfaceGpibRemote)element;
 			m_services = services;
 			HelpLinkName = HelpConstants.InterfaceGpibRemoteDialogHelpLink;
+			CheckSiclAddress(m_siclAddressInputControl);
 		}
         //=========================================================
         #endregion

@@ -50,6 +50,7 @@ namespace Agilent.TMFramework.Connectivity
 			InitializeComponent();
 			m_IocInterfaceGpibIsa = (IocInterfaceGpibIsa)element;
 			HelpLinkName = HelpConstants.InterfaceGpibIsaDialogHelpLink;
+			CheckSiclAddress(m_siclAddressInputControl);
 		}
 
 		private void InitializeComponent()

@@ -62,6 +62,7 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			InitializeComponent();
 			m_IocInterfaceGpibNi488 = (IocInterfaceGpibNi488)element;
+			CheckSiclAddress(m_siclAddressInputControl);
 		}
 
 		/// <summary>

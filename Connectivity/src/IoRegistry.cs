@@ -48,6 +48,25 @@ namespace Agilent.TMFramework.Connectivity
 		}
 
 		/// <summary>
+		/// Moves the values of the subkey name to a new subkey newName; false when newName is
+		/// taken or name is missing.
+		/// </summary>
+		public bool MoveSubkey(string name, string newName)
+		{
+			using (RegistryKey taken = m_key.OpenSubKey(newName))
+			using (RegistryKey source = m_key.OpenSubKey(name))
+			{
+				if (taken != null || source == null)
+					return false;
+				using (RegistryKey target = m_key.CreateSubKey(newName))
+					foreach (string value in source.GetValueNames())
+						target.SetValue(value, source.GetValue(value));
+			}
+			m_key.DeleteSubKeyTree(name);
+			return true;
+		}
+
+		/// <summary>
 		/// The value as an integer; defaultValue when it is missing or not a number.
 		/// </summary>
 		public int GetValue(string name, int defaultValue)

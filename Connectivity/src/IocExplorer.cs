@@ -136,11 +136,13 @@ namespace Agilent.TMFramework.Connectivity
 		/// <summary>
 		/// Finds the elements anew with the enabled sources and rebuilds the tree, keeping node
 		/// selected when its element is found again. explorer null lets the explorer discover by
-		/// itself; nodes null means all nodes.
+		/// itself; nodes null means all nodes. The configuration libraries are released first, so
+		/// that they read anew which interfaces are present.
 		/// </summary>
 		public void DiscoverAll(IxTreeNode node, object explorer, object nodes)
 		{
 			m_cancelRequested = false;
+			IocAgent.ReleaseAll();
 			IocElement selected = node == null ? null : node.IocElement;
 			m_model.Clear();
 			ArrayList sources = DiscoverySources();
@@ -260,8 +262,13 @@ namespace Agilent.TMFramework.Connectivity
 		public void AddInterface(IocAgent agent, int index)
 		{
 			IocInterface intf = agent.GetUnconfiguredInterface(index);
-			if (intf == null || agent.AddInterfaceEntry(intf) <= 0)
+			if (intf == null)
 				return;
+			if (agent.AddInterfaceEntry(intf) <= 0)
+			{
+				ShowNotSaved(intf.DisplayName, string.Empty);
+				return;
+			}
 			DiscoverAndSelect(intf);
 			if (intf.RebootRequired)
 				OnIocExplorerEvent(IocExplorerEventType.DisplayRebootDialog, false);
@@ -308,11 +315,20 @@ namespace Agilent.TMFramework.Connectivity
 
 		/// <summary>
 		/// Saves the changed intf and then its dependents, shows intf, and asks for a restart when
-		/// the change needs one.
+		/// the change needs one. When the configuration refuses intf, no dependent is saved and
+		/// intf is shown as read anew, with a message that the change was not saved.
 		/// </summary>
 		private void SaveAndShow(IocInterface intf, ArrayList dependents)
 		{
-			Save(intf);
+			string section = intf.IntfSectionName;
+			if (!Save(intf))
+			{
+				intf.IntfSectionName = section;
+				DiscoverAndSelect(intf);
+				IocInterface read = SelectedIocElement as IocInterface;
+				ShowNotSaved(intf.DisplayName, read == null ? string.Empty : read.FailedReason);
+				return;
+			}
 			foreach (IocInterface dependent in dependents)
 			{
 				dependent.UpdateDependencies(intf);
@@ -328,17 +344,29 @@ namespace Agilent.TMFramework.Connectivity
 
 		/// <summary>
 		/// Writes intf into the configuration: through its agent, or into its registry section
-		/// when no agent makes it. A debug interface has no configuration.
+		/// when no agent makes it. A debug interface has no configuration. False when the
+		/// configuration refused the change.
 		/// </summary>
-		private static void Save(IocInterface intf)
+		private static bool Save(IocInterface intf)
 		{
 			if (intf.DebugElement)
-				return;
+				return true;
 			IocAgent agent = IocAgent.ForInterfaceType(intf.GetType());
 			if (agent != null)
-				agent.UpdateInterfaceEntry(intf);
-			else
-				intf.WriteValuesToRegistry();
+				return agent.UpdateInterfaceEntry(intf) > 0;
+			return intf.WriteValuesToRegistry();
+		}
+
+		/// <summary>
+		/// Tells the user that the configuration of the interface named name was not saved, with
+		/// reason when there is one.
+		/// </summary>
+		private void ShowNotSaved(string name, string reason)
+		{
+			string message = string.Format(ResMgr.GetString("ChangeNotSaved"), name);
+			if (reason.Length > 0)
+				message += " " + reason;
+			MessageBox.Show(this, message, ResMgr.GetString("ChangeNotSavedTitle"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 		}
 
 		/// <summary>

@@ -324,16 +324,28 @@ namespace Agilent.TMFramework.Connectivity
 		}
 
 		/// <summary>
-		/// Writes the shared values into the interface's section, when there is one.
+		/// Writes the shared values into the interface's section. The section is named by the
+		/// interface (SectionKeyName): when that name changes, the section moves to it. False when
+		/// there is no section or the new name is taken.
 		/// </summary>
-		public virtual void WriteValuesToRegistry()
+		public virtual bool WriteValuesToRegistry()
 		{
 			using (IoRegistry root = new IoRegistry())
-			using (IoRegistry section = root.OpenSubkey(IntfSectionName))
 			{
-				if (section != null)
+				if (SectionKeyName.Length > 0 && string.Compare(IntfSectionName, SectionKeyName, true) != 0)
+				{
+					if (!root.MoveSubkey(IntfSectionName, SectionKeyName))
+						return false;
+					m_intfSectionName = null;
+				}
+				using (IoRegistry section = root.OpenSubkey(IntfSectionName))
+				{
+					if (section == null)
+						return false;
 					WriteValues(section);
+				}
 			}
+			return true;
 		}
 
 		protected virtual void ReadValues(IoRegistry section)

@@ -16,7 +16,7 @@ namespace Agilent.TMFramework.Connectivity
 		private const int NameCount = 16;
 		private const int LogicalUnitCount = 100;
 		private ComboBox m_visaNameComboBox;
-		private TextBox m_siclNameTextBox;
+		private SiclAddressInputControl m_siclAddressInputControl;
 		private ComboBox m_logicalUnitComboBox;
 		private CheckBox m_autoIdentifyCheckBox;
 
@@ -34,8 +34,9 @@ namespace Agilent.TMFramework.Connectivity
 			m_visaNameComboBox = new ComboBox();
 			m_visaNameComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 			AddRow("VISA interface name:", m_visaNameComboBox, 48);
-			m_siclNameTextBox = new TextBox();
-			AddRow("SICL interface name:", m_siclNameTextBox, 76);
+			m_siclAddressInputControl = new SiclAddressInputControl();
+			CheckSiclAddress(m_siclAddressInputControl);
+			AddRow("SICL interface name:", m_siclAddressInputControl, 76);
 			m_logicalUnitComboBox = new ComboBox();
 			m_logicalUnitComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 			AddRow("Logical unit:", m_logicalUnitComboBox, 104);
@@ -63,7 +64,7 @@ namespace Agilent.TMFramework.Connectivity
 				return;
 			IocInterface intf = (IocInterface)m_IocElement;
 			FillAvailableVisaInterfaceIds(intf.VisaInterfaceType, m_visaNameComboBox, intf.VisaInterfaceId);
-			m_siclNameTextBox.Text = intf.SiclInterfaceId;
+			m_siclAddressInputControl.Setup(new ComboBox(), intf.SiclInterfaceId, m_IocModel);
 			FillAvailableLogicalUnits(intf.VisaInterfaceType, m_logicalUnitComboBox, intf.LogicalUnit);
 			m_autoIdentifyCheckBox.Checked = intf.DeviceDiscoveryEnabled;
 		}
@@ -75,9 +76,18 @@ namespace Agilent.TMFramework.Connectivity
 				return;
 			IocInterface intf = (IocInterface)m_IocElement;
 			intf.VisaInterfaceId = m_visaNameComboBox.Text;
-			intf.SiclInterfaceId = m_siclNameTextBox.Text.Trim();
+			intf.SiclInterfaceId = m_siclAddressInputControl.SiclAddress;
 			intf.LogicalUnit = m_logicalUnitComboBox.Text;
 			intf.DeviceDiscoveryEnabled = m_autoIdentifyCheckBox.Checked;
+		}
+
+		/// <summary>
+		/// Keeps OK disabled while control holds a SICL name that is not acceptable.
+		/// </summary>
+		protected void CheckSiclAddress(SiclAddressInputControl control)
+		{
+			control.RequestDisableOkButton += delegate { AddErrorControl(control); };
+			control.RequestEnableOkButton += delegate { RemoveErrorControl(control); };
 		}
 
 		#region Free names and logical units

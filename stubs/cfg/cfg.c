@@ -244,6 +244,13 @@ static const char *key_of(struct cfg_values *values)
 	return key ? key : "";
 }
 
+/* The value that matches a section with its present interface. */
+static const char *identity_of(struct cfg_values *values)
+{
+	const char *identity = cfg_library.identity ? cfg_get(values, cfg_library.identity) : key_of(values);
+	return identity ? identity : "";
+}
+
 static int compare_names(const void *a, const void *b)
 {
 	return strcmp(*(char *const *)a, *(char *const *)b);
@@ -278,7 +285,8 @@ static struct cfg_values *unconfigured(int index)
 	if (present_count < 0)
 		load_present();
 	for (int i = 0; i < present_count; i++)
-		if (!section_exists(key_of(&present[i])) && index-- == 0)
+		if ((cfg_library.identity ? cfg_count_sections(cfg_library.identity, identity_of(&present[i])) == 0
+				: !section_exists(key_of(&present[i]))) && index-- == 0)
 			return &present[i];
 	return NULL;
 }
@@ -288,7 +296,7 @@ struct cfg_values *cfg_present(const char *key)
 	if (present_count < 0)
 		load_present();
 	for (int i = 0; i < present_count; i++)
-		if (strcasecmp(key_of(&present[i]), key) == 0)
+		if (strcasecmp(identity_of(&present[i]), key) == 0)
 			return &present[i];
 	return NULL;
 }
@@ -409,7 +417,7 @@ EXPORT int update_interface_entry(const char *section, void *entry)
 		return 0;
 	entry_to_values(entry, &values);
 	if (cfg_library.written)
-		cfg_library.written(entry, &values);
+		cfg_library.written(section, entry, &values);
 	/* A section is named by its key member: when that changes, the section moves to the new name. */
 	const char *key = key_of(&values);
 	char moved[1024], file[1100];
@@ -446,7 +454,7 @@ EXPORT int add_interface_entry(void *entry, void **status)
 		if (!cfg_get(&values, d->value_name))
 			cfg_set(&values, d->value_name, d->value);
 	if (cfg_library.written)
-		cfg_library.written(entry, &values);
+		cfg_library.written(NULL, entry, &values);
 	int saved = save_values(folder, &values);
 	free_values(&values);
 	return saved;

@@ -39,8 +39,12 @@ struct cfg_library {
 	const struct cfg_default *defaults; /* ends with a null value_name; may be null */
 	/* validate_interface_status for a section's values; null means always 1 (valid). */
 	int (*validate)(const char *section, struct cfg_values *values);
-	/* Called with the record after add or update has written it; may be null. */
-	void (*written)(void *entry, struct cfg_values *values);
+	/* Called with the record after add or update has written it into values, with the section
+	 * as stored before (null for add); may be null. */
+	void (*written)(const char *section, void *entry, struct cfg_values *values);
+	/* The value by which a section is matched with its present interface; null: the member
+	 * that names the section. */
+	const char *identity;
 };
 
 extern const struct cfg_library cfg_library;
@@ -50,7 +54,7 @@ const char *cfg_get(struct cfg_values *values, const char *name);
 void cfg_set(struct cfg_values *values, const char *name, const char *text);
 
 /* For the hooks of a table: */
-/* The values of the present interface whose key member is key, or null. */
+/* The values of the present interface whose identity (see cfg_library) is key, or null. */
 struct cfg_values *cfg_present(const char *key);
 /* The values of this driver's section as stored, or null; freed by cfg_free_section. */
 struct cfg_values *cfg_read_section(const char *section);

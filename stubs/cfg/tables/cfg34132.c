@@ -39,18 +39,18 @@ static const struct cfg_default defaults[] = {
 };
 
 /*
- * A card must be present (listed under Present by its SICL name); its switch settings, when
+ * A card must be present (listed under Present by its base address); its switch settings, when
  * given, are at least five characters of 0 and 1; its IRQ is a whole number from 0 to 15 that no
  * other card of this library holds.
  */
 static int validate(const char *section, struct cfg_values *values)
 {
-	const char *name = cfg_get(values, "SiclName");
+	const char *base = cfg_get(values, "BaseAddress");
 	const char *switches = cfg_get(values, "Switches");
 	const char *irq = cfg_get(values, "IRQ");
 	char *end;
 	(void)section;
-	if (!name || !cfg_present(name))
+	if (!base || !cfg_present(base))
 		return VALIDATE_CARD_MISSING;
 	if (switches && (strlen(switches) < 5 || strspn(switches, "01") != strlen(switches)))
 		return VALIDATE_SWITCHES_INVALID;
@@ -72,14 +72,14 @@ static int differs(struct cfg_values *a, struct cfg_values *b, const char *name)
 
 /*
  * The driver takes a card's IRQ and base address when the computer starts: a restart is required
- * for a card new to the configuration (under its SICL name) and when either changes. A new
- * section takes the card's switch settings from the present card.
+ * for a card new to the configuration and when either changes. A new section takes the card's
+ * switch settings from the present card at its base address.
  */
-static void written(void *entry, struct cfg_values *values)
+static void written(const char *section, void *entry, struct cfg_values *values)
 {
-	const char *name = cfg_get(values, "SiclName");
-	struct cfg_values *card = cfg_present(name ? name : "");
-	struct cfg_values *stored = cfg_read_section(name);
+	const char *base = cfg_get(values, "BaseAddress");
+	struct cfg_values *card = cfg_present(base ? base : "");
+	struct cfg_values *stored = section ? cfg_read_section(section) : NULL;
 	int reboot = 1;
 	if (stored) {
 		reboot = differs(stored, values, "IRQ") || differs(stored, values, "BaseAddress");
@@ -97,5 +97,5 @@ __attribute__((visibility("default"))) int IsIrqAuto(int pnpVendorId)
 }
 
 const struct cfg_library cfg_library = {
-	"ag341i", "ISA GPIB card", "GPIB", fields, 0, defaults, validate, written
+	"ag341i", "ISA GPIB card", "GPIB", fields, 0, defaults, validate, written, "BaseAddress"
 };
