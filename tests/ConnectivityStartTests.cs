@@ -57,16 +57,22 @@ namespace Tests
 		}
 
 		[Fact]
-		public void SplashCancelStopsDiscovery()
+		public void SplashCancelStopsDiscoveryWithinTheConfiguredInterfaces()
 		{
 			Support.LoadConfiguration("Interfaces.ini");
 			using (MainWindow window = new MainWindow(new ApplicationServices()))
 			using (SplashScreen splash = new SplashScreen())
 			{
 				splash.ShowProgress();
-				window.ExplorerView.IocExplorer.SendProgressEvent += delegate { Support.Field<Button>(splash, "m_cancelButton").PerformClick(); };
+				int updates = 0;
+				// The source's update, then one before each section: Cancel before the second.
+				window.ExplorerView.IocExplorer.SendProgressEvent += (sender, e) =>
+				{
+					if (e.Type == ProgressEventType.ProgressUpdate && ++updates == 3)
+						Support.Field<Button>(splash, "m_cancelButton").PerformClick();
+				};
 				window.Discover(splash);
-				Assert.Empty(window.ExplorerView.IocExplorer.ConfigurationModel.Elements);
+				Assert.Equal(new object[] { "GPIB-VXI0" }, Array.ConvertAll(window.ExplorerView.IocExplorer.ConfigurationModel.Elements, e => (object)e.DisplayName));
 			}
 			m_window.Discover(m_splash);
 			Assert.NotEmpty(m_window.ExplorerView.IocExplorer.ConfigurationModel.Elements);

@@ -35,6 +35,42 @@ namespace Tests
 		}
 
 		[Fact]
+		public void F1OnALanViewShowsTheInterfaceHelp()
+		{
+			Select("TCPIP0");
+			Support.PressF1(View<TextBox>("m_siclNameTextBox"));
+			Assert.Equal("interface properties", ConnectivityStartTests.HelpShown());
+		}
+
+		[Fact]
+		public void VxiGpibViewShowsTheCommandModuleAndItsDialogMendsAMissingPrimaryAddress()
+		{
+			Select("GPIB-VXI1");
+			Assert.False(View<TextBox>("m_cmdModPrimaryAddressTextBox").Visible);
+			View<Button>("m_moreButton").PerformClick();
+			Assert.Equal("GPIB1", View<TextBox>("m_cmdModInterfaceTextBox").Text);
+			Assert.True(View<TextBox>("m_cmdModPrimaryAddressTextBox").Visible);
+			Support.PressF1(View<Button>("m_lessButton"));
+			Assert.Equal("GPIB-VXI interface properties", ConnectivityStartTests.HelpShown());
+			ArrayList okStates = new ArrayList();
+			Support.OnDialog<IocInterfaceVxiGpibPropertiesDialog>(dialog =>
+			{
+				TextBox address = Support.Field<TextBox>(dialog, "m_cmdModPrimaryAddressTextBox");
+				foreach (string text in new[] { "", "31", "12" })
+				{
+					address.Text = text;
+					okStates.Add(Support.Field<Button>(dialog, "buttonOK").Enabled);
+				}
+				Support.Field<Button>(dialog, "buttonOK").PerformClick();
+			});
+			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			Assert.Equal(new object[] { false, false, true }, okStates.ToArray());
+			Assert.Equal("12", Support.IoValue("CurrentVersion\\GPIB-VXI1", "CmdModPrimAddr"));
+			Assert.Equal("12", View<TextBox>("m_cmdModPrimaryAddressTextBox").Text);
+			Assert.False(View<Label>("m_statusLabel").Visible);
+		}
+
+		[Fact]
 		public void ChangeWritesThroughTheAgentOnOkOnly()
 		{
 			Select("TCPIP1");

@@ -180,6 +180,13 @@ namespace Tests
 			dialog.UpdateIocElement();
 		}
 
+		/// <summary>Presses F1 with control focused, as the keyboard does.</summary>
+		public static void PressF1(Control control)
+		{
+			typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(control, new object[] { new Message(), Keys.F1 });
+		}
+
 		public static T Field<T>(object owner, string name)
 		{
 			for (Type type = owner.GetType(); type != null; type = type.BaseType)

@@ -62,6 +62,7 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			InitializeComponent();
 			m_IocInterfaceGpibNi488 = (IocInterfaceGpibNi488)element;
+			HelpLinkName = "NI-488 interface: changing properties";
 			CheckSiclAddress(m_siclAddressInputControl);
 		}
 

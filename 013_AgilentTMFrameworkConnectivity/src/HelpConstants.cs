@@ -11,6 +11,14 @@ namespace Agilent.TMFramework.Connectivity
         /// help file version used for F1
         /// </summary>
         public const string ExampleHelpLink = "#ExampleHelpLink";
+        /// <summary>
+        /// help topic of the properties view
+        /// </summary>
+        public const string InterfaceVxiGpibViewHelpLink = "GPIB-VXI interface properties";
+        /// <summary>
+        /// help topic of the properties dialog
+        /// </summary>
+        public const string InterfaceVxiGpibDialogHelpLink = "GPIB-VXI interface: changing properties";
 
         #endregion
     }

@@ -1,6 +1,7 @@
 /*
  * A VXI mainframe reached over GPIB, as IocAgentVxiGpib reads and writes it: its VISA name and the
- * GPIB interface and primary address of the mainframe's command module.
+ * GPIB interface and primary address of the mainframe's command module. It builds its own view and
+ * dialog.
  */
 namespace Agilent.TMFramework.Connectivity
 {
@@ -32,6 +33,21 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			get { return m_cmdModPrimaryAddress; }
 			set { m_cmdModPrimaryAddress = value; }
+		}
+
+		public override IocElementPropertiesView CreateDefaultPropertiesView(IocModel model, ApplicationServices services)
+		{
+			IocInterfacePropertiesView view = new IocInterfaceVxiGpibPropertiesView(this, model, services);
+			view.Hide();
+			return view;
+		}
+
+		public override IocElementPropertiesDialog CreateDefaultPropertiesDialog(IocModel model, ApplicationServices services)
+		{
+			IocInterfacePropertiesDialog dialog = new IocInterfaceVxiGpibPropertiesDialog(this, model, services);
+			dialog.Hide();
+			dialog.UpdatePropertiesDialog();
+			return dialog;
 		}
 	}
 }

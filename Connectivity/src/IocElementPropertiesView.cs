@@ -49,6 +49,10 @@ namespace Agilent.TMFramework.Connectivity
 		private PictureBox m_statusIcon;
 		private Label m_statusLabel;
 		private Button m_changeButton;
+		/// <summary>
+		/// How far the status line has grown beyond one line, and the controls below it moved.
+		/// </summary>
+		private int m_statusGrowth = 0;
 
 		public IocElementPropertiesView()
 		{
@@ -83,6 +87,7 @@ namespace Agilent.TMFramework.Connectivity
 			m_statusLabel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			m_statusLabel.ForeColor = Color.DarkRed;
 			m_statusLabel.Visible = false;
+			m_statusLabel.Resize += new EventHandler(m_statusLabel_Resize);
 			m_changeButton = new Button();
 			m_changeButton.Text = "Change Properties...";
 			m_changeButton.SetBounds(268, 6, 124, 23);
@@ -132,6 +137,27 @@ namespace Agilent.TMFramework.Connectivity
 			IocInterface intf = m_IocElement as IocInterface;
 			m_statusLabel.Text = intf != null && intf.DisplayState == IocElementDisplayState.Failed ? intf.FailedReason : string.Empty;
 			m_statusIcon.Visible = m_statusLabel.Visible = m_statusLabel.Text.Length > 0;
+			FitStatusLabel();
+		}
+
+		private void m_statusLabel_Resize(object sender, EventArgs e)
+		{
+			FitStatusLabel();
+		}
+
+		/// <summary>
+		/// Wraps the status line within its width: it grows or shrinks to hold its whole text, and
+		/// the controls below it move by as much.
+		/// </summary>
+		private void FitStatusLabel()
+		{
+			int growth = Math.Max(16, TextRenderer.MeasureText(m_statusLabel.Text, m_statusLabel.Font,
+				new Size(m_statusLabel.Width, int.MaxValue), TextFormatFlags.WordBreak).Height) - 16;
+			foreach (Control control in Controls)
+				if (control.Top > m_statusLabel.Top && growth != m_statusGrowth)
+					control.Top += growth - m_statusGrowth;
+			m_statusGrowth = growth;
+			m_statusLabel.Height = 16 + growth;
 		}
 
 		/// <summary>

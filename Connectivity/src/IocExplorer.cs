@@ -153,7 +153,14 @@ namespace Agilent.TMFramework.Connectivity
 				OnProgressEvent(ProgressEventType.ProgressUpdate, source.Name, i + 1, 0, sources.Count + 1);
 				if (m_cancelRequested)
 					break;
-				foreach (IocElement element in source.Discover())
+				// Within a source, each of its steps is reported on the same bar and may be cancelled.
+				int sourceIndex = i;
+				DiscoveryStep step = delegate(int index, int count)
+				{
+					OnProgressEvent(ProgressEventType.ProgressUpdate, source.Name, sourceIndex * count + index + 1, 0, (sources.Count + 1) * count);
+					return !m_cancelRequested;
+				};
+				foreach (IocElement element in source.Discover(step))
 				{
 					m_model.AddElement(element);
 					if (element.IsEquivalent(selected))
@@ -456,12 +463,17 @@ namespace Agilent.TMFramework.Connectivity
 	}
 
 	/// <summary>
+	/// Called by a source before the index-th of its count steps; false stops the source there.
+	/// </summary>
+	internal delegate bool DiscoveryStep(int index, int count);
+
+	/// <summary>
 	/// One source of elements for discovery.
 	/// </summary>
 	internal abstract class DiscoverySource
 	{
 		public abstract string Name { get; }
-		public abstract IocElement[] Discover();
+		public abstract IocElement[] Discover(DiscoveryStep step);
 	}
 
 	/// <summary>
@@ -481,7 +493,7 @@ namespace Agilent.TMFramework.Connectivity
 			get { return "Debug interface of " + m_agent.DriverName; }
 		}
 
-		public override IocElement[] Discover()
+		public override IocElement[] Discover(DiscoveryStep step)
 		{
 			return new IocElement[] { m_agent.NewInterfaceForDebug() };
 		}
@@ -500,15 +512,16 @@ namespace Agilent.TMFramework.Connectivity
 			get { return "Configured interfaces"; }
 		}
 
-		public override IocElement[] Discover()
+		public override IocElement[] Discover(DiscoveryStep step)
 		{
 			ArrayList found = new ArrayList();
 			string[] sections;
 			using (IoRegistry root = new IoRegistry())
 				sections = root.GetSubkeyNames();
 			Array.Sort(sections);
-			foreach (string section in sections)
+			for (int i = 0; i < sections.Length && step(i, sections.Length); i++)
 			{
+				string section = sections[i];
 				try
 				{
 					IocInterface intf = ReadSection(section);

@@ -1,8 +1,7 @@
 /*
  * The base of the dialogs that change an interface, with the lists of VISA names, SICL names and
  * logical units still free for it. Used for an interface of its own, it edits the values every
- * interface holds: the VISA name, the SICL name, the logical unit and the automatic
- * identification of instruments.
+ * interface holds: the VISA name, the SICL name and the logical unit.
  */
 using System;
 using System.Collections;
@@ -18,7 +17,6 @@ namespace Agilent.TMFramework.Connectivity
 		private ComboBox m_visaNameComboBox;
 		private SiclAddressInputControl m_siclAddressInputControl;
 		private ComboBox m_logicalUnitComboBox;
-		private CheckBox m_autoIdentifyCheckBox;
 
 		public IocInterfacePropertiesDialog()
 		{
@@ -40,14 +38,13 @@ namespace Agilent.TMFramework.Connectivity
 			m_logicalUnitComboBox = new ComboBox();
 			m_logicalUnitComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 			AddRow("Logical unit:", m_logicalUnitComboBox, 104);
-			m_autoIdentifyCheckBox = new CheckBox();
-			m_autoIdentifyCheckBox.Text = "Identify instruments automatically";
-			m_autoIdentifyCheckBox.SetBounds(148, 132, 244, 20);
-			Controls.Add(m_autoIdentifyCheckBox);
-			ClientSize = new Size(400, 200);
+			ClientSize = new Size(400, 170);
 		}
 
-		private void AddRow(string caption, Control control, int top)
+		/// <summary>
+		/// Adds a caption and control as one row at top.
+		/// </summary>
+		protected void AddRow(string caption, Control control, int top)
 		{
 			Label label = new Label();
 			label.Text = caption;
@@ -66,7 +63,6 @@ namespace Agilent.TMFramework.Connectivity
 			FillAvailableVisaInterfaceIds(intf.VisaInterfaceType, m_visaNameComboBox, intf.VisaInterfaceId);
 			m_siclAddressInputControl.Setup(new ComboBox(), intf.SiclInterfaceId, m_IocModel);
 			FillAvailableLogicalUnits(intf.VisaInterfaceType, m_logicalUnitComboBox, intf.LogicalUnit);
-			m_autoIdentifyCheckBox.Checked = intf.DeviceDiscoveryEnabled;
 		}
 
 		public override void UpdateIocElement()
@@ -78,7 +74,6 @@ namespace Agilent.TMFramework.Connectivity
 			intf.VisaInterfaceId = m_visaNameComboBox.Text;
 			intf.SiclInterfaceId = m_siclAddressInputControl.SiclAddress;
 			intf.LogicalUnit = m_logicalUnitComboBox.Text;
-			intf.DeviceDiscoveryEnabled = m_autoIdentifyCheckBox.Checked;
 		}
 
 		/// <summary>

@@ -1,7 +1,6 @@
 /*
  * The base of the views that show an interface. Used for an interface of its own, it shows the
- * values every interface holds: the VISA name and type, the SICL name, the logical unit and the
- * automatic identification of instruments.
+ * values every interface holds: the VISA name and type, the SICL name and the logical unit.
  */
 using System.Drawing;
 using System.Windows.Forms;
@@ -14,7 +13,6 @@ namespace Agilent.TMFramework.Connectivity
 		private TextBox m_visaTypeTextBox;
 		private TextBox m_siclNameTextBox;
 		private TextBox m_logicalUnitTextBox;
-		private AutoDiscoverControl m_autoDiscoverControl;
 
 		public IocInterfacePropertiesView()
 		{
@@ -29,9 +27,6 @@ namespace Agilent.TMFramework.Connectivity
 			m_visaTypeTextBox = AddRow("VISA interface type:", 104);
 			m_siclNameTextBox = AddRow("SICL interface name:", 128);
 			m_logicalUnitTextBox = AddRow("Logical unit:", 152);
-			m_autoDiscoverControl = new AutoDiscoverControl();
-			m_autoDiscoverControl.SetBounds(8, 178, 260, 20);
-			Controls.Add(m_autoDiscoverControl);
 		}
 
 		public override void UpdatePropertiesView()
@@ -46,7 +41,11 @@ namespace Agilent.TMFramework.Connectivity
 			m_visaTypeTextBox.Text = VisaInfo.GetVisaInterfaceTypeString(intf.VisaInterfaceType);
 			m_siclNameTextBox.Text = intf.SiclInterfaceId;
 			m_logicalUnitTextBox.Text = intf.LogicalUnit;
-			m_autoDiscoverControl.AutoDiscover = intf.DeviceDiscoveryEnabled;
+		}
+
+		public override void ShowHelp()
+		{
+			ShowAceHelp("interface properties");
 		}
 	}
 }
