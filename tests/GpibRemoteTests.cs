@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Reflection;
 using System.Windows.Forms;
 using Agilent.TMFramework.Connectivity;
 using Agilent.TMFramework.Connectivity.Model.DerivedElements;
@@ -53,8 +52,7 @@ namespace Tests
 			Assert.True(View<Control>("m_logicalUnitControl").Visible);
 			View<Button>("m_lessButton").PerformClick();
 			Assert.False(View<TextBox>("m_hostnameTextBox").Visible);
-			typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(View<Button>("m_moreButton"), new object[] { new Message(), Keys.F1 });
+			Support.PressF1(View<Button>("m_moreButton"));
 			Assert.Equal("remote GPIB interface properties", ConnectivityStartTests.HelpShown());
 		}
 

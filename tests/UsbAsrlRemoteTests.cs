@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Reflection;
 using System.Windows.Forms;
 using Agilent.TMFramework.Connectivity;
 using Xunit;
@@ -44,8 +43,7 @@ namespace Tests
 			Assert.True(View<TextBox>("m_hostnameTextBox").Visible);
 			View<Button>("m_lessButton").PerformClick();
 			Assert.False(View<TextBox>("m_remoteNameTextBox").Visible);
-			typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(View<Button>("m_moreButton"), new object[] { new Message(), Keys.F1 });
+			Support.PressF1(View<Button>("m_moreButton"));
 			Assert.Equal(topic, ConnectivityStartTests.HelpShown());
 		}
 

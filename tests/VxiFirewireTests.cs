@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Agilent.TMFramework.Connectivity;
 using Xunit;
@@ -57,9 +56,7 @@ namespace Tests
 			Assert.True(View<TextBox>("m_extTrigInLevelValueTextBox").Visible);
 			View<Button>("m_lessButton").PerformClick();
 			Assert.False(View<TextBox>("m_extTrigInLevelValueTextBox").Visible);
-			// F1 on the focused More button
-			typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(View<Button>("m_moreButton"), new object[] { new Message(), Keys.F1 });
+			Support.PressF1(View<Button>("m_moreButton"));
 			Assert.Equal("FireWire-VXI interface properties", ConnectivityStartTests.HelpShown());
 		}
 

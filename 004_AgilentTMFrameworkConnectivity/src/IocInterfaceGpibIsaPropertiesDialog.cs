@@ -142,18 +142,6 @@ namespace Agilent.TMFramework.Connectivity
 		}
 
 		/// <summary>
-		/// Lists choices, with current among them, and selects current.
-		/// </summary>
-		private static void FillList(ComboBox comboBox, ArrayList choices, string current)
-		{
-			comboBox.Items.Clear();
-			if (!choices.Contains(current))
-				choices.Insert(0, current);
-			comboBox.Items.AddRange(choices.ToArray());
-			comboBox.SelectedItem = current;
-		}
-
-		/// <summary>
 		/// Writes the entries into the card; a list without a selection keeps the card's value.
 		/// </summary>
 		public override void UpdateIocElement()

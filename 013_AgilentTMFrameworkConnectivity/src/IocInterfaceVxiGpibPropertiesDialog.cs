@@ -6,6 +6,7 @@
  * part's resources.
  */
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -64,13 +65,10 @@ namespace Agilent.TMFramework.Connectivity
 			base.UpdatePropertiesDialog();
 			FormatPropertyDialogTitleWithDisplayName(ResMgr.GetString(ResMgr.ViewTitle), m_iocInterfaceVxiGpib);
 			FillAvailableVisaInterfaceIds(VisaInterfaceType.vxi_gpib, m_visaNameComboBox, m_iocInterfaceVxiGpib.VisaInterfaceId);
-			string cmdModInterface = m_iocInterfaceVxiGpib.CmdModInterface;
-			m_cmdModInterfaceComboBox.Items.Clear();
+			ArrayList gpibInterfaces = new ArrayList();
 			foreach (IocInterface intf in m_IocModel.GetInterfaces(VisaInfo.GetVisaInterfaceTypeString(VisaInterfaceType.Gpib)))
-				m_cmdModInterfaceComboBox.Items.Add(intf.VisaInterfaceId);
-			if (cmdModInterface.Length > 0 && !m_cmdModInterfaceComboBox.Items.Contains(cmdModInterface))
-				m_cmdModInterfaceComboBox.Items.Insert(0, cmdModInterface);
-			m_cmdModInterfaceComboBox.SelectedItem = cmdModInterface;
+				gpibInterfaces.Add(intf.VisaInterfaceId);
+			FillList(m_cmdModInterfaceComboBox, gpibInterfaces, m_iocInterfaceVxiGpib.CmdModInterface);
 			m_cmdModPrimaryAddressTextBox.Text = m_iocInterfaceVxiGpib.CmdModPrimaryAddress;
 			CheckPrimaryAddress();
 		}

@@ -153,9 +153,10 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			int growth = Math.Max(16, TextRenderer.MeasureText(m_statusLabel.Text, m_statusLabel.Font,
 				new Size(m_statusLabel.Width, int.MaxValue), TextFormatFlags.WordBreak).Height) - 16;
-			foreach (Control control in Controls)
-				if (control.Top > m_statusLabel.Top && growth != m_statusGrowth)
-					control.Top += growth - m_statusGrowth;
+			if (growth != m_statusGrowth)
+				foreach (Control control in Controls)
+					if (control.Top > m_statusLabel.Top)
+						control.Top += growth - m_statusGrowth;
 			m_statusGrowth = growth;
 			m_statusLabel.Height = 16 + growth;
 		}

@@ -154,10 +154,9 @@ namespace Agilent.TMFramework.Connectivity
 				if (m_cancelRequested)
 					break;
 				// Within a source, each of its steps is reported on the same bar and may be cancelled.
-				int sourceIndex = i;
 				DiscoveryStep step = delegate(int index, int count)
 				{
-					OnProgressEvent(ProgressEventType.ProgressUpdate, source.Name, sourceIndex * count + index + 1, 0, (sources.Count + 1) * count);
+					OnProgressEvent(ProgressEventType.ProgressUpdate, source.Name, i * count + index + 1, 0, (sources.Count + 1) * count);
 					return !m_cancelRequested;
 				};
 				foreach (IocElement element in source.Discover(step))

@@ -119,6 +119,18 @@ namespace Agilent.TMFramework.Connectivity
 			comboBox.Items.Remove(string.Empty);
 		}
 
+		/// <summary>
+		/// Lists choices, with current among them, and selects current.
+		/// </summary>
+		protected static void FillList(ComboBox comboBox, ArrayList choices, string current)
+		{
+			comboBox.Items.Clear();
+			if (!choices.Contains(current))
+				choices.Insert(0, current);
+			comboBox.Items.AddRange(choices.ToArray());
+			comboBox.SelectedItem = current;
+		}
+
 		private ArrayList OtherInterfaces()
 		{
 			ArrayList others = new ArrayList();
