@@ -17,10 +17,6 @@ namespace Agilent.TMFramework.Connectivity
 		/// The base addresses a card's switches can select.
 		/// </summary>
 		private static readonly string[] s_baseAddresses = { "0x220", "0x250", "0x270", "0x280", "0x350", "0x370", "0x380", "0x390" };
-		/// <summary>
-		/// Board numbers 0 … BoardNumberCount - 1 are offered.
-		/// </summary>
-		private const int BoardNumberCount = 16;
 
 		private IocInterfaceGpibIsa m_IocInterfaceGpibIsa;
 		private Label m_visaNameLabel;
@@ -134,10 +130,7 @@ namespace Agilent.TMFramework.Connectivity
 			FillList(m_irqComboBox, irqs, intf.Irq.ToString());
 			// A plug and play card gets its IRQ by itself.
 			m_irqComboBox.Enabled = !intf.IrqIsAuto;
-			ArrayList boardNumbers = new ArrayList();
-			for (int i = 0; i < BoardNumberCount; i++)
-				boardNumbers.Add(i.ToString());
-			FillList(m_boardNumberComboBox, boardNumbers, intf.Agilent488BoardNumber.ToString());
+			FillList(m_boardNumberComboBox, GetBoardNumbers(), intf.Agilent488BoardNumber.ToString());
 			m_autoIdentifyCheckBox.Checked = intf.DeviceDiscoveryEnabled;
 		}
 

@@ -21,9 +21,9 @@ namespace Agilent.TMFramework.Connectivity
 		public AddInterfaceDialog(ApplicationServices services) : base(new Size(420, 330))
 		{
 			m_help = services.HelpWrapper;
-			Text = "Add Interface";
+			Text = ResMgr.GetString("AddInterfaceTitle");
 			Label label = new Label();
-			label.Text = "Select an interface that is present on this computer to add it to the configuration:";
+			label.Text = ResMgr.GetString("AddInterfaceSynopsis");
 			label.SetBounds(8, 8, 404, 30);
 			m_treeView = new TreeView();
 			m_treeView.SetBounds(8, 40, 404, 190);
@@ -31,12 +31,12 @@ namespace Agilent.TMFramework.Connectivity
 			m_treeView.AfterSelect += new TreeViewEventHandler(m_treeView_AfterSelect);
 			m_descriptionLabel = new Label();
 			m_descriptionLabel.SetBounds(8, 236, 404, 52);
-			m_addButton = NewButton("Add", 170);
+			m_addButton = NewButton(ResMgr.GetString("AddButton"), 170);
 			m_addButton.DialogResult = DialogResult.OK;
 			m_addButton.Enabled = false;
-			Button cancelButton = NewButton("Cancel", 254);
+			Button cancelButton = NewButton(ResMgr.GetString("CancelButton"), 254);
 			cancelButton.DialogResult = DialogResult.Cancel;
-			Button helpButton = NewButton("Help", 338);
+			Button helpButton = NewButton(ResMgr.GetString("HelpButton"), 338);
 			helpButton.Click += new EventHandler(helpButton_Click);
 			Controls.AddRange(new Control[] { label, m_treeView, m_descriptionLabel });
 			AcceptButton = m_addButton;

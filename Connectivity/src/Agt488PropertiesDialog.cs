@@ -11,10 +11,6 @@ namespace Agilent.TMFramework.Connectivity.Model.DerivedElements
 {
 	public class Agt488PropertiesDialog : FixedDialog
 	{
-		/// <summary>
-		/// Board numbers 0 … BoardNumberCount - 1 are offered.
-		/// </summary>
-		private const int BoardNumberCount = 16;
 		private IocInterfaceGpib m_interface;
 		private HelpWrapper m_help;
 		private ComboBox m_boardNumberComboBox;
@@ -23,23 +19,22 @@ namespace Agilent.TMFramework.Connectivity.Model.DerivedElements
 		{
 			m_interface = intf;
 			m_help = help;
-			Text = "488 Properties - " + intf.DisplayName;
+			Text = string.Format(ResMgr.GetString("Agt488PropertiesTitle"), intf.DisplayName);
 			Label actionLabel = new Label();
-			actionLabel.Text = "Choose the board number by which 488 programs reach this interface.";
+			actionLabel.Text = ResMgr.GetString("Agt488PropertiesSynopsis");
 			actionLabel.SetBounds(8, 8, 284, 28);
 			Label boardNumberLabel = new Label();
-			boardNumberLabel.Text = "488 board number:";
+			boardNumberLabel.Text = ResMgr.GetString("BoardNumberCaption");
 			boardNumberLabel.SetBounds(8, 47, 112, 16);
 			m_boardNumberComboBox = new ComboBox();
 			m_boardNumberComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 			m_boardNumberComboBox.SetBounds(124, 44, 60, 21);
-			for (int i = 0; i < BoardNumberCount; i++)
-				m_boardNumberComboBox.Items.Add(i.ToString());
-			Button okButton = NewButton("OK", 48);
+			m_boardNumberComboBox.Items.AddRange(IocInterfaceGpibPropertiesDialog.GetBoardNumbers().ToArray());
+			Button okButton = NewButton(ResMgr.GetString("OkButton"), 48);
 			okButton.DialogResult = DialogResult.OK;
-			Button cancelButton = NewButton("Cancel", 132);
+			Button cancelButton = NewButton(ResMgr.GetString("CancelButton"), 132);
 			cancelButton.DialogResult = DialogResult.Cancel;
-			Button helpButton = NewButton("Help", 216);
+			Button helpButton = NewButton(ResMgr.GetString("HelpButton"), 216);
 			helpButton.Click += new EventHandler(helpButton_Click);
 			Controls.AddRange(new Control[] { actionLabel, boardNumberLabel, m_boardNumberComboBox });
 			AcceptButton = okButton;

@@ -10,7 +10,7 @@ namespace Agilent.TMFramework.Connectivity
 	{
 		private ToolTip m_toolTip = new ToolTip();
 
-		public AutoDiscoverControl() : base("Identify instruments automatically")
+		public AutoDiscoverControl() : base(ResMgr.GetString("AutoDiscoverCaption"))
 		{
 		}
 

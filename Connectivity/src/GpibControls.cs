@@ -14,7 +14,7 @@ namespace Agilent.TMFramework.Connectivity
 	/// </summary>
 	public class SystemControllerControl : ReadOnlyCheckControl
 	{
-		public SystemControllerControl() : base("System controller")
+		public SystemControllerControl() : base(ResMgr.GetString("SystemControllerCaption"))
 		{
 		}
 
@@ -30,7 +30,7 @@ namespace Agilent.TMFramework.Connectivity
 	/// </summary>
 	public class BoardNumberControl : CaptionValueControl
 	{
-		public BoardNumberControl() : base("488 board number:", 60)
+		public BoardNumberControl() : base(ResMgr.GetString("BoardNumberCaption"), 60)
 		{
 		}
 
@@ -46,7 +46,7 @@ namespace Agilent.TMFramework.Connectivity
 	/// </summary>
 	public class SiclAddressControl : CaptionValueControl
 	{
-		public SiclAddressControl() : base("SICL address:", 200)
+		public SiclAddressControl() : base(ResMgr.GetString("SiclAddressCaption"), 200)
 		{
 		}
 
@@ -69,7 +69,7 @@ namespace Agilent.TMFramework.Connectivity
 	/// </summary>
 	public class LogicalUnitControl : CaptionValueControl
 	{
-		public LogicalUnitControl() : base("Logical unit:", 60)
+		public LogicalUnitControl() : base(ResMgr.GetString("LogicalUnitCaption"), 60)
 		{
 		}
 

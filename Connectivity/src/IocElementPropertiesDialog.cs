@@ -46,11 +46,11 @@ namespace Agilent.TMFramework.Connectivity
 			m_actionLabel = new Label();
 			m_actionLabel.SetBounds(8, 8, 384, 28);
 			m_actionLabel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-			buttonOK = NewButton("OK", 148);
+			buttonOK = NewButton(ResMgr.GetString("OkButton"), 148);
 			buttonOK.Click += new EventHandler(buttonOK_Click);
-			buttonCancel = NewButton("Cancel", 232);
+			buttonCancel = NewButton(ResMgr.GetString("CancelButton"), 232);
 			buttonCancel.DialogResult = DialogResult.Cancel;
-			m_helpButton = NewButton("Help", 316);
+			m_helpButton = NewButton(ResMgr.GetString("HelpButton"), 316);
 			m_helpButton.Click += new EventHandler(m_helpButton_Click);
 			Controls.Add(m_actionLabel);
 			AcceptButton = buttonOK;
@@ -75,7 +75,7 @@ namespace Agilent.TMFramework.Connectivity
 		public virtual void UpdatePropertiesDialog()
 		{
 			if (m_IocElement != null)
-				DialogTitle = m_IocElement.DisplayName + " Properties";
+				DialogTitle = string.Format(ResMgr.GetString("PropertiesDialogTitle"), m_IocElement.DisplayName);
 		}
 
 		/// <summary>

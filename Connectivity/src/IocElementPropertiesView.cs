@@ -89,7 +89,7 @@ namespace Agilent.TMFramework.Connectivity
 			m_statusLabel.Visible = false;
 			m_statusLabel.Resize += new EventHandler(m_statusLabel_Resize);
 			m_changeButton = new Button();
-			m_changeButton.Text = "Change Properties...";
+			m_changeButton.Text = ResMgr.GetString("ChangePropertiesCommand");
 			m_changeButton.SetBounds(268, 6, 124, 23);
 			m_changeButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			m_changeButton.Click += new EventHandler(m_changeButton_Click);

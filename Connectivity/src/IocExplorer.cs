@@ -64,11 +64,11 @@ namespace Agilent.TMFramework.Connectivity
 			m_treeView.AfterSelect += new TreeViewEventHandler(m_treeView_AfterSelect);
 			m_treeView.MouseDown += new MouseEventHandler(m_treeView_MouseDown);
 			m_treeView.ContextMenu = new ContextMenu(new MenuItem[] {
-				new MenuItem("Add Interface...", new EventHandler(m_addMenuItem_Click)),
-				new MenuItem("Change Properties...", new EventHandler(m_changeMenuItem_Click)),
-				new MenuItem("Delete", new EventHandler(m_deleteMenuItem_Click)),
+				new MenuItem(ResMgr.GetString("AddInterfaceMenuItem"), new EventHandler(m_addMenuItem_Click)),
+				new MenuItem(ResMgr.GetString("ChangePropertiesCommand"), new EventHandler(m_changeMenuItem_Click)),
+				new MenuItem(ResMgr.GetString("DeleteMenuItem"), new EventHandler(m_deleteMenuItem_Click)),
 				new MenuItem("-"),
-				new MenuItem("Refresh All", new EventHandler(m_refreshMenuItem_Click)) });
+				new MenuItem(ResMgr.GetString("RefreshAllMenuItem"), new EventHandler(m_refreshMenuItem_Click)) });
 			m_treeView.ContextMenu.Popup += new EventHandler(ContextMenu_Popup);
 			Controls.Add(m_treeView);
 			FillTree(null);
@@ -146,7 +146,7 @@ namespace Agilent.TMFramework.Connectivity
 			IocElement selected = node == null ? null : node.IocElement;
 			m_model.Clear();
 			ArrayList sources = DiscoverySources();
-			OnProgressEvent(ProgressEventType.PhaseDescription, "Discovering interfaces", 0, 0, 0);
+			OnProgressEvent(ProgressEventType.PhaseDescription, ResMgr.GetString("DiscoveryPhase"), 0, 0, 0);
 			for (int i = 0; i < sources.Count; i++)
 			{
 				DiscoverySource source = (DiscoverySource)sources[i];
@@ -166,7 +166,7 @@ namespace Agilent.TMFramework.Connectivity
 						selected = element;
 				}
 			}
-			OnProgressEvent(ProgressEventType.ProgressUpdate, "Discovery finished", sources.Count + 1, 0, sources.Count + 1);
+			OnProgressEvent(ProgressEventType.ProgressUpdate, ResMgr.GetString("DiscoveryFinished"), sources.Count + 1, 0, sources.Count + 1);
 			FillTree(selected);
 		}
 
@@ -234,8 +234,8 @@ namespace Agilent.TMFramework.Connectivity
 		public DialogResult ShowRebootDialog(bool undoButton)
 		{
 			return MessageBox.Show(this,
-				"The configuration change takes effect when the computer restarts. Restart the computer now?",
-				"Restart required",
+				ResMgr.GetString("RestartQuestion"),
+				ResMgr.GetString("RestartTitle"),
 				undoButton ? MessageBoxButtons.YesNoCancel : MessageBoxButtons.YesNo,
 				MessageBoxIcon.Question);
 		}
@@ -440,8 +440,8 @@ namespace Agilent.TMFramework.Connectivity
 		public void DeleteSelectedInterface()
 		{
 			IocInterface intf = SelectedIocElement as IocInterface;
-			if (intf != null && MessageBox.Show(this, "Delete the interface " + intf.DisplayName + " from the configuration?",
-				"Delete Interface", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+			if (intf != null && MessageBox.Show(this, string.Format(ResMgr.GetString("DeleteQuestion"), intf.DisplayName),
+				ResMgr.GetString("DeleteTitle"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				DeleteInterface(intf);
 		}
 
@@ -489,7 +489,7 @@ namespace Agilent.TMFramework.Connectivity
 
 		public override string Name
 		{
-			get { return "Debug interface of " + m_agent.DriverName; }
+			get { return string.Format(ResMgr.GetString("DebugDiscoveryName"), m_agent.DriverName); }
 		}
 
 		public override IocElement[] Discover(DiscoveryStep step)
@@ -508,7 +508,7 @@ namespace Agilent.TMFramework.Connectivity
 	{
 		public override string Name
 		{
-			get { return "Configured interfaces"; }
+			get { return ResMgr.GetString("IoLibDiscoveryName"); }
 		}
 
 		public override IocElement[] Discover(DiscoveryStep step)

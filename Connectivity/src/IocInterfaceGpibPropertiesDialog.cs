@@ -3,6 +3,7 @@
  * number chosen in a list, and the warning about a 488 board number that another 488 board uses
  * too or that 488 programs do not reach.
  */
+using System.Collections;
 using System.Windows.Forms;
 
 namespace Agilent.TMFramework.Connectivity
@@ -13,6 +14,10 @@ namespace Agilent.TMFramework.Connectivity
 		/// The highest bus address of a GPIB bus.
 		/// </summary>
 		private const int MaxBusAddress = 30;
+		/// <summary>
+		/// Board numbers 0 … BoardNumberCount - 1 are offered.
+		/// </summary>
+		private const int BoardNumberCount = 16;
 
 		public IocInterfaceGpibPropertiesDialog()
 		{
@@ -33,6 +38,17 @@ namespace Agilent.TMFramework.Connectivity
 			for (int address = 0; address <= MaxBusAddress; address++)
 				comboBox.Items.Add(address.ToString());
 			comboBox.SelectedItem = current;
+		}
+
+		/// <summary>
+		/// The 488 board numbers a GPIB interface can be given, as the lists offer them.
+		/// </summary>
+		public static ArrayList GetBoardNumbers()
+		{
+			ArrayList boardNumbers = new ArrayList();
+			for (int i = 0; i < BoardNumberCount; i++)
+				boardNumbers.Add(i.ToString());
+			return boardNumbers;
 		}
 
 		/// <summary>

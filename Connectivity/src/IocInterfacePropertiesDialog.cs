@@ -27,17 +27,17 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			if (GetType() != typeof(IocInterfacePropertiesDialog))
 				return;
-			DialogAction = "Change the names and the logical unit of this interface.";
+			DialogAction = ResMgr.GetString("InterfaceDialogSynopsis");
 			HelpLinkName = "interface: changing properties";
 			m_visaNameComboBox = new ComboBox();
 			m_visaNameComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			AddRow("VISA interface name:", m_visaNameComboBox, 48);
+			AddRow(ResMgr.GetString("VisaInterfaceNameCaption"), m_visaNameComboBox, 48);
 			m_siclAddressInputControl = new SiclAddressInputControl();
 			CheckSiclAddress(m_siclAddressInputControl);
-			AddRow("SICL interface name:", m_siclAddressInputControl, 76);
+			AddRow(ResMgr.GetString("SiclInterfaceNameCaption"), m_siclAddressInputControl, 76);
 			m_logicalUnitComboBox = new ComboBox();
 			m_logicalUnitComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			AddRow("Logical unit:", m_logicalUnitComboBox, 104);
+			AddRow(ResMgr.GetString("LogicalUnitCaption"), m_logicalUnitComboBox, 104);
 			ClientSize = new Size(400, 170);
 		}
 

@@ -23,10 +23,10 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			if (GetType() != typeof(IocInterfacePropertiesView))
 				return;
-			m_visaNameTextBox = AddRow("VISA interface name:", 80);
-			m_visaTypeTextBox = AddRow("VISA interface type:", 104);
-			m_siclNameTextBox = AddRow("SICL interface name:", 128);
-			m_logicalUnitTextBox = AddRow("Logical unit:", 152);
+			m_visaNameTextBox = AddRow(ResMgr.GetString("VisaInterfaceNameCaption"), 80);
+			m_visaTypeTextBox = AddRow(ResMgr.GetString("VisaInterfaceTypeCaption"), 104);
+			m_siclNameTextBox = AddRow(ResMgr.GetString("SiclInterfaceNameCaption"), 128);
+			m_logicalUnitTextBox = AddRow(ResMgr.GetString("LogicalUnitCaption"), 152);
 		}
 
 		public override void UpdatePropertiesView()
@@ -36,7 +36,7 @@ namespace Agilent.TMFramework.Connectivity
 				return;
 			IocInterface intf = (IocInterface)m_IocElement;
 			ViewTitle = intf.DisplayName;
-			ViewDescription = "An instrument I/O interface of this computer.";
+			ViewDescription = ResMgr.GetString("InterfaceViewDescription");
 			m_visaNameTextBox.Text = intf.VisaInterfaceId;
 			m_visaTypeTextBox.Text = VisaInfo.GetVisaInterfaceTypeString(intf.VisaInterfaceType);
 			m_siclNameTextBox.Text = intf.SiclInterfaceId;

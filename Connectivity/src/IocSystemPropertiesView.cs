@@ -47,8 +47,8 @@ namespace Agilent.TMFramework.Connectivity
 			: base(element, model, services)
 		{
 			ChangeButtonVisible = false;
-			m_computerNameTextBox = AddRow("Computer name:", 80);
-			m_operatingSystemTextBox = AddRow("Operating system:", 104);
+			m_computerNameTextBox = AddRow(ResMgr.GetString("ComputerNameCaption"), 80);
+			m_operatingSystemTextBox = AddRow(ResMgr.GetString("OperatingSystemCaption"), 104);
 		}
 
 		public override void UpdatePropertiesView()
@@ -56,7 +56,7 @@ namespace Agilent.TMFramework.Connectivity
 			base.UpdatePropertiesView();
 			IocSystemElement system = (IocSystemElement)m_IocElement;
 			ViewTitle = system.DisplayName;
-			ViewDescription = "This computer and the instrument I/O interfaces configured on it.";
+			ViewDescription = ResMgr.GetString("SystemViewDescription");
 			m_computerNameTextBox.Text = system.ComputerName;
 			m_operatingSystemTextBox.Text = system.OperatingSystem;
 		}

@@ -20,9 +20,9 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			m_groupBox = new GroupBox();
 			m_groupBox.Dock = DockStyle.Fill;
-			m_groupBox.Text = "Remote host";
-			m_hostNameTextBox = AddRow("Host name or IP address:", 20);
-			m_remoteSiclNameTextBox = AddRow("Remote SICL name:", 46);
+			m_groupBox.Text = ResMgr.GetString("RemoteHostCaption");
+			m_hostNameTextBox = AddRow(ResMgr.GetString("HostNameCaption"), 20);
+			m_remoteSiclNameTextBox = AddRow(ResMgr.GetString("RemoteSiclNameCaption"), 46);
 			Controls.Add(m_groupBox);
 			Height = 76;
 		}
@@ -91,7 +91,7 @@ namespace Agilent.TMFramework.Connectivity
 		/// </summary>
 		public string TcpipInterfaceId
 		{
-			set { m_groupBox.Text = value.Length > 0 ? "Remote host, reached through " + value : "Remote host"; }
+			set { m_groupBox.Text = value.Length > 0 ? string.Format(ResMgr.GetString("RemoteHostThroughCaption"), value) : ResMgr.GetString("RemoteHostCaption"); }
 		}
 	}
 }

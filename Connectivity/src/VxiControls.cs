@@ -10,7 +10,7 @@ namespace Agilent.TMFramework.Connectivity
 	/// </summary>
 	public class UseA24Control : ReadOnlyCheckControl
 	{
-		public UseA24Control() : base("Use all A24/A32 memory")
+		public UseA24Control() : base(ResMgr.GetString("UseA24Caption"))
 		{
 		}
 
@@ -25,7 +25,7 @@ namespace Agilent.TMFramework.Connectivity
 	/// </summary>
 	public class EnableExternalClockControl : ReadOnlyCheckControl
 	{
-		public EnableExternalClockControl() : base("Use an external clock")
+		public EnableExternalClockControl() : base(ResMgr.GetString("ExternalClockCaption"))
 		{
 		}
 
