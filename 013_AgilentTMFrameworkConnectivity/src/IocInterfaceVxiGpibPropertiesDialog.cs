@@ -14,11 +14,6 @@ namespace Agilent.TMFramework.Connectivity
 {
 	public class IocInterfaceVxiGpibPropertiesDialog : IocInterfaceVxiPropertiesDialog
 	{
-		/// <summary>
-		/// The highest primary address on a GPIB bus.
-		/// </summary>
-		private const int MaxPrimaryAddress = 30;
-
 		private IocInterfaceVxiGpib m_iocInterfaceVxiGpib;
 		private ComboBox m_visaNameComboBox;
 		private ComboBox m_cmdModInterfaceComboBox;
@@ -33,20 +28,12 @@ namespace Agilent.TMFramework.Connectivity
 			DialogAction = ResMgr.GetString(ResMgr.DialogSynopsis);
 			m_errorProvider = new ErrorProvider();
 			m_errorProvider.ContainerControl = this;
-			m_visaNameComboBox = AddComboBox("VisaNameCaption", 48);
-			m_cmdModInterfaceComboBox = AddComboBox("CmdModInterfaceCaption", 76);
+			m_visaNameComboBox = AddListRow(ResMgr.GetString("VisaNameCaption"), 48);
+			m_cmdModInterfaceComboBox = AddListRow(ResMgr.GetString("CmdModInterfaceCaption"), 76);
 			m_cmdModPrimaryAddressTextBox = new TextBox();
 			AddRow(ResMgr.GetString("CmdModPrimaryAddressCaption"), m_cmdModPrimaryAddressTextBox, 104);
 			m_cmdModPrimaryAddressTextBox.TextChanged += new EventHandler(m_cmdModPrimaryAddressTextBox_TextChanged);
 			ClientSize = new Size(400, 170);
-		}
-
-		private ComboBox AddComboBox(string caption, int top)
-		{
-			ComboBox comboBox = new ComboBox();
-			comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			AddRow(ResMgr.GetString(caption), comboBox, top);
-			return comboBox;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -98,7 +85,7 @@ namespace Agilent.TMFramework.Connectivity
 		private void CheckPrimaryAddress()
 		{
 			int address;
-			if (int.TryParse(m_cmdModPrimaryAddressTextBox.Text, out address) && address >= 0 && address <= MaxPrimaryAddress)
+			if (int.TryParse(m_cmdModPrimaryAddressTextBox.Text, out address) && address >= 0 && address <= IocInterfaceGpibPropertiesDialog.MaxBusAddress)
 			{
 				m_errorProvider.SetError(m_cmdModPrimaryAddressTextBox, string.Empty);
 				RemoveErrorControl(m_cmdModPrimaryAddressTextBox);

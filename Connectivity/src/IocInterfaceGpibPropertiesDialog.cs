@@ -13,7 +13,7 @@ namespace Agilent.TMFramework.Connectivity
 		/// <summary>
 		/// The highest bus address of a GPIB bus.
 		/// </summary>
-		private const int MaxBusAddress = 30;
+		public const int MaxBusAddress = 30;
 		/// <summary>
 		/// Board numbers 0 … BoardNumberCount - 1 are offered.
 		/// </summary>

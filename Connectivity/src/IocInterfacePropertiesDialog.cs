@@ -29,15 +29,11 @@ namespace Agilent.TMFramework.Connectivity
 				return;
 			DialogAction = ResMgr.GetString("InterfaceDialogSynopsis");
 			HelpLinkName = "interface: changing properties";
-			m_visaNameComboBox = new ComboBox();
-			m_visaNameComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			AddRow(ResMgr.GetString("VisaInterfaceNameCaption"), m_visaNameComboBox, 48);
+			m_visaNameComboBox = AddListRow(ResMgr.GetString("VisaInterfaceNameCaption"), 48);
 			m_siclAddressInputControl = new SiclAddressInputControl();
 			CheckSiclAddress(m_siclAddressInputControl);
 			AddRow(ResMgr.GetString("SiclInterfaceNameCaption"), m_siclAddressInputControl, 76);
-			m_logicalUnitComboBox = new ComboBox();
-			m_logicalUnitComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			AddRow(ResMgr.GetString("LogicalUnitCaption"), m_logicalUnitComboBox, 104);
+			m_logicalUnitComboBox = AddListRow(ResMgr.GetString("LogicalUnitCaption"), 104);
 			ClientSize = new Size(400, 170);
 		}
 
@@ -52,6 +48,17 @@ namespace Agilent.TMFramework.Connectivity
 			control.SetBounds(148, top, 160, 21);
 			Controls.Add(label);
 			Controls.Add(control);
+		}
+
+		/// <summary>
+		/// Adds a caption and a list to choose from as one row at top.
+		/// </summary>
+		protected ComboBox AddListRow(string caption, int top)
+		{
+			ComboBox comboBox = new ComboBox();
+			comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			AddRow(caption, comboBox, top);
+			return comboBox;
 		}
 
 		public override void UpdatePropertiesDialog()
