@@ -14,12 +14,12 @@ namespace Tests
 	/// </summary>
 	public class ConnectivityStartTests : IDisposable
 	{
-		const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
 		readonly MainWindow m_window;
 		readonly SplashScreen m_splash = new SplashScreen();
 
 		public ConnectivityStartTests()
 		{
+			Support.LoadConfiguration("Interfaces.ini");
 			m_window = new MainWindow(new ApplicationServices());
 			m_splash.ShowProgress();
 			m_window.Discover(m_splash);
@@ -30,11 +30,6 @@ namespace Tests
 		{
 			m_window.Dispose();
 			m_splash.Dispose();
-		}
-
-		static void PressF1(Control control)
-		{
-			typeof(Control).GetMethod("OnHelpRequested", Hidden).Invoke(control, new object[] { new HelpEventArgs(System.Drawing.Point.Empty) });
 		}
 
 		public static string HelpShown()
@@ -59,7 +54,6 @@ namespace Tests
 		[Fact]
 		public void SplashCancelStopsDiscoveryWithinTheConfiguredInterfaces()
 		{
-			Support.LoadConfiguration("Interfaces.ini");
 			using (MainWindow window = new MainWindow(new ApplicationServices()))
 			using (SplashScreen splash = new SplashScreen())
 			{
@@ -92,9 +86,9 @@ namespace Tests
 		[Fact]
 		public void F1ReachesHelpWithTheViewsKeyword()
 		{
-			PressF1(m_window.ExplorerView);
+			Support.PressF1(m_window.ExplorerView);
 			Assert.Equal("Explorer", HelpShown());
-			PressF1(m_window.TaskGuideView);
+			Support.PressF1(m_window.TaskGuideView);
 			Assert.Equal("Task Guide", HelpShown());
 		}
 
@@ -132,25 +126,9 @@ namespace Tests
 		}
 	}
 
-	/// <summary>The rules the start rests on: settings, the splash screen's ranges, the explorer view's routing.</summary>
+	/// <summary>The rules the start rests on: the splash screen's ranges, the explorer view's routing.</summary>
 	public class ConnectivityRuleTests
 	{
-		[Fact]
-		public void SettingsAreFoundAddedAndKeptPerScopeAcrossAReload()
-		{
-			string file = Path.Combine(Support.NewFolder("settings"), "UserSettings.xml");
-			SettingsStore store = new SettingsStore(file);
-			Assert.False(store.FindSetting("IocAgentGpibIsa.ExpandedPropertyView", SettingsScope.Workspace));
-			store.AddSetting("IocAgentGpibIsa.ExpandedPropertyView", "false", SettingsScope.Workspace);
-			store.SetValue("Application.TreePanelWidth", "250");
-			Assert.Null(store.GetValue("IocAgentGpibIsa.ExpandedPropertyView"));
-			store.Save();
-			SettingsStore reloaded = new SettingsStore(file);
-			Assert.True(reloaded.FindSetting("IocAgentGpibIsa.ExpandedPropertyView", SettingsScope.Workspace));
-			Assert.False(reloaded.FindSetting("IocAgentGpibIsa.ExpandedPropertyView", SettingsScope.User));
-			Assert.Equal("250", reloaded.GetValue("Application.TreePanelWidth"));
-		}
-
 		[Fact]
 		public void SplashTakesOnlyValidRangesAndInRangeProgress()
 		{

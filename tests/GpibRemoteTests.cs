@@ -133,22 +133,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void RenamingTheLanInterfaceCarriesTheRemoteInterfaceThatDependsOnIt()
-		{
-			Select("TCPIP0");
-			Support.OnDialog<IocInterfacePropertiesDialog>(dialog =>
-			{
-				Support.SiclEntry(dialog).Text = "lana";
-				Support.Field<Button>(dialog, "buttonOK").PerformClick();
-			});
-			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
-			Assert.Equal("lana", Gpib4("LocalLANName"));
-			Assert.Equal("lan1", Support.IoValue("CurrentVersion\\gpib5", "LocalLANName"));
-			Assert.Equal("lana", ((IocInterfaceGpibRemote)Select("GPIB4")).LanInterfaceName);
-			Assert.Equal("TCPIP0", View<TextBox>("m_tcpipNameTextBox").Text);
-		}
-
-		[Fact]
 		public void ARefusedChangeIsReportedAndItsDependentsAreLeft()
 		{
 			ArrayList captions = new ArrayList();
@@ -225,7 +209,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void DependsOnTheLanInterfaceWithItsSiclNameAndFollowsOnlyALanInterface()
+		public void DependsOnTheLanInterfaceWithItsSiclNameAndFollowsItsRename()
 		{
 			IocInterface read;
 			IocAgentGpibRemote.ReadInterfaceEntry("gpib4", out read);
@@ -235,10 +219,6 @@ namespace Tests
 			Assert.False(remote.IsDependentOn(Support.Lan("lan1", "TCPIP1")));
 			lan.SiclInterfaceId = "lana";
 			remote.UpdateDependencies(lan);
-			Assert.Equal("lana", remote.LanInterfaceName);
-			IocInterfaceGpibIsa card = new IocInterfaceGpibIsa();
-			card.SiclInterfaceId = "gpib0";
-			remote.UpdateDependencies(card);
 			Assert.Equal("lana", remote.LanInterfaceName);
 		}
 

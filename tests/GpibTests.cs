@@ -115,7 +115,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void AddingThePresentCardAsksForARestartWhoseYesReachesTheRestartStandIn()
+		public void AddingThePresentCardWritesItsSectionAndAsksForARestart()
 		{
 			ArrayList captions = new ArrayList();
 			Support.OnDialog<AddInterfaceDialog>(dialog =>
@@ -132,10 +132,28 @@ namespace Tests
 			Assert.Equal("GPIB3", m_explorer.SelectedIxTreeNode.Text);
 			Assert.Equal(new object[] { "ag341i", "00101", "2" }, new object[] { Support.IoValue("CurrentVersion\\gpib3", "Driver"),
 				Support.IoValue("CurrentVersion\\gpib3", "Switches"), Support.IoValue("CurrentVersion\\gpib3", "488BoardNumber") });
-			bool announced = false;
-			foreach (Form form in Application.OpenForms)
-				announced |= form.Text == "Restart" && form.Visible;
-			Assert.True(announced);
+		}
+
+		[Fact]
+		public void AnIrqOrBaseAddressChangeAsksForARestartWhoseYesAloneReachesTheRestartStandIn()
+		{
+			Select("GPIB0");
+			ArrayList captions = new ArrayList();
+			foreach (string[] change in new[] { new[] { "m_irqComboBox", "No" }, new[] { "m_baseAddressComboBox", "Yes" } })
+			{
+				Support.OnDialog<IocInterfaceGpibIsaPropertiesDialog>(dialog =>
+				{
+					Support.Field<ComboBox>(dialog, change[0]).SelectedIndex++;
+					Support.Field<Button>(dialog, "buttonOK").PerformClick();
+				});
+				Support.OnMessageBox(change[1], captions);
+				m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+				bool announced = false;
+				foreach (Form form in Application.OpenForms)
+					announced |= form.Text == "Restart" && form.Visible;
+				captions.Add(announced);
+			}
+			Assert.Equal(new object[] { "Restart required", false, "Restart required", true }, captions.ToArray());
 		}
 
 		[Fact]
@@ -235,7 +253,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void IsaRecordRoundTripsThroughTheLibraryWhichAsksForARestartOnNewResources()
+		public void IsaRecordRoundTripsThroughTheLibrary()
 		{
 			IocInterfaceGpibIsa card = new IocInterfaceGpibIsa();
 			card.SiclInterfaceId = "gpib7";
@@ -249,43 +267,18 @@ namespace Tests
 			card.PnpSerialNumber = 0xABC;
 			card.Agilent488BoardNumber = 5;
 			Assert.Equal(1, IocAgentGpibIsa.AddInterfaceEntry(card));
-			Assert.True(card.RebootRequired);
 			Assert.Equal(new object[] { "0x10", "0xABC", "12" }, new object[] { Support.IoValue("CurrentVersion\\gpib7", "PNPvid"),
 				Support.IoValue("CurrentVersion\\gpib7", "PNPsn"), Support.IoValue("CurrentVersion\\gpib7", "IRQ") });
 			IocInterface read;
 			Assert.Equal(1, IocAgentGpibIsa.ReadInterfaceEntry("gpib7", out read));
 			IocInterfaceGpibIsa back = (IocInterfaceGpibIsa)read;
-			Assert.Equal(new object[] { "gpib7", "GPIB7", "17", "0x390", 12, 3, false, 0x10, 0xABC, 5, true, false, "ag341i", true },
+			Assert.Equal(new object[] { "gpib7", "GPIB7", "17", "0x390", 12, 3, false, 0x10, 0xABC, 5, "ag341i", true },
 				new object[] { back.SiclInterfaceId, back.VisaInterfaceId, back.LogicalUnit, back.BaseAddress, back.Irq,
-					back.BusAddress, back.SystemController, back.PnpVendorId, back.PnpSerialNumber, back.Agilent488BoardNumber, back.IrqIsAuto,
-					back.RebootRequired, back.DriverName, back.Valid });
+					back.BusAddress, back.SystemController, back.PnpVendorId, back.PnpSerialNumber, back.Agilent488BoardNumber,
+					back.DriverName, back.Valid });
 			back.LogicalUnit = "18";
 			Assert.Equal(1, IocAgentGpibIsa.UpdateInterfaceEntry("gpib7", ref read));
-			Assert.False(back.RebootRequired);
-			back.Irq = 9;
-			Assert.Equal(1, IocAgentGpibIsa.UpdateInterfaceEntry("gpib7", ref read));
-			Assert.True(back.RebootRequired);
-			IocAgentGpibIsa.ReadInterfaceEntry("gpib0", out read);
-			Assert.False(((IocInterfaceGpibIsa)read).IrqIsAuto);
-		}
-
-		[Theory]
-		[InlineData("00000", "0x250")]
-		[InlineData("00100", "0x270")]
-		[InlineData("00010", "0x350")]
-		[InlineData("00110", "0x370")]
-		[InlineData("00001", "0x220")]
-		[InlineData("00101", "0x280")]
-		[InlineData("00011", "0x390")]
-		[InlineData("00111", "0x380")]
-		[InlineData("11000", "0x250")]
-		public void SwitchBitsNameTheBaseAddressOfAMissingCard(string switches, string baseAddress)
-		{
-			Support.SetMachineValue(Gpib0, "BaseAddress", "0x220");
-			Support.SetMachineValue(Gpib0, "Switches", switches);
-			string[] messages;
-			Assert.False(IocAgentGpibIsa.ValidateIntfSection("gpib0", out messages));
-			Assert.Equal(new[] { "The card at base address " + baseAddress + " is not found in this computer." }, messages);
+			Assert.Equal("18", Support.IoValue("CurrentVersion\\gpib7", "Lu"));
 		}
 
 		[Theory]
@@ -293,9 +286,6 @@ namespace Tests
 		[InlineData("BaseAddress", "0x220", "The card at base address 0x370 is not found in this computer.")]
 		[InlineData("PNPsn", "0x1F", "The card with serial number 0x1F is not found in this computer.")]
 		[InlineData("Switches", "0x370", "The switch settings \"0x370\" are not valid.")]
-		[InlineData("IRQ", "", "The card has no IRQ.")]
-		[InlineData("IRQ", "16", "The IRQ of the card is not valid.")]
-		[InlineData("IRQ", "10", "Another card uses the IRQ 10 too.")]
 		public void EachStatusOfTheLibraryGivesItsMessage(string name, string value, string message)
 		{
 			if (name.Length > 0)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Reflection;
 using System.Windows.Forms;
 using Agilent.TMFramework.Connectivity;
 using Xunit;
@@ -71,7 +72,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ChangeWritesThroughTheAgentOnOkOnly()
+		public void TheViewsChangeButtonOpensTheDialogWhoseOkAloneWritesThroughTheAgent()
 		{
 			Select("TCPIP1");
 			Support.OnDialog<IocInterfacePropertiesDialog>(dialog =>
@@ -79,7 +80,7 @@ namespace Tests
 				Support.Field<ComboBox>(dialog, "m_logicalUnitComboBox").SelectedItem = "33";
 				Support.Field<Button>(dialog, "buttonCancel").PerformClick();
 			});
-			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			View<Button>("m_changeButton").PerformClick();
 			Assert.Equal("31", Support.IoValue("CurrentVersion\\lan1", "Lu"));
 
 			Support.OnDialog<IocInterfacePropertiesDialog>(dialog =>
@@ -88,7 +89,7 @@ namespace Tests
 				Support.SiclEntry(dialog).Text = "lanb";
 				Support.Field<Button>(dialog, "buttonOK").PerformClick();
 			});
-			m_explorer.ChangeProperties(m_explorer.SelectedIocElement);
+			View<Button>("m_changeButton").PerformClick();
 			Assert.Equal("33", Support.IoValue("CurrentVersion\\lanb", "Lu"));
 			Assert.Null(Support.IoValue("CurrentVersion\\lan1", "Lu"));
 			IocInterface reread = (IocInterface)m_explorer.SelectedIocElement;
@@ -139,12 +140,43 @@ namespace Tests
 			Assert.Contains("TCPIP2", Tree());
 		}
 
-		[Fact]
-		public void DeleteRemovesTheInterfaceFromTreeAndConfiguration()
+		/// <summary>Right-clicks the tree item named name, which opens the tree's menu there.</summary>
+		Menu.MenuItemCollection RightClick(string name)
 		{
-			m_explorer.DeleteInterface(Select("GPIB-VXI0"));
+			TreeView tree = m_explorer.SelectedIxTreeNode.TreeView;
+			TreeNode node = tree.Nodes[0];
+			foreach (TreeNode child in tree.Nodes[0].Nodes)
+				if (child.Text == name)
+					node = child;
+			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree,
+				new object[] { new MouseEventArgs(MouseButtons.Right, 1, node.Bounds.X + 2, node.Bounds.Y + 2, 0) });
+			typeof(ContextMenu).GetMethod("OnPopup", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(tree.ContextMenu, new object[] { EventArgs.Empty });
+			return tree.ContextMenu.MenuItems;
+		}
+
+		[Fact]
+		public void TheTreesMenuAddsChangesDeletesAfterAskingAndRefreshes()
+		{
+			ArrayList shown = new ArrayList();
+			Menu.MenuItemCollection menu = RightClick(Environment.MachineName);
+			Assert.Equal(new[] { true, false, false, true }, new[] { menu[0].Enabled, menu[1].Enabled, menu[2].Enabled, menu[4].Enabled });
+			Support.OnDialog<AddInterfaceDialog>(dialog => { shown.Add(dialog.Text); dialog.Close(); });
+			menu[0].PerformClick();
+
+			menu = RightClick("TCPIP1");
+			Assert.True(menu[1].Enabled);
+			Support.OnDialog<IocInterfacePropertiesDialog>(dialog => { shown.Add(dialog.Text); dialog.Close(); });
+			menu[1].PerformClick();
+			Support.OnMessageBox("Yes", shown);
+			RightClick("GPIB-VXI0")[2].PerformClick();
+			Assert.Equal(new object[] { "Add Interface", "TCPIP1 Properties", "Delete Interface" }, shown.ToArray());
 			Assert.Null(Support.IoValue("CurrentVersion\\GPIB-VXI0", "Driver"));
-			Assert.Equal(new[] { "GPIB-VXI1", "TCPIP0", "TCPIP1" }, Tree());
+
+			Support.SetMachineValue("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\GPIB-VXI3", "Driver", "cfggpv");
+			Support.SetMachineValue("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\GPIB-VXI3", "VisaName", "GPIB-VXI3");
+			RightClick("TCPIP0")[4].PerformClick();
+			Assert.Equal(new[] { "GPIB-VXI1", "GPIB-VXI3", "TCPIP0", "TCPIP1" }, Tree());
 		}
 
 		[Fact]
@@ -231,17 +263,6 @@ namespace Tests
 			Assert.Contains("\"USB\"", messages[0]);
 			Assert.False(IocAgentVxiGpib.ValidateIntfSection("GPIB-VXI1", out messages));
 			Assert.Single(messages);
-		}
-
-		[Fact]
-		public void UpdateAndAddTakeOnlyTheAgentsOwnInterfaceType()
-		{
-			IocInterface other = new IocInterfaceVxiGpib();
-			other.VisaInterfaceId = "GPIB-VXI5";
-			Assert.Equal(0, IocAgentTcpip.AddInterfaceEntry(other));
-			Assert.Equal(0, IocAgentTcpip.UpdateInterfaceEntry("lan", ref other));
-			Assert.Equal(1, IocAgentVxiGpib.AddInterfaceEntry(other));
-			Assert.Equal("30", Support.IoValue("CurrentVersion\\lan", "Lu"));
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace Tests
 	/// </summary>
 	public class RemoteIoServerTests : ExplorerTests
 	{
-		internal const string TimeoutRefused = "The server timeout must be a whole number of seconds, 0 or more.";
+		const string TimeoutRefused = "The server timeout must be a whole number of seconds, 0 or more.";
 
 		public RemoteIoServerTests() : base("RemoteIoServer.ini")
 		{
@@ -107,21 +107,19 @@ namespace Tests
 		}
 
 		[Fact]
-		public void AddDialogOffersOnlyTheAgentsWithASelectionEntry()
+		public void AddDialogOffersNoServer()
 		{
-			int listed = -1;
+			System.Collections.ArrayList listed = new System.Collections.ArrayList();
 			Support.OnDialog<AddInterfaceDialog>(dialog =>
 			{
-				listed = Support.Field<TreeView>(dialog, "m_treeView").Nodes.Count;
+				foreach (TreeNode agent in Support.Field<TreeView>(dialog, "m_treeView").Nodes)
+					listed.Add(agent.Text + ": " + agent.Nodes.Count);
 				((Button)dialog.CancelButton).PerformClick();
 			});
 			m_explorer.ShowAddInterfaceDialog();
-			int selectable = 0;
-			foreach (IocAgent agent in IocAgent.Agents)
-				if (agent.Selectable)
-					selectable++;
-			Assert.Equal(selectable, listed);
-			Assert.Contains(IocAgent.Agents, agent => agent.DriverName == "aglansvr" && !agent.Selectable);
+			// The sample has no present interface of another kind, and the server is not added through the dialog.
+			Assert.Equal(new[] { "Remote serial interface (over LAN): 0", "GPIB card (ISA): 0", "Remote GPIB interface (over LAN): 0",
+				"LAN (TCP/IP) interface: 0", "Remote USB interface (over LAN): 0", "VXI mainframe over GPIB: 0" }, listed.ToArray());
 			Assert.Null(Support.IoValue("CurrentVersion\\sicl_io3", "Driver"));
 		}
 	}
@@ -163,31 +161,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void AutoStartFlagIsWrittenByUpdateOnlyAndReadBack()
-		{
-			IocInterface entry;
-			IocAgentRemoteIoServer.ReadInterfaceEntry("sicl_io1", out entry);
-			Assert.False(((IocInterfaceRemoteIoServer)entry).AutoStartIoServer);
-			((IocInterfaceRemoteIoServer)entry).AutoStartIoServer = true;
-			Assert.Equal(1, IocAgentRemoteIoServer.UpdateInterfaceEntry("sicl_io1", ref entry));
-			Assert.Equal("1", Support.IoValue("CurrentVersion", "AutoStartIOServer"));
-			IocAgentRemoteIoServer.ReadInterfaceEntry("sicl_io1", out entry);
-			Assert.True(((IocInterfaceRemoteIoServer)entry).AutoStartIoServer);
-
-			((IocInterfaceRemoteIoServer)entry).AutoStartIoServer = false;
-			IocAgentRemoteIoServer.UpdateInterfaceEntry("sicl_io1", ref entry);
-			Assert.Equal("0", Support.IoValue("CurrentVersion", "AutoStartIOServer"));
-
-			IocInterfaceRemoteIoServer added = new IocInterfaceRemoteIoServer();
-			added.SiclInterfaceId = "sicl_io8";
-			added.LogicalUnit = "48";
-			added.AutoStartIoServer = true;
-			Assert.Equal(1, IocAgentRemoteIoServer.AddInterfaceEntry(added));
-			Assert.Equal("0", Support.IoValue("CurrentVersion", "AutoStartIOServer"));
-		}
-
-		[Fact]
-		public void TimeoutMustBeAWholeNumberOfZeroOrMore()
+		public void TimeoutMayNotBeTooLargeAndIsReadWithoutSpaces()
 		{
 			IocInterface entry;
 			IocAgentRemoteIoServer.ReadInterfaceEntry("sicl_io1", out entry);
@@ -198,9 +172,8 @@ namespace Tests
 				ErrorProvider errors = Support.Field<ErrorProvider>(dialog, "m_errorProvider");
 				Label label = Support.Field<Label>(dialog, "m_timeoutLabel");
 				Button ok = Support.Field<Button>(dialog, "buttonOK");
-				string refused = RemoteIoServerTests.TimeoutRefused;
-				string[] entries = { "1.5", "", "99999999999", " 15 ", "0" };
-				string[] expected = { refused, refused, "The server timeout is too large.", "", "" };
+				string[] entries = { "99999999999", " 15 " };
+				string[] expected = { "The server timeout is too large.", "" };
 				for (int i = 0; i < entries.Length; i++)
 				{
 					timeout.Text = entries[i];

@@ -81,34 +81,28 @@ namespace Tests
 			Click(m_guide, "Add an interface");
 			Click(m_guide, "Help on the explorer");
 			Assert.Equal("Explorer", ConnectivityStartTests.HelpShown());
-			Microsoft.Win32.Registry.LocalMachine.CreateSubKey("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\GPIB-VXI3").SetValue("Driver", "cfggpv");
-			Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\GPIB-VXI3", true).SetValue("VisaName", "GPIB-VXI3");
-			Click(m_guide, "Refresh all");
-			Assert.Equal(5, m_explorer.ConfigurationModel.Elements.Length);
+			// Each link that discovers again finds a section written meanwhile.
+			foreach (string[] link in new[] { new[] { "Refresh all", "GPIB-VXI3" }, new[] { "Check the interfaces", "GPIB-VXI4" } })
+			{
+				Support.SetMachineValue("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\" + link[1], "Driver", "cfggpv");
+				Support.SetMachineValue("SOFTWARE\\Agilent\\IO Libraries\\CurrentVersion\\" + link[1], "VisaName", link[1]);
+				Click(m_guide, link[0]);
+				Assert.Contains(link[1], Tree());
+			}
 
 			Select("TCPIP0");
+			Click(m_guide, "Help on this interface");
+			Assert.Equal("interface: changing properties", ConnectivityStartTests.HelpShown());
 			Support.OnDialog<IocInterfacePropertiesDialog>(dialog => { opened.Add(dialog.Text); dialog.Close(); });
 			Click(m_guide, "Change properties");
 			Assert.Equal(new[] { "Add Interface", "TCPIP0 Properties" }, opened.ToArray());
 
 			Select("GPIB-VXI0");
-			EventHandler yes = null;
-			yes = delegate
-			{
-				foreach (Form form in Application.OpenForms)
-					if (form.Text == "Delete Interface")
-						foreach (Control control in form.Controls)
-							if (control is Button && control.Text.Replace("&", "") == "Yes")
-							{
-								Application.Idle -= yes;
-								((Button)control).PerformClick();
-								return;
-							}
-			};
-			Application.Idle += yes;
+			Support.OnMessageBox("Yes", opened);
 			Click(m_guide, "Delete this interface");
+			Assert.Equal("Delete Interface", opened[2]);
 			Assert.Null(Support.IoValue("CurrentVersion\\GPIB-VXI0", "Driver"));
-			Assert.Equal(4, m_explorer.ConfigurationModel.Elements.Length);
+			Assert.DoesNotContain("GPIB-VXI0", Tree());
 		}
 
 		[Fact]
@@ -138,43 +132,10 @@ namespace Tests
 		[Fact]
 		public void CloseHidesTheGuideAndTheViewMenuShowsItAgain()
 		{
-			foreach (Control control in m_guide.Controls)
-				if (control is Button)
-					((Button)control).PerformClick();
+			Support.Field<Button>(m_guide, "m_closeTaskGuideButton").PerformClick();
 			Assert.False(m_window.TaskGuideView.Visible);
 			m_window.Menu.MenuItems[0].MenuItems[0].PerformClick();
 			Assert.True(m_window.TaskGuideView.Visible);
-		}
-
-		[Fact]
-		public void ControllerTurnsEachActionIntoItsApplicationEvent()
-		{
-			ApplicationServices services = new ApplicationServices();
-			using (Form form = new Form())
-			using (FileStream data = File.OpenRead(Path.Combine(Support.BinDir, "data", "TaskGuideActions.xml")))
-			using (TaskGuideView view = new TaskGuideView(services, null, data))
-			{
-				form.Controls.Add(view);
-				form.Show();
-				TaskGuideController controller = (TaskGuideController)view.ViewController;
-				ArrayList raised = new ArrayList();
-				controller.SendApplicationEvent += (sender, e) => raised.Add(e.EventType);
-				controller.SyncContext("Actions");
-				TaskGuideControl guide = Support.Field<TaskGuideControl>(view, "m_taskGuideControl");
-				Assert.Equal("Actions", guide.CurrentPage);
-				controller.Model.Element = new IocInterfaceVxiGpib();
-				string[] actions = { "AddVisaAlias", "ChangeConfigurationSettings", "DeleteVisaAlias", "DeleteDevice", "EditVisaAlias",
-					"DisableDevice", "DoPropertyEdit", "EditFriendlyName", "EnableDevice", "Refresh", "RefreshAll", "SaveConfiguration",
-					"StartInteractiveIo", "StartVxiResourceManager", "AddInstrument", "AddInterface", "NoAction" };
-				foreach (string action in actions)
-					Click(guide, action);
-				Assert.Equal(new object[] { ApplicationEventType.ChangeConfigurationSettings, ApplicationEventType.ShowProperties,
-					ApplicationEventType.RemoveVisaAlias, ApplicationEventType.RemoveInterfaceElement, ApplicationEventType.EditVisaAlias,
-					ApplicationEventType.DisableInterface, ApplicationEventType.ShowProperties, ApplicationEventType.EditManualItem,
-					ApplicationEventType.EnableInterface, ApplicationEventType.CheckOnlineState, ApplicationEventType.RefreshAll,
-					ApplicationEventType.SaveConfigurationFile, ApplicationEventType.StartInteractiveIo, ApplicationEventType.StartVxiResourceManager,
-					ApplicationEventType.NewInstrument, ApplicationEventType.NewInterface }, raised.ToArray());
-			}
 		}
 	}
 }

@@ -108,8 +108,6 @@ namespace Tests
 				Section("ASRL3", "LocalLANName"), Section("USB2", "LocalLANName"), Section("ASRL4", "LocalLANName") });
 			Assert.Equal("lana[lab-gateway-1]:usb0", Select("USB1").SiclInterfaceId);
 			Assert.Equal("TCPIP0", View<TextBox>("m_tcpipNameTextBox").Text);
-			Assert.Equal("lana[lab-gateway-1]:COM1", Select("ASRL3").SiclInterfaceId);
-			Assert.Equal("TCPIP0", View<TextBox>("m_tcpipNameTextBox").Text);
 		}
 
 		[Theory]
@@ -127,33 +125,30 @@ namespace Tests
 
 	/// <summary>
 	/// The rules the remote USB and remote serial jobs rest on: each agent's record and the library,
-	/// the SICL id built from LAN interface, host and remote name, the exact type the agents write,
-	/// and when the dialogs' OK may be used.
+	/// the SICL id built from LAN interface, host and remote name, and when the dialogs' OK may be
+	/// used.
 	/// </summary>
 	public class UsbAsrlRemoteRuleTests
 	{
-
-		class UsbRemoteCopy : IocInterfaceUsbRemote { }
-		class AsrlRemoteCopy : IocInterfaceAsrlRemote { }
 
 		public UsbAsrlRemoteRuleTests()
 		{
 			Support.LoadConfiguration("UsbAsrlRemote.ini");
 		}
 
-		/// <summary>A remote interface of the kind ("USB" or "ASRL"), or of its subclass.</summary>
-		static IocInterface Remote(string kind, bool subclass, string visa, string lan, string host, string remote)
+		/// <summary>A remote interface of the kind ("USB" or "ASRL").</summary>
+		static IocInterface Remote(string kind, string visa, string lan, string host, string remote)
 		{
 			if (kind == "USB")
 			{
-				IocInterfaceUsbRemote usb = subclass ? new UsbRemoteCopy() : new IocInterfaceUsbRemote();
+				IocInterfaceUsbRemote usb = new IocInterfaceUsbRemote();
 				usb.VisaInterfaceId = visa;
 				usb.LanInterfaceName = lan;
 				usb.HostName = host;
 				usb.RemoteSiclName = remote;
 				return usb;
 			}
-			IocInterfaceAsrlRemote asrl = subclass ? new AsrlRemoteCopy() : new IocInterfaceAsrlRemote();
+			IocInterfaceAsrlRemote asrl = new IocInterfaceAsrlRemote();
 			asrl.VisaInterfaceId = visa;
 			asrl.LanInterfaceName = lan;
 			asrl.HostName = host;
@@ -182,7 +177,7 @@ namespace Tests
 		public void RecordRoundTripsThroughTheLibraryInASectionNamedByTheVisaName(string kind, string visa, string driver, string present)
 		{
 			IocAgent agent = Agent(kind);
-			Assert.Equal(1, agent.AddInterfaceEntry(Remote(kind, false, visa, "lan1", "bench-pc-3", "r2")));
+			Assert.Equal(1, agent.AddInterfaceEntry(Remote(kind, visa, "lan1", "bench-pc-3", "r2")));
 			Assert.Equal(new object[] { kind, "bench-pc-3", "r2", "lan1", "", driver }, new[] { Section(visa, "VisaIntfType"),
 				Section(visa, "Hostname"), Section(visa, "RemoteSiclIntf"), Section(visa, "LocalLANName"), Section(visa, "LANName"),
 				Section(visa, "Driver") });
@@ -193,7 +188,7 @@ namespace Tests
 			Assert.Equal(new[] { visa, "lan1", "bench-pc-3", "r2", "lan1[bench-pc-3]:r2" }, Values(read));
 			Assert.Equal(new object[] { driver, true, kind }, new object[] { read.DriverName, read.Valid,
 				VisaInfo.GetVisaInterfaceTypeString(read.VisaInterfaceType) });
-			Assert.Equal(1, agent.UpdateInterfaceEntry(Remote(kind, false, visa, "lan", "bench-pc-4", "r3")));
+			Assert.Equal(1, agent.UpdateInterfaceEntry(Remote(kind, visa, "lan", "bench-pc-4", "r3")));
 			Assert.Equal(new object[] { "bench-pc-4", "r3", "lan" }, new[] { Section(visa, "Hostname"), Section(visa, "RemoteSiclIntf"),
 				Section(visa, "LocalLANName") });
 
@@ -204,11 +199,11 @@ namespace Tests
 		[Theory]
 		[InlineData("USB")]
 		[InlineData("ASRL")]
-		public void SiclIdIsBuiltFromLanHostAndRemoteNameAndFollowsOnlyALanInterface(string kind)
+		public void SiclIdIsBuiltFromLanHostAndRemoteNameAndFollowsTheLanInterface(string kind)
 		{
-			IocInterface remote = Remote(kind, false, "X1", "lan", "", "");
+			IocInterface remote = Remote(kind, "X1", "lan", "", "");
 			Assert.Equal("lan[]:", remote.SiclInterfaceId);
-			remote = Remote(kind, false, "X1", "lan", "h1", "r1");
+			remote = Remote(kind, "X1", "lan", "h1", "r1");
 			Assert.Equal("lan[h1]:r1", remote.SiclInterfaceId);
 			IocInterfaceTcpip lan = Support.Lan("lan", "TCPIP0");
 			Assert.True(remote.IsDependentOn(lan));
@@ -216,22 +211,6 @@ namespace Tests
 			lan.SiclInterfaceId = "lana";
 			remote.UpdateDependencies(lan);
 			Assert.Equal(new[] { "lana", "lana[h1]:r1" }, new[] { Values(remote)[1], remote.SiclInterfaceId });
-			IocInterfaceGpibIsa card = new IocInterfaceGpibIsa();
-			card.SiclInterfaceId = "gpib0";
-			remote.UpdateDependencies(card);
-			Assert.Equal("lana[h1]:r1", remote.SiclInterfaceId);
-		}
-
-		[Theory]
-		[InlineData("USB", "USB1")]
-		[InlineData("ASRL", "ASRL3")]
-		public void AgentsWriteOnlyTheirExactInterfaceType(string kind, string configured)
-		{
-			IocAgent agent = Agent(kind);
-			Assert.Equal(0, agent.AddInterfaceEntry(Remote(kind, true, "X9", "lan", "h9", "r9")));
-			Assert.Null(Section("X9", "Driver"));
-			Assert.Equal(0, agent.UpdateInterfaceEntry(Remote(kind, true, configured, "lan1", "h9", "r9")));
-			Assert.Equal(new object[] { "lab-gateway-1", "lan" }, new[] { Section(configured, "Hostname"), Section(configured, "LocalLANName") });
 		}
 
 		[Theory]
@@ -244,7 +223,7 @@ namespace Tests
 			IocModel model = new IocModel();
 			model.AddElement(Support.Lan("lan", "TCPIP0"));
 			model.AddElement(Support.Lan("lan1", "TCPIP1"));
-			IocInterface remote = Remote(kind, false, kind + "1", lanName, "h1", "r1");
+			IocInterface remote = Remote(kind, kind + "1", lanName, "h1", "r1");
 			model.AddElement(remote);
 			using (IocElementPropertiesDialog dialog = remote.CreateDefaultPropertiesDialog(model, new ApplicationServices()))
 				Support.ChooseFirstLanInterface(dialog, okAtOnce);

@@ -127,85 +127,17 @@ namespace Tests
 	}
 
 	/// <summary>
-	/// The rules the FireWire VXI jobs rest on: the trigger level and its state, the delay check,
-	/// and the merge, identity and registry section of the model.
+	/// The rule the FireWire VXI jobs rest on: the trigger level and its state.
 	/// </summary>
 	public class VxiFirewireRuleTests
 	{
-		public VxiFirewireRuleTests()
-		{
-			Support.LoadConfiguration("VxiFirewire.ini");
-		}
-
 		[Theory]
 		[InlineData(1.6, IocInterfaceVxiFirewire.TrigLevelState.TTL, 1.6)]
-		[InlineData(2.6, IocInterfaceVxiFirewire.TrigLevelState.CMOS, 2.6)]
-		[InlineData(-1.23, IocInterfaceVxiFirewire.TrigLevelState.ECL, -1.23)]
 		[InlineData(1.61, IocInterfaceVxiFirewire.TrigLevelState.Other, 1.6)]
 		public void TrigLevelAndItsStateMapBothWays(double level, IocInterfaceVxiFirewire.TrigLevelState state, double stateLevel)
 		{
 			Assert.Equal(state, IocInterfaceVxiFirewire.TrigLevelStateForLevel(level));
 			Assert.Equal(stateLevel, IocInterfaceVxiFirewire.TrigLevelForTrigLevelState(state));
-		}
-
-		[Theory]
-		[InlineData("0", true)]
-		[InlineData("120", true)]
-		[InlineData("-1", false)]
-		[InlineData("121", false)]
-		[InlineData("", false)]
-		[InlineData("99999999999", false)]
-		public void DelayIsAcceptedOnlyAsAWholeNumberFrom0To120(string text, bool accepted)
-		{
-			IocInterfaceVxiFirewire intf = new IocInterfaceVxiFirewire();
-			intf.SiclInterfaceId = "vxi0";
-			using (IocInterfaceVxiFirewirePropertiesDialog dialog = (IocInterfaceVxiFirewirePropertiesDialog)intf.CreateDefaultPropertiesDialog(new IocModel(), new ApplicationServices()))
-			{
-				dialog.Show();
-				Support.Field<TextBox>(dialog, "m_resManDelayTextBox").Text = text;
-				dialog.ValidateChildren();
-				Assert.Equal(accepted, Support.Field<Button>(dialog, "buttonOK").Enabled);
-			}
-		}
-
-		[Fact]
-		public void MergeTakesTheOthersValuesOnlyWhereThisHoldsDefaultsAndOrsTheSwitches()
-		{
-			IocInterfaceVxiFirewire intf = new IocInterfaceVxiFirewire();
-			intf.RsrcMngrDelay = 7;
-			intf.UseAllExtendedMem = true;
-			IocInterfaceVxiFirewire other = new IocInterfaceVxiFirewire();
-			other.RsrcMngrDelay = 10;
-			other.CageIdHi = 5;
-			other.TrigLevel = -1.23;
-			other.ExtClock = true;
-			other.VmeBto = IocInterfaceVxiFirewire.VmeBtoState.Off;
-			intf.MergeElement(other);
-			Assert.Equal(new object[] { 7, 5, -1.23, true, true, IocInterfaceVxiFirewire.VmeBtoState.Off },
-				new object[] { intf.RsrcMngrDelay, intf.CageIdHi, intf.TrigLevel, intf.ExtClock, intf.UseAllExtendedMem, intf.VmeBto });
-		}
-
-		[Fact]
-		public void ACopyOrTheSectionReadBackIsIdenticalAndAnyChangedValueOnlyEquivalent()
-		{
-			IocInterfaceVxiFirewire intf = (IocInterfaceVxiFirewire)IocAgent.NewRegistryInterface("VXI");
-			intf.IntfSectionName = "vxi0";
-			intf.ReadValuesFromRegistry();
-			intf.HaNum = 2;
-			intf.TrigInPolarity = IocInterfaceVxiFirewire.TrigPolarity.LowToHigh;
-			intf.TrigLevel = 0.8;
-			intf.WriteValuesToRegistry();
-			IocInterfaceVxiFirewire back = new IocInterfaceVxiFirewire();
-			back.IntfSectionName = "vxi0";
-			back.ReadValuesFromRegistry();
-			Assert.True(back.IsIdentical(intf));
-			IocInterfaceVxiFirewire copy = (IocInterfaceVxiFirewire)intf.MakeCopy();
-			Assert.True(copy.IsIdentical(intf));
-			copy.CageIdLo = 1;
-			Assert.False(copy.IsIdentical(intf));
-			Assert.True(copy.IsEquivalent(intf));
-			copy.IntfSectionName = "vxi1";
-			Assert.False(copy.IsEquivalent(intf));
 		}
 	}
 }

@@ -1,8 +1,8 @@
 /*
- * Table of the ISA GPIB card library, cfg34132: the record of IocAgentGpibIsa (136 bytes; the
- * rebootRequired member at 128 is no value but the library's answer). The checks of a section
- * follow what it holds and what the run lists as present; IsIrqAuto is an entry point of this
- * library alone.
+ * Part of the stand-in for the configuration libraries (see ../cfg.h). Table of the ISA GPIB card
+ * library, cfg34132: the record of IocAgentGpibIsa (136 bytes; the rebootRequired member at 128 is
+ * no value but the library's answer). The checks of a section follow what it holds and what the
+ * run lists as present; IsIrqAuto is an entry point of this library alone.
  */
 #include <stddef.h>
 #include <stdlib.h>

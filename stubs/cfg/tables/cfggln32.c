@@ -1,8 +1,9 @@
 /*
- * Table of the remote GPIB interface library, cfggln32: the record of IocAgentGpibRemote (204
- * bytes). A section is named by its SICL name; LocalLANName holds the SICL name of the LAN
- * interface of this computer through which the remote host is reached. The agent also checks
- * LANName, which the record has no member for: a new section gets it empty.
+ * Part of the stand-in for the configuration libraries (see ../cfg.h). Table of the remote GPIB
+ * interface library, cfggln32: the record of IocAgentGpibRemote (204 bytes). A section is named by
+ * its SICL name; LocalLANName holds the SICL name of the LAN interface of this computer through
+ * which the remote host is reached. The agent also checks LANName, which the record has no member
+ * for: a new section gets it empty.
  */
 #include <stddef.h>
 #include "../cfg.h"

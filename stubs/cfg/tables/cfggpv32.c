@@ -1,4 +1,7 @@
-/* Table of the VXI-over-GPIB interface library, cfggpv32: the record of IocAgentVxiGpib. */
+/*
+ * Part of the stand-in for the configuration libraries (see ../cfg.h). Table of the VXI-over-GPIB
+ * interface library, cfggpv32: the record of IocAgentVxiGpib.
+ */
 #include <stddef.h>
 #include "../cfg.h"
 

@@ -1,4 +1,7 @@
-/* Table of the LAN (TCP/IP) interface library, cfglan32: the record of IocAgentTcpip. */
+/*
+ * Part of the stand-in for the configuration libraries (see ../cfg.h). Table of the LAN (TCP/IP)
+ * interface library, cfglan32: the record of IocAgentTcpip.
+ */
 #include <stddef.h>
 #include "../cfg.h"
 

@@ -1,4 +1,7 @@
-/* Table of the remote I/O server library, cfgsvr32: the record of IocAgentRemoteIoServer. */
+/*
+ * Part of the stand-in for the configuration libraries (see ../cfg.h). Table of the remote I/O
+ * server library, cfgsvr32: the record of IocAgentRemoteIoServer.
+ */
 #include <stddef.h>
 #include "../cfg.h"
 

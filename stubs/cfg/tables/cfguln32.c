@@ -1,8 +1,9 @@
 /*
- * Table of the remote USB interface library, cfguln32: the record of IocAgentUsbRemote (164
- * bytes). The record has no SICL name: a section is named by its VISA name. LocalLANName holds the
- * SICL name of the LAN interface of this computer through which the remote host is reached. The
- * agent also checks LANName, which the record has no member for: a new section gets it empty.
+ * Part of the stand-in for the configuration libraries (see ../cfg.h). Table of the remote USB
+ * interface library, cfguln32: the record of IocAgentUsbRemote (164 bytes). The record has no SICL
+ * name: a section is named by its VISA name. LocalLANName holds the SICL name of the LAN interface
+ * of this computer through which the remote host is reached. The agent also checks LANName, which
+ * the record has no member for: a new section gets it empty.
  */
 #include <stddef.h>
 #include "../cfg.h"
