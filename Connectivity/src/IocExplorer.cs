@@ -380,18 +380,19 @@ namespace Agilent.TMFramework.Connectivity
 		/// </summary>
 		public void DeleteInterface(IocInterface intf)
 		{
-			IocAgent agent = IocAgent.ForInterfaceType(intf.GetType());
 			if (intf.DebugElement)
+			{
 				m_model.RemoveElement(intf);
-			else if (agent != null)
+				FillTree(null);
+				return;
+			}
+			IocAgent agent = IocAgent.ForInterfaceType(intf.GetType());
+			if (agent != null)
 				agent.DeleteInterfaceEntry(intf.IntfSectionName);
 			else
 				using (IoRegistry root = new IoRegistry())
 					root.DeleteSubkey(intf.IntfSectionName);
-			if (intf.DebugElement)
-				FillTree(null);
-			else
-				DiscoverAll(null, null, null);
+			DiscoverAll(null, null, null);
 		}
 
 		/// <summary>

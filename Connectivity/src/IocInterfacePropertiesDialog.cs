@@ -132,7 +132,7 @@ namespace Agilent.TMFramework.Connectivity
 		protected static void FillList(ComboBox comboBox, ArrayList choices, string current)
 		{
 			comboBox.Items.Clear();
-			if (!choices.Contains(current))
+			if (current != null && !choices.Contains(current))
 				choices.Insert(0, current);
 			comboBox.Items.AddRange(choices.ToArray());
 			comboBox.SelectedItem = current;
@@ -158,17 +158,15 @@ namespace Agilent.TMFramework.Connectivity
 
 		private static void FillFree(ComboBox comboBox, string prefix, ArrayList used, string current)
 		{
-			comboBox.Items.Clear();
+			ArrayList free = new ArrayList();
 			int count = prefix.Length == 0 ? LogicalUnitCount : NameCount;
 			for (int i = 0; i < count; i++)
 			{
 				string name = prefix + i;
 				if (!used.Contains(name) || name == current)
-					comboBox.Items.Add(name);
+					free.Add(name);
 			}
-			if (current != null && !comboBox.Items.Contains(current))
-				comboBox.Items.Insert(0, current);
-			comboBox.SelectedItem = current;
+			FillList(comboBox, free, current);
 		}
 		#endregion
 	}
