@@ -350,7 +350,7 @@ namespace Agilent.TMFramework.Connectivity
             }
             catch (Exception ex)
             {
-                string errMsg = string.Format("TGReaderUtility.GetSchemaStream.Error1", module.GetType().Name);
+                string errMsg = string.Format(ResMgr.GetString("TGReaderUtility.GetSchemaStream.Error1"), module.GetType().Name);
                 // Any failure, including one raised by the control while reading the pages, is
                 // rethrown with the original kept as the inner exception.
                 throw new ApplicationException(errMsg, ex);
