@@ -286,6 +286,7 @@ namespace Tests
 		[InlineData("BaseAddress", "0x220", "The card at base address 0x370 is not found in this computer.")]
 		[InlineData("PNPsn", "0x1F", "The card with serial number 0x1F is not found in this computer.")]
 		[InlineData("Switches", "0x370", "The switch settings \"0x370\" are not valid.")]
+		[InlineData("Switches", "0x2", "The switch settings \"0x2\" are not valid.")]
 		public void EachStatusOfTheLibraryGivesItsMessage(string name, string value, string message)
 		{
 			if (name.Length > 0)
