@@ -90,7 +90,7 @@ namespace Agilent.TMFramework.Connectivity
             this.m_enableAgt488Button = new System.Windows.Forms.Button();
             this.m_ag488PropertiesButton = new System.Windows.Forms.Button();
             this.m_boardNumberControl = new BoardNumberControl();
-            this.m_infoProvider = new ErrorProvider();
+            this.m_infoProvider = new ErrorProvider(this.components);
             this.SuspendLayout();
             // 
             // m_autoDiscoverControl
