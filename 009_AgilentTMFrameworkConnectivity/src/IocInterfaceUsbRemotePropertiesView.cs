@@ -586,7 +586,8 @@ namespace Agilent.TMFramework.Connectivity
 			// This finds the TCPIP interface whose SICL id equals the element's LAN interface
 			// name, using a case-sensitive comparison, and stops at the first match. For example,
 			// LanInterfaceName "lan" matching an interface whose VisaInterfaceId is "TCPIP0" shows
-			// "TCPIP0". With a null array or no match the box keeps its earlier text.
+			// "TCPIP0". With a null array or no match the box is left empty.
+			m_tcpipNameTextBox.Text = String.Empty;
 			string typeString = VisaInfo.GetVisaInterfaceTypeString(
 				VisaInterfaceType.Tcpip);
 			IocInterface[] interfaces = m_IocModel.GetInterfaces(typeString);
