@@ -63,6 +63,20 @@ namespace Tests
 		}
 
 		[Fact]
+		public void KeepsTheSavedFolderWhenAValueCannotBeRestored()
+		{
+			Support.SetMachineValue(IoKey, "BaseDir", m_base);
+			string file = Path.Combine(m_saved, "ioRegInfo.xml");
+			DataSet data = new DataSet();
+			data.ReadXml(file, XmlReadMode.ReadSchema);
+			data.Tables["RegValueNames"].Rows.Add("SOFTWARE\\RestoreTest\\Unlisted", "Mode", "local");
+			data.WriteXml(file, XmlWriteMode.WriteSchema);
+			Assert.Equal(0, Restore());
+			Assert.Equal("remote", Support.GetMachineValue("SOFTWARE\\RestoreTest\\First", "Mode"));
+			Assert.True(File.Exists(file));
+		}
+
+		[Fact]
 		public void ReturnsQuietlyWithoutTheSavedFolderOrTheKey()
 		{
 			Support.SetMachineValue(IoKey, "BaseDir", m_base);

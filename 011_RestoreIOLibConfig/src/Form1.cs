@@ -154,6 +154,10 @@ namespace RestoreIOLibConfig
 			DataTable tableOne = theDataSet.Tables["IORegEntries"];
 			DataTable tableValues = theDataSet.Tables["RegValueNames"];
 
+			// Set when any registry key or value could not be restored.
+
+			bool bRestoreFailed = false;
+
 
 			// Enumerate through the rows creating the various keys under LocalMachine.
 
@@ -176,6 +180,7 @@ namespace RestoreIOLibConfig
 				catch (System.Exception)
 				{
 					// Resume on error.
+					bRestoreFailed = true;
 				}
 
 			}
@@ -196,13 +201,15 @@ namespace RestoreIOLibConfig
 				catch (System.Exception)
 				{
 					// Resume on error.
+					bRestoreFailed = true;
 				}
 
 			}
 
-			// Clean up saved files when done.
+			// Clean up saved files when done, unless something could not be restored.
 
-			Directory.Delete(strIOLibConfigFiles, true);
+			if (!bRestoreFailed)
+				Directory.Delete(strIOLibConfigFiles, true);
 		}
 	}
 }
