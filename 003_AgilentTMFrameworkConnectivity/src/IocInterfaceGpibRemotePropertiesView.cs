@@ -73,7 +73,8 @@ namespace Agilent.TMFramework.Connectivity
             string siclInterfaceType = VisaInfo.GetVisaInterfaceTypeString(VisaInterfaceType.Tcpip);
             // Several TCP/IP interfaces can exist. The first one whose SICL id equals the LAN
             // interface name supplies the displayed name. If none matches, or the model returns
-            // null, the text box keeps whatever text it already had.
+            // null, the text box is left empty.
+            m_tcpipNameTextBox.Text = String.Empty;
             IocInterface[] tcpipInterfaces = m_IocModel.GetInterfaces(siclInterfaceType);
             if (tcpipInterfaces != null)
             {
