@@ -53,7 +53,7 @@ namespace Agilent.TMFramework.Connectivity
             this.m_siclAddressControl = new Agilent.TMFramework.Connectivity.SiclAddressControl();
             this.m_logicalUnitControl = new Agilent.TMFramework.Connectivity.LogicalUnitControl();
             this.m_ag488PropertiesButton = new System.Windows.Forms.Button();
-            this.m_infoProvider = new System.Windows.Forms.ErrorProvider();
+            this.m_infoProvider = new System.Windows.Forms.ErrorProvider(this.components);
             this.SuspendLayout();
             // 
             // m_autoDiscoverControl
