@@ -74,249 +74,249 @@ namespace Agilent.TMFramework.Connectivity
             // 
             // buttonOK
             // 
-            ((System.Windows.Forms.Control)(this.buttonOK)).Font = ((System.Drawing.Font)(resources.GetObject("buttonOK.Font")));
-            ((System.Windows.Forms.Control)(this.buttonOK)).Location = ((System.Drawing.Point)(resources.GetObject("buttonOK.Location")));
-            ((System.Windows.Forms.Control)(this.buttonOK)).Name = "buttonOK";
+            this.buttonOK.Font = ((System.Drawing.Font)(resources.GetObject("buttonOK.Font")));
+            this.buttonOK.Location = ((System.Drawing.Point)(resources.GetObject("buttonOK.Location")));
+            this.buttonOK.Name = "buttonOK";
             this.m_toolTips.SetToolTip(this.buttonOK, resources.GetString("buttonOK.ToolTip"));
             // 
             // buttonCancel
             // 
-            ((System.Windows.Forms.Control)(this.buttonCancel)).Font = ((System.Drawing.Font)(resources.GetObject("buttonCancel.Font")));
-            ((System.Windows.Forms.Control)(this.buttonCancel)).Location = ((System.Drawing.Point)(resources.GetObject("buttonCancel.Location")));
-            ((System.Windows.Forms.Control)(this.buttonCancel)).Name = "buttonCancel";
+            this.buttonCancel.Font = ((System.Drawing.Font)(resources.GetObject("buttonCancel.Font")));
+            this.buttonCancel.Location = ((System.Drawing.Point)(resources.GetObject("buttonCancel.Location")));
+            this.buttonCancel.Name = "buttonCancel";
             this.m_toolTips.SetToolTip(this.buttonCancel, resources.GetString("buttonCancel.ToolTip"));
             // 
             // m_helpButton
             // 
-            ((System.Windows.Forms.Control)(this.m_helpButton)).Font = ((System.Drawing.Font)(resources.GetObject("m_helpButton.Font")));
-            ((System.Windows.Forms.Control)(this.m_helpButton)).Location = ((System.Drawing.Point)(resources.GetObject("m_helpButton.Location")));
-            ((System.Windows.Forms.Control)(this.m_helpButton)).Name = "m_helpButton";
+            this.m_helpButton.Font = ((System.Drawing.Font)(resources.GetObject("m_helpButton.Font")));
+            this.m_helpButton.Location = ((System.Drawing.Point)(resources.GetObject("m_helpButton.Location")));
+            this.m_helpButton.Name = "m_helpButton";
             this.m_toolTips.SetToolTip(this.m_helpButton, resources.GetString("m_helpButton.ToolTip"));
             // 
             // m_timeoutLabel
             // 
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).AccessibleDescription = resources.GetString("m_timeoutLabel.AccessibleDescription");
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).AccessibleName = resources.GetString("m_timeoutLabel.AccessibleName");
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_timeoutLabel.Anchor")));
+            this.m_timeoutLabel.AccessibleDescription = resources.GetString("m_timeoutLabel.AccessibleDescription");
+            this.m_timeoutLabel.AccessibleName = resources.GetString("m_timeoutLabel.AccessibleName");
+            this.m_timeoutLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_timeoutLabel.Anchor")));
             this.m_timeoutLabel.AutoSize = ((bool)(resources.GetObject("m_timeoutLabel.AutoSize")));
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_timeoutLabel.Dock")));
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).Enabled = ((bool)(resources.GetObject("m_timeoutLabel.Enabled")));
+            this.m_timeoutLabel.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_timeoutLabel.Dock")));
+            this.m_timeoutLabel.Enabled = ((bool)(resources.GetObject("m_timeoutLabel.Enabled")));
             this.m_errorProvider.SetError(this.m_timeoutLabel, resources.GetString("m_timeoutLabel.Error"));
             this.m_timeoutLabel.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).Font = ((System.Drawing.Font)(resources.GetObject("m_timeoutLabel.Font")));
+            this.m_timeoutLabel.Font = ((System.Drawing.Font)(resources.GetObject("m_timeoutLabel.Font")));
             this.m_errorProvider.SetIconAlignment(this.m_timeoutLabel, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("m_timeoutLabel.IconAlignment"))));
             this.m_errorProvider.SetIconPadding(this.m_timeoutLabel, ((int)(resources.GetObject("m_timeoutLabel.IconPadding"))));
             this.m_timeoutLabel.Image = ((System.Drawing.Image)(resources.GetObject("m_timeoutLabel.Image")));
             this.m_timeoutLabel.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_timeoutLabel.ImageAlign")));
             this.m_timeoutLabel.ImageIndex = ((int)(resources.GetObject("m_timeoutLabel.ImageIndex")));
             this.m_timeoutLabel.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_timeoutLabel.ImeMode")));
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).Location = ((System.Drawing.Point)(resources.GetObject("m_timeoutLabel.Location")));
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).Name = "m_timeoutLabel";
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_timeoutLabel.RightToLeft")));
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).Size = ((System.Drawing.Size)(resources.GetObject("m_timeoutLabel.Size")));
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).TabIndex = ((int)(resources.GetObject("m_timeoutLabel.TabIndex")));
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).Text = resources.GetString("m_timeoutLabel.Text");
+            this.m_timeoutLabel.Location = ((System.Drawing.Point)(resources.GetObject("m_timeoutLabel.Location")));
+            this.m_timeoutLabel.Name = "m_timeoutLabel";
+            this.m_timeoutLabel.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_timeoutLabel.RightToLeft")));
+            this.m_timeoutLabel.Size = ((System.Drawing.Size)(resources.GetObject("m_timeoutLabel.Size")));
+            this.m_timeoutLabel.TabIndex = ((int)(resources.GetObject("m_timeoutLabel.TabIndex")));
+            this.m_timeoutLabel.Text = resources.GetString("m_timeoutLabel.Text");
             this.m_timeoutLabel.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_timeoutLabel.TextAlign")));
             this.m_toolTips.SetToolTip(this.m_timeoutLabel, resources.GetString("m_timeoutLabel.ToolTip"));
-            ((System.Windows.Forms.Control)(this.m_timeoutLabel)).Visible = ((bool)(resources.GetObject("m_timeoutLabel.Visible")));
+            this.m_timeoutLabel.Visible = ((bool)(resources.GetObject("m_timeoutLabel.Visible")));
             // 
             // m_timeoutTextBox
             // 
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).AccessibleDescription = resources.GetString("m_timeoutTextBox.AccessibleDescription");
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).AccessibleName = resources.GetString("m_timeoutTextBox.AccessibleName");
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_timeoutTextBox.Anchor")));
+            this.m_timeoutTextBox.AccessibleDescription = resources.GetString("m_timeoutTextBox.AccessibleDescription");
+            this.m_timeoutTextBox.AccessibleName = resources.GetString("m_timeoutTextBox.AccessibleName");
+            this.m_timeoutTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_timeoutTextBox.Anchor")));
             this.m_timeoutTextBox.AutoSize = ((bool)(resources.GetObject("m_timeoutTextBox.AutoSize")));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_timeoutTextBox.BackgroundImage")));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_timeoutTextBox.Dock")));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).Enabled = ((bool)(resources.GetObject("m_timeoutTextBox.Enabled")));
+            this.m_timeoutTextBox.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_timeoutTextBox.BackgroundImage")));
+            this.m_timeoutTextBox.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_timeoutTextBox.Dock")));
+            this.m_timeoutTextBox.Enabled = ((bool)(resources.GetObject("m_timeoutTextBox.Enabled")));
             this.m_errorProvider.SetError(this.m_timeoutTextBox, resources.GetString("m_timeoutTextBox.Error"));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).Font = ((System.Drawing.Font)(resources.GetObject("m_timeoutTextBox.Font")));
+            this.m_timeoutTextBox.Font = ((System.Drawing.Font)(resources.GetObject("m_timeoutTextBox.Font")));
             this.m_errorProvider.SetIconAlignment(this.m_timeoutTextBox, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("m_timeoutTextBox.IconAlignment"))));
             this.m_errorProvider.SetIconPadding(this.m_timeoutTextBox, ((int)(resources.GetObject("m_timeoutTextBox.IconPadding"))));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_timeoutTextBox.ImeMode")));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).Location = ((System.Drawing.Point)(resources.GetObject("m_timeoutTextBox.Location")));
+            this.m_timeoutTextBox.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_timeoutTextBox.ImeMode")));
+            this.m_timeoutTextBox.Location = ((System.Drawing.Point)(resources.GetObject("m_timeoutTextBox.Location")));
             this.m_timeoutTextBox.MaxLength = ((int)(resources.GetObject("m_timeoutTextBox.MaxLength")));
             this.m_timeoutTextBox.Multiline = ((bool)(resources.GetObject("m_timeoutTextBox.Multiline")));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).Name = "m_timeoutTextBox";
+            this.m_timeoutTextBox.Name = "m_timeoutTextBox";
             this.m_timeoutTextBox.PasswordChar = ((char)(resources.GetObject("m_timeoutTextBox.PasswordChar")));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_timeoutTextBox.RightToLeft")));
+            this.m_timeoutTextBox.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_timeoutTextBox.RightToLeft")));
             this.m_timeoutTextBox.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("m_timeoutTextBox.ScrollBars")));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).Size = ((System.Drawing.Size)(resources.GetObject("m_timeoutTextBox.Size")));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).TabIndex = ((int)(resources.GetObject("m_timeoutTextBox.TabIndex")));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).Text = resources.GetString("m_timeoutTextBox.Text");
+            this.m_timeoutTextBox.Size = ((System.Drawing.Size)(resources.GetObject("m_timeoutTextBox.Size")));
+            this.m_timeoutTextBox.TabIndex = ((int)(resources.GetObject("m_timeoutTextBox.TabIndex")));
+            this.m_timeoutTextBox.Text = resources.GetString("m_timeoutTextBox.Text");
             this.m_timeoutTextBox.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("m_timeoutTextBox.TextAlign")));
             this.m_toolTips.SetToolTip(this.m_timeoutTextBox, resources.GetString("m_timeoutTextBox.ToolTip"));
-            ((System.Windows.Forms.Control)(this.m_timeoutTextBox)).Visible = ((bool)(resources.GetObject("m_timeoutTextBox.Visible")));
+            this.m_timeoutTextBox.Visible = ((bool)(resources.GetObject("m_timeoutTextBox.Visible")));
             this.m_timeoutTextBox.WordWrap = ((bool)(resources.GetObject("m_timeoutTextBox.WordWrap")));
             this.m_timeoutTextBox.TextChanged += new System.EventHandler(this.m_timeoutTextBox_TextChanged);
             // 
             // m_logErrorsCheckBox
             // 
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).AccessibleDescription = resources.GetString("m_logErrorsCheckBox.AccessibleDescription");
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).AccessibleName = resources.GetString("m_logErrorsCheckBox.AccessibleName");
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_logErrorsCheckBox.Anchor")));
+            this.m_logErrorsCheckBox.AccessibleDescription = resources.GetString("m_logErrorsCheckBox.AccessibleDescription");
+            this.m_logErrorsCheckBox.AccessibleName = resources.GetString("m_logErrorsCheckBox.AccessibleName");
+            this.m_logErrorsCheckBox.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_logErrorsCheckBox.Anchor")));
             this.m_logErrorsCheckBox.Appearance = ((System.Windows.Forms.Appearance)(resources.GetObject("m_logErrorsCheckBox.Appearance")));
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_logErrorsCheckBox.BackgroundImage")));
+            this.m_logErrorsCheckBox.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_logErrorsCheckBox.BackgroundImage")));
             this.m_logErrorsCheckBox.CheckAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_logErrorsCheckBox.CheckAlign")));
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_logErrorsCheckBox.Dock")));
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).Enabled = ((bool)(resources.GetObject("m_logErrorsCheckBox.Enabled")));
+            this.m_logErrorsCheckBox.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_logErrorsCheckBox.Dock")));
+            this.m_logErrorsCheckBox.Enabled = ((bool)(resources.GetObject("m_logErrorsCheckBox.Enabled")));
             this.m_errorProvider.SetError(this.m_logErrorsCheckBox, resources.GetString("m_logErrorsCheckBox.Error"));
             this.m_logErrorsCheckBox.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("m_logErrorsCheckBox.FlatStyle")));
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).Font = ((System.Drawing.Font)(resources.GetObject("m_logErrorsCheckBox.Font")));
+            this.m_logErrorsCheckBox.Font = ((System.Drawing.Font)(resources.GetObject("m_logErrorsCheckBox.Font")));
             this.m_errorProvider.SetIconAlignment(this.m_logErrorsCheckBox, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("m_logErrorsCheckBox.IconAlignment"))));
             this.m_errorProvider.SetIconPadding(this.m_logErrorsCheckBox, ((int)(resources.GetObject("m_logErrorsCheckBox.IconPadding"))));
             this.m_logErrorsCheckBox.Image = ((System.Drawing.Image)(resources.GetObject("m_logErrorsCheckBox.Image")));
             this.m_logErrorsCheckBox.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_logErrorsCheckBox.ImageAlign")));
             this.m_logErrorsCheckBox.ImageIndex = ((int)(resources.GetObject("m_logErrorsCheckBox.ImageIndex")));
             this.m_logErrorsCheckBox.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_logErrorsCheckBox.ImeMode")));
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).Location = ((System.Drawing.Point)(resources.GetObject("m_logErrorsCheckBox.Location")));
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).Name = "m_logErrorsCheckBox";
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_logErrorsCheckBox.RightToLeft")));
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).Size = ((System.Drawing.Size)(resources.GetObject("m_logErrorsCheckBox.Size")));
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).TabIndex = ((int)(resources.GetObject("m_logErrorsCheckBox.TabIndex")));
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).Text = resources.GetString("m_logErrorsCheckBox.Text");
+            this.m_logErrorsCheckBox.Location = ((System.Drawing.Point)(resources.GetObject("m_logErrorsCheckBox.Location")));
+            this.m_logErrorsCheckBox.Name = "m_logErrorsCheckBox";
+            this.m_logErrorsCheckBox.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_logErrorsCheckBox.RightToLeft")));
+            this.m_logErrorsCheckBox.Size = ((System.Drawing.Size)(resources.GetObject("m_logErrorsCheckBox.Size")));
+            this.m_logErrorsCheckBox.TabIndex = ((int)(resources.GetObject("m_logErrorsCheckBox.TabIndex")));
+            this.m_logErrorsCheckBox.Text = resources.GetString("m_logErrorsCheckBox.Text");
             this.m_logErrorsCheckBox.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_logErrorsCheckBox.TextAlign")));
             this.m_toolTips.SetToolTip(this.m_logErrorsCheckBox, resources.GetString("m_logErrorsCheckBox.ToolTip"));
-            ((System.Windows.Forms.Control)(this.m_logErrorsCheckBox)).Visible = ((bool)(resources.GetObject("m_logErrorsCheckBox.Visible")));
+            this.m_logErrorsCheckBox.Visible = ((bool)(resources.GetObject("m_logErrorsCheckBox.Visible")));
             // 
             // m_logLocksCheckBox
             // 
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).AccessibleDescription = resources.GetString("m_logLocksCheckBox.AccessibleDescription");
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).AccessibleName = resources.GetString("m_logLocksCheckBox.AccessibleName");
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_logLocksCheckBox.Anchor")));
+            this.m_logLocksCheckBox.AccessibleDescription = resources.GetString("m_logLocksCheckBox.AccessibleDescription");
+            this.m_logLocksCheckBox.AccessibleName = resources.GetString("m_logLocksCheckBox.AccessibleName");
+            this.m_logLocksCheckBox.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_logLocksCheckBox.Anchor")));
             this.m_logLocksCheckBox.Appearance = ((System.Windows.Forms.Appearance)(resources.GetObject("m_logLocksCheckBox.Appearance")));
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_logLocksCheckBox.BackgroundImage")));
+            this.m_logLocksCheckBox.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_logLocksCheckBox.BackgroundImage")));
             this.m_logLocksCheckBox.CheckAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_logLocksCheckBox.CheckAlign")));
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_logLocksCheckBox.Dock")));
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).Enabled = ((bool)(resources.GetObject("m_logLocksCheckBox.Enabled")));
+            this.m_logLocksCheckBox.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_logLocksCheckBox.Dock")));
+            this.m_logLocksCheckBox.Enabled = ((bool)(resources.GetObject("m_logLocksCheckBox.Enabled")));
             this.m_errorProvider.SetError(this.m_logLocksCheckBox, resources.GetString("m_logLocksCheckBox.Error"));
             this.m_logLocksCheckBox.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("m_logLocksCheckBox.FlatStyle")));
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).Font = ((System.Drawing.Font)(resources.GetObject("m_logLocksCheckBox.Font")));
+            this.m_logLocksCheckBox.Font = ((System.Drawing.Font)(resources.GetObject("m_logLocksCheckBox.Font")));
             this.m_errorProvider.SetIconAlignment(this.m_logLocksCheckBox, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("m_logLocksCheckBox.IconAlignment"))));
             this.m_errorProvider.SetIconPadding(this.m_logLocksCheckBox, ((int)(resources.GetObject("m_logLocksCheckBox.IconPadding"))));
             this.m_logLocksCheckBox.Image = ((System.Drawing.Image)(resources.GetObject("m_logLocksCheckBox.Image")));
             this.m_logLocksCheckBox.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_logLocksCheckBox.ImageAlign")));
             this.m_logLocksCheckBox.ImageIndex = ((int)(resources.GetObject("m_logLocksCheckBox.ImageIndex")));
             this.m_logLocksCheckBox.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_logLocksCheckBox.ImeMode")));
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).Location = ((System.Drawing.Point)(resources.GetObject("m_logLocksCheckBox.Location")));
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).Name = "m_logLocksCheckBox";
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_logLocksCheckBox.RightToLeft")));
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).Size = ((System.Drawing.Size)(resources.GetObject("m_logLocksCheckBox.Size")));
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).TabIndex = ((int)(resources.GetObject("m_logLocksCheckBox.TabIndex")));
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).Text = resources.GetString("m_logLocksCheckBox.Text");
+            this.m_logLocksCheckBox.Location = ((System.Drawing.Point)(resources.GetObject("m_logLocksCheckBox.Location")));
+            this.m_logLocksCheckBox.Name = "m_logLocksCheckBox";
+            this.m_logLocksCheckBox.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_logLocksCheckBox.RightToLeft")));
+            this.m_logLocksCheckBox.Size = ((System.Drawing.Size)(resources.GetObject("m_logLocksCheckBox.Size")));
+            this.m_logLocksCheckBox.TabIndex = ((int)(resources.GetObject("m_logLocksCheckBox.TabIndex")));
+            this.m_logLocksCheckBox.Text = resources.GetString("m_logLocksCheckBox.Text");
             this.m_logLocksCheckBox.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_logLocksCheckBox.TextAlign")));
             this.m_toolTips.SetToolTip(this.m_logLocksCheckBox, resources.GetString("m_logLocksCheckBox.ToolTip"));
-            ((System.Windows.Forms.Control)(this.m_logLocksCheckBox)).Visible = ((bool)(resources.GetObject("m_logLocksCheckBox.Visible")));
+            this.m_logLocksCheckBox.Visible = ((bool)(resources.GetObject("m_logLocksCheckBox.Visible")));
             // 
             // m_keepAliveCheckBox
             // 
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).AccessibleDescription = resources.GetString("m_keepAliveCheckBox.AccessibleDescription");
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).AccessibleName = resources.GetString("m_keepAliveCheckBox.AccessibleName");
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_keepAliveCheckBox.Anchor")));
+            this.m_keepAliveCheckBox.AccessibleDescription = resources.GetString("m_keepAliveCheckBox.AccessibleDescription");
+            this.m_keepAliveCheckBox.AccessibleName = resources.GetString("m_keepAliveCheckBox.AccessibleName");
+            this.m_keepAliveCheckBox.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_keepAliveCheckBox.Anchor")));
             this.m_keepAliveCheckBox.Appearance = ((System.Windows.Forms.Appearance)(resources.GetObject("m_keepAliveCheckBox.Appearance")));
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_keepAliveCheckBox.BackgroundImage")));
+            this.m_keepAliveCheckBox.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_keepAliveCheckBox.BackgroundImage")));
             this.m_keepAliveCheckBox.CheckAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_keepAliveCheckBox.CheckAlign")));
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_keepAliveCheckBox.Dock")));
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).Enabled = ((bool)(resources.GetObject("m_keepAliveCheckBox.Enabled")));
+            this.m_keepAliveCheckBox.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_keepAliveCheckBox.Dock")));
+            this.m_keepAliveCheckBox.Enabled = ((bool)(resources.GetObject("m_keepAliveCheckBox.Enabled")));
             this.m_errorProvider.SetError(this.m_keepAliveCheckBox, resources.GetString("m_keepAliveCheckBox.Error"));
             this.m_keepAliveCheckBox.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("m_keepAliveCheckBox.FlatStyle")));
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).Font = ((System.Drawing.Font)(resources.GetObject("m_keepAliveCheckBox.Font")));
+            this.m_keepAliveCheckBox.Font = ((System.Drawing.Font)(resources.GetObject("m_keepAliveCheckBox.Font")));
             this.m_errorProvider.SetIconAlignment(this.m_keepAliveCheckBox, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("m_keepAliveCheckBox.IconAlignment"))));
             this.m_errorProvider.SetIconPadding(this.m_keepAliveCheckBox, ((int)(resources.GetObject("m_keepAliveCheckBox.IconPadding"))));
             this.m_keepAliveCheckBox.Image = ((System.Drawing.Image)(resources.GetObject("m_keepAliveCheckBox.Image")));
             this.m_keepAliveCheckBox.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_keepAliveCheckBox.ImageAlign")));
             this.m_keepAliveCheckBox.ImageIndex = ((int)(resources.GetObject("m_keepAliveCheckBox.ImageIndex")));
             this.m_keepAliveCheckBox.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_keepAliveCheckBox.ImeMode")));
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).Location = ((System.Drawing.Point)(resources.GetObject("m_keepAliveCheckBox.Location")));
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).Name = "m_keepAliveCheckBox";
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_keepAliveCheckBox.RightToLeft")));
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).Size = ((System.Drawing.Size)(resources.GetObject("m_keepAliveCheckBox.Size")));
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).TabIndex = ((int)(resources.GetObject("m_keepAliveCheckBox.TabIndex")));
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).Text = resources.GetString("m_keepAliveCheckBox.Text");
+            this.m_keepAliveCheckBox.Location = ((System.Drawing.Point)(resources.GetObject("m_keepAliveCheckBox.Location")));
+            this.m_keepAliveCheckBox.Name = "m_keepAliveCheckBox";
+            this.m_keepAliveCheckBox.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_keepAliveCheckBox.RightToLeft")));
+            this.m_keepAliveCheckBox.Size = ((System.Drawing.Size)(resources.GetObject("m_keepAliveCheckBox.Size")));
+            this.m_keepAliveCheckBox.TabIndex = ((int)(resources.GetObject("m_keepAliveCheckBox.TabIndex")));
+            this.m_keepAliveCheckBox.Text = resources.GetString("m_keepAliveCheckBox.Text");
             this.m_keepAliveCheckBox.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_keepAliveCheckBox.TextAlign")));
             this.m_toolTips.SetToolTip(this.m_keepAliveCheckBox, resources.GetString("m_keepAliveCheckBox.ToolTip"));
-            ((System.Windows.Forms.Control)(this.m_keepAliveCheckBox)).Visible = ((bool)(resources.GetObject("m_keepAliveCheckBox.Visible")));
+            this.m_keepAliveCheckBox.Visible = ((bool)(resources.GetObject("m_keepAliveCheckBox.Visible")));
             // 
             // m_serverTimeoutUnitsLabel
             // 
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).AccessibleDescription = resources.GetString("m_serverTimeoutUnitsLabel.AccessibleDescription");
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).AccessibleName = resources.GetString("m_serverTimeoutUnitsLabel.AccessibleName");
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_serverTimeoutUnitsLabel.Anchor")));
+            this.m_serverTimeoutUnitsLabel.AccessibleDescription = resources.GetString("m_serverTimeoutUnitsLabel.AccessibleDescription");
+            this.m_serverTimeoutUnitsLabel.AccessibleName = resources.GetString("m_serverTimeoutUnitsLabel.AccessibleName");
+            this.m_serverTimeoutUnitsLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_serverTimeoutUnitsLabel.Anchor")));
             this.m_serverTimeoutUnitsLabel.AutoSize = ((bool)(resources.GetObject("m_serverTimeoutUnitsLabel.AutoSize")));
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_serverTimeoutUnitsLabel.Dock")));
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).Enabled = ((bool)(resources.GetObject("m_serverTimeoutUnitsLabel.Enabled")));
+            this.m_serverTimeoutUnitsLabel.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_serverTimeoutUnitsLabel.Dock")));
+            this.m_serverTimeoutUnitsLabel.Enabled = ((bool)(resources.GetObject("m_serverTimeoutUnitsLabel.Enabled")));
             this.m_errorProvider.SetError(this.m_serverTimeoutUnitsLabel, resources.GetString("m_serverTimeoutUnitsLabel.Error"));
             this.m_serverTimeoutUnitsLabel.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).Font = ((System.Drawing.Font)(resources.GetObject("m_serverTimeoutUnitsLabel.Font")));
+            this.m_serverTimeoutUnitsLabel.Font = ((System.Drawing.Font)(resources.GetObject("m_serverTimeoutUnitsLabel.Font")));
             this.m_errorProvider.SetIconAlignment(this.m_serverTimeoutUnitsLabel, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("m_serverTimeoutUnitsLabel.IconAlignment"))));
             this.m_errorProvider.SetIconPadding(this.m_serverTimeoutUnitsLabel, ((int)(resources.GetObject("m_serverTimeoutUnitsLabel.IconPadding"))));
             this.m_serverTimeoutUnitsLabel.Image = ((System.Drawing.Image)(resources.GetObject("m_serverTimeoutUnitsLabel.Image")));
             this.m_serverTimeoutUnitsLabel.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_serverTimeoutUnitsLabel.ImageAlign")));
             this.m_serverTimeoutUnitsLabel.ImageIndex = ((int)(resources.GetObject("m_serverTimeoutUnitsLabel.ImageIndex")));
             this.m_serverTimeoutUnitsLabel.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_serverTimeoutUnitsLabel.ImeMode")));
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).Location = ((System.Drawing.Point)(resources.GetObject("m_serverTimeoutUnitsLabel.Location")));
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).Name = "m_serverTimeoutUnitsLabel";
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_serverTimeoutUnitsLabel.RightToLeft")));
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).Size = ((System.Drawing.Size)(resources.GetObject("m_serverTimeoutUnitsLabel.Size")));
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).TabIndex = ((int)(resources.GetObject("m_serverTimeoutUnitsLabel.TabIndex")));
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).Text = resources.GetString("m_serverTimeoutUnitsLabel.Text");
+            this.m_serverTimeoutUnitsLabel.Location = ((System.Drawing.Point)(resources.GetObject("m_serverTimeoutUnitsLabel.Location")));
+            this.m_serverTimeoutUnitsLabel.Name = "m_serverTimeoutUnitsLabel";
+            this.m_serverTimeoutUnitsLabel.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_serverTimeoutUnitsLabel.RightToLeft")));
+            this.m_serverTimeoutUnitsLabel.Size = ((System.Drawing.Size)(resources.GetObject("m_serverTimeoutUnitsLabel.Size")));
+            this.m_serverTimeoutUnitsLabel.TabIndex = ((int)(resources.GetObject("m_serverTimeoutUnitsLabel.TabIndex")));
+            this.m_serverTimeoutUnitsLabel.Text = resources.GetString("m_serverTimeoutUnitsLabel.Text");
             this.m_serverTimeoutUnitsLabel.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_serverTimeoutUnitsLabel.TextAlign")));
             this.m_toolTips.SetToolTip(this.m_serverTimeoutUnitsLabel, resources.GetString("m_serverTimeoutUnitsLabel.ToolTip"));
-            ((System.Windows.Forms.Control)(this.m_serverTimeoutUnitsLabel)).Visible = ((bool)(resources.GetObject("m_serverTimeoutUnitsLabel.Visible")));
+            this.m_serverTimeoutUnitsLabel.Visible = ((bool)(resources.GetObject("m_serverTimeoutUnitsLabel.Visible")));
             // 
             // m_autoStartCheckBox
             // 
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).AccessibleDescription = resources.GetString("m_autoStartCheckBox.AccessibleDescription");
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).AccessibleName = resources.GetString("m_autoStartCheckBox.AccessibleName");
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_autoStartCheckBox.Anchor")));
+            this.m_autoStartCheckBox.AccessibleDescription = resources.GetString("m_autoStartCheckBox.AccessibleDescription");
+            this.m_autoStartCheckBox.AccessibleName = resources.GetString("m_autoStartCheckBox.AccessibleName");
+            this.m_autoStartCheckBox.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_autoStartCheckBox.Anchor")));
             this.m_autoStartCheckBox.Appearance = ((System.Windows.Forms.Appearance)(resources.GetObject("m_autoStartCheckBox.Appearance")));
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_autoStartCheckBox.BackgroundImage")));
+            this.m_autoStartCheckBox.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_autoStartCheckBox.BackgroundImage")));
             this.m_autoStartCheckBox.CheckAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_autoStartCheckBox.CheckAlign")));
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_autoStartCheckBox.Dock")));
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).Enabled = ((bool)(resources.GetObject("m_autoStartCheckBox.Enabled")));
+            this.m_autoStartCheckBox.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_autoStartCheckBox.Dock")));
+            this.m_autoStartCheckBox.Enabled = ((bool)(resources.GetObject("m_autoStartCheckBox.Enabled")));
             this.m_errorProvider.SetError(this.m_autoStartCheckBox, resources.GetString("m_autoStartCheckBox.Error"));
             this.m_autoStartCheckBox.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("m_autoStartCheckBox.FlatStyle")));
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).Font = ((System.Drawing.Font)(resources.GetObject("m_autoStartCheckBox.Font")));
+            this.m_autoStartCheckBox.Font = ((System.Drawing.Font)(resources.GetObject("m_autoStartCheckBox.Font")));
             this.m_errorProvider.SetIconAlignment(this.m_autoStartCheckBox, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("m_autoStartCheckBox.IconAlignment"))));
             this.m_errorProvider.SetIconPadding(this.m_autoStartCheckBox, ((int)(resources.GetObject("m_autoStartCheckBox.IconPadding"))));
             this.m_autoStartCheckBox.Image = ((System.Drawing.Image)(resources.GetObject("m_autoStartCheckBox.Image")));
             this.m_autoStartCheckBox.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_autoStartCheckBox.ImageAlign")));
             this.m_autoStartCheckBox.ImageIndex = ((int)(resources.GetObject("m_autoStartCheckBox.ImageIndex")));
             this.m_autoStartCheckBox.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_autoStartCheckBox.ImeMode")));
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).Location = ((System.Drawing.Point)(resources.GetObject("m_autoStartCheckBox.Location")));
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).Name = "m_autoStartCheckBox";
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_autoStartCheckBox.RightToLeft")));
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).Size = ((System.Drawing.Size)(resources.GetObject("m_autoStartCheckBox.Size")));
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).TabIndex = ((int)(resources.GetObject("m_autoStartCheckBox.TabIndex")));
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).Text = resources.GetString("m_autoStartCheckBox.Text");
+            this.m_autoStartCheckBox.Location = ((System.Drawing.Point)(resources.GetObject("m_autoStartCheckBox.Location")));
+            this.m_autoStartCheckBox.Name = "m_autoStartCheckBox";
+            this.m_autoStartCheckBox.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_autoStartCheckBox.RightToLeft")));
+            this.m_autoStartCheckBox.Size = ((System.Drawing.Size)(resources.GetObject("m_autoStartCheckBox.Size")));
+            this.m_autoStartCheckBox.TabIndex = ((int)(resources.GetObject("m_autoStartCheckBox.TabIndex")));
+            this.m_autoStartCheckBox.Text = resources.GetString("m_autoStartCheckBox.Text");
             this.m_autoStartCheckBox.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_autoStartCheckBox.TextAlign")));
             this.m_toolTips.SetToolTip(this.m_autoStartCheckBox, resources.GetString("m_autoStartCheckBox.ToolTip"));
-            ((System.Windows.Forms.Control)(this.m_autoStartCheckBox)).Visible = ((bool)(resources.GetObject("m_autoStartCheckBox.Visible")));
+            this.m_autoStartCheckBox.Visible = ((bool)(resources.GetObject("m_autoStartCheckBox.Visible")));
             // 
             // horizontalRuleControl1
             // 
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).AccessibleDescription = resources.GetString("horizontalRuleControl1.AccessibleDescription");
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).AccessibleName = resources.GetString("horizontalRuleControl1.AccessibleName");
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("horizontalRuleControl1.Anchor")));
+            this.horizontalRuleControl1.AccessibleDescription = resources.GetString("horizontalRuleControl1.AccessibleDescription");
+            this.horizontalRuleControl1.AccessibleName = resources.GetString("horizontalRuleControl1.AccessibleName");
+            this.horizontalRuleControl1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("horizontalRuleControl1.Anchor")));
             ((System.Windows.Forms.ScrollableControl)(this.horizontalRuleControl1)).AutoScroll = ((bool)(resources.GetObject("horizontalRuleControl1.AutoScroll")));
             ((System.Windows.Forms.ScrollableControl)(this.horizontalRuleControl1)).AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("horizontalRuleControl1.AutoScrollMargin")));
             ((System.Windows.Forms.ScrollableControl)(this.horizontalRuleControl1)).AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("horizontalRuleControl1.AutoScrollMinSize")));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).BackgroundImage = ((System.Drawing.Image)(resources.GetObject("horizontalRuleControl1.BackgroundImage")));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("horizontalRuleControl1.Dock")));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).Enabled = ((bool)(resources.GetObject("horizontalRuleControl1.Enabled")));
+            this.horizontalRuleControl1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("horizontalRuleControl1.BackgroundImage")));
+            this.horizontalRuleControl1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("horizontalRuleControl1.Dock")));
+            this.horizontalRuleControl1.Enabled = ((bool)(resources.GetObject("horizontalRuleControl1.Enabled")));
             this.m_errorProvider.SetError(this.horizontalRuleControl1, resources.GetString("horizontalRuleControl1.Error"));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).Font = ((System.Drawing.Font)(resources.GetObject("horizontalRuleControl1.Font")));
+            this.horizontalRuleControl1.Font = ((System.Drawing.Font)(resources.GetObject("horizontalRuleControl1.Font")));
             this.m_errorProvider.SetIconAlignment(this.horizontalRuleControl1, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("horizontalRuleControl1.IconAlignment"))));
             this.m_errorProvider.SetIconPadding(this.horizontalRuleControl1, ((int)(resources.GetObject("horizontalRuleControl1.IconPadding"))));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("horizontalRuleControl1.ImeMode")));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).Location = ((System.Drawing.Point)(resources.GetObject("horizontalRuleControl1.Location")));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).Name = "horizontalRuleControl1";
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("horizontalRuleControl1.RightToLeft")));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).Size = ((System.Drawing.Size)(resources.GetObject("horizontalRuleControl1.Size")));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).TabIndex = ((int)(resources.GetObject("horizontalRuleControl1.TabIndex")));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).TabStop = false;
+            this.horizontalRuleControl1.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("horizontalRuleControl1.ImeMode")));
+            this.horizontalRuleControl1.Location = ((System.Drawing.Point)(resources.GetObject("horizontalRuleControl1.Location")));
+            this.horizontalRuleControl1.Name = "horizontalRuleControl1";
+            this.horizontalRuleControl1.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("horizontalRuleControl1.RightToLeft")));
+            this.horizontalRuleControl1.Size = ((System.Drawing.Size)(resources.GetObject("horizontalRuleControl1.Size")));
+            this.horizontalRuleControl1.TabIndex = ((int)(resources.GetObject("horizontalRuleControl1.TabIndex")));
+            this.horizontalRuleControl1.TabStop = false;
             this.m_toolTips.SetToolTip(this.horizontalRuleControl1, resources.GetString("horizontalRuleControl1.ToolTip"));
-            ((System.Windows.Forms.Control)(this.horizontalRuleControl1)).Visible = ((bool)(resources.GetObject("horizontalRuleControl1.Visible")));
+            this.horizontalRuleControl1.Visible = ((bool)(resources.GetObject("horizontalRuleControl1.Visible")));
             // 
             // m_errorProvider
             // 
@@ -325,8 +325,8 @@ namespace Agilent.TMFramework.Connectivity
             // 
             // IocInterfaceRemoteIoServerPropertiesDialog
             // 
-            ((System.Windows.Forms.Control)(this)).AccessibleDescription = resources.GetString("$this.AccessibleDescription");
-            ((System.Windows.Forms.Control)(this)).AccessibleName = resources.GetString("$this.AccessibleName");
+            this.AccessibleDescription = resources.GetString("$this.AccessibleDescription");
+            this.AccessibleName = resources.GetString("$this.AccessibleName");
             this.AutoScaleBaseSize = ((System.Drawing.Size)(resources.GetObject("$this.AutoScaleBaseSize")));
             this.AutoScroll = ((bool)(resources.GetObject("$this.AutoScroll")));
             ((System.Windows.Forms.ScrollableControl)(this)).AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("$this.AutoScrollMargin")));
@@ -342,10 +342,10 @@ namespace Agilent.TMFramework.Connectivity
             this.Controls.Add(this.m_timeoutTextBox);
             this.Controls.Add(this.m_timeoutLabel);
             this.DialogActionVisible = true;
-            ((System.Windows.Forms.Control)(this)).Enabled = ((bool)(resources.GetObject("$this.Enabled")));
+            this.Enabled = ((bool)(resources.GetObject("$this.Enabled")));
             this.Font = ((System.Drawing.Font)(resources.GetObject("$this.Font")));
             ((System.Windows.Forms.Form)(this)).Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            ((System.Windows.Forms.Control)(this)).ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("$this.ImeMode")));
+            this.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("$this.ImeMode")));
             ((System.Windows.Forms.Form)(this)).Location = ((System.Drawing.Point)(resources.GetObject("$this.Location")));
             ((System.Windows.Forms.Form)(this)).MaximumSize = ((System.Drawing.Size)(resources.GetObject("$this.MaximumSize")));
             ((System.Windows.Forms.Form)(this)).MinimumSize = ((System.Drawing.Size)(resources.GetObject("$this.MinimumSize")));
