@@ -226,8 +226,7 @@ namespace Agilent.TMFramework.Connectivity
                                 if (viewArgs.HelpContext == HelpType.Topic || viewArgs.HelpContext == HelpType.Context)
                                 {
                                     // have to use int value (HelpParam) for context id but don't have it -try topic instead
-                                    string helpFile = viewArgs.HelpTopic;
-                                    m_help.ShowHelp(this.m_View, HelpNavigator.KeywordIndex, helpFile);
+                                    m_help.ShowHelp(this.m_View, HelpNavigator.KeywordIndex, viewArgs.HelpTopic);
                                 }
                             }
                         break;
@@ -284,9 +283,7 @@ namespace Agilent.TMFramework.Connectivity
         /// </summary>
         private void ViewClose(object sender, EventArgs e)
         {
-            ApplicationEventArgs appEvent = null;
-            appEvent = new ApplicationEventArgs(ApplicationEventType.CloseTaskGuideView, null);
-            OnApplicationEvent(appEvent); 
+            OnApplicationEvent(new ApplicationEventArgs(ApplicationEventType.CloseTaskGuideView, null));
         }
 		public override void ReceiveContextMenuEvent(object sender, ContextMenuEventArgs e)
 		{
@@ -307,8 +304,7 @@ namespace Agilent.TMFramework.Connectivity
         /// </summary>
         public void UpdateExplorerContext(IxTreeNode node)
         {
-            IocElement element = node.IocElement;
-            SyncContext(element);
+            SyncContext(node.IocElement);
         }
 
         #endregion
@@ -326,8 +322,7 @@ namespace Agilent.TMFramework.Connectivity
         }
         public void SyncContext(string contextName)
         {
-            TaskGuideModel model = this.Model;
-            model.CurrentContextName = contextName; // just set it manually
+            this.Model.CurrentContextName = contextName; // just set it manually
             SyncContext();
         }
 
@@ -338,11 +333,10 @@ namespace Agilent.TMFramework.Connectivity
 
         public void SyncContext(IocElement element)
         {
-            TaskGuideModel model = this.Model;
             // The model's Element setter also copies the element's state name into
             // CurrentContextName, so the model and the shown page agree. A null element throws
             // there before any page changes.
-            model.Element = element; 
+            this.Model.Element = element; 
             
             // The page name is the same state name the model has just stored.
             m_View.SelectPage(element.TaskGuideStateName);

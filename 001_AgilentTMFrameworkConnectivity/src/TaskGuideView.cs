@@ -247,8 +247,7 @@ namespace Agilent.TMFramework.Connectivity
 
 			// The repackaged arguments mark this as a local link, which sends the controller down
 			// its action switch.
-			TaskGuideViewEventArgs e = new TaskGuideViewEventArgs(eventArg);
-            OnViewEvent(e);
+			OnViewEvent(new TaskGuideViewEventArgs(eventArg));
         }
         private void OnUrlLinkClick(object sender, TaskGuideUrlLinkClickEventArgs eventArg)
         {
@@ -259,8 +258,7 @@ namespace Agilent.TMFramework.Connectivity
             
 			// This constructor marks the link as non-local and carries the URL, so the controller
 			// opens the URL instead of matching an action.
-			TaskGuideViewEventArgs e = new TaskGuideViewEventArgs(eventArg);
-            OnViewEvent(e);
+			OnViewEvent(new TaskGuideViewEventArgs(eventArg));
         }
         #endregion
 

@@ -676,8 +676,7 @@ namespace Agilent.TMFramework.Connectivity
 			// for null, accepts True or False in any letter case, and throws FormatException for
 			// other text; during construction, the constructor's handler catches that exception.
 			string val = m_services.SettingsManager.ConfigSettings.GetValue( "InstrumentExplorerView.FauxDiscoveryEnabled" );
-			bool ret = Convert.ToBoolean(val);
-			return ret;
+			return Convert.ToBoolean(val);
 		}
 
 	}
