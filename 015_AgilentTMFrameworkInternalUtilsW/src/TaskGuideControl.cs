@@ -294,7 +294,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			InitializeToolTips();
 			// A null stream loads no pages, so only the caption strip is laid out and the task
 			// panel stays empty until AddPages is called.
-			InitializePages((Stream)null, false);
+			InitializePages(null, false);
 		}
 
 		/// <summary>
@@ -1962,8 +1962,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			{
 				list.Add(key);
 			}
-			string[]	pageNames = (string[])list.ToArray(typeof(string));
-			return pageNames;
+			return (string[])list.ToArray(typeof(string));
 		}
 
 		#region Navigator methods and property
@@ -1984,7 +1983,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 				// UpdateNavigationButtonState uses the length to choose the tip text.
 				if ( m_backPageStack.Count == 0 )
 				{
-					return(string)"";
+					return "";
 				}
 				return m_backPageStack.Peek().ToString();
 			}
@@ -2046,7 +2045,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			{
 				if ( m_forwardPageStack.Count == 0 )
 				{
-					return(string)"";
+					return "";
 				}
 				// Empty string when the stack is empty. Back pushes onto this stack and Forward
 				// pops from it.
@@ -2181,17 +2180,17 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			// The entry is popped before the checks, so a blank entry or one naming the current
 			// page is discarded with no page change.
 			if ( m_backPageStack.Count <= 0 ) return;
-			string	saveThisPage = (string)m_backPageStack.Pop();
-			if ( saveThisPage == null)
+			string	targetPageName = (string)m_backPageStack.Pop();
+			if ( targetPageName == null)
 			{
 				return;
 			}
-			if ( saveThisPage.Length <= 0 )
+			if ( targetPageName.Length <= 0 )
 			{
 				return;
 			}
 
-			if ( saveThisPage == m_currentPageName )
+			if ( targetPageName == m_currentPageName )
 			{
 				return;
 			}
@@ -2200,7 +2199,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			// forward stack is kept. Example: back [A, B], current C; Back shows B and leaves back
 			// [A], forward [C].
 			string		forwardPageName = m_currentPageName;
-			this.m_currentPageName = saveThisPage;
+			this.m_currentPageName = targetPageName;
 			this.SelectCurrentContextPage();
 
 			OnCurrentPageChanged( new EventArgs());
@@ -2222,17 +2221,17 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			// The entry is popped before validation, as in Back, so an unusable entry is dropped
 			// silently.
 			if ( m_forwardPageStack.Count <= 0 ) return;
-			string	saveThisPage = (string)m_forwardPageStack.Pop();
-			if ( saveThisPage == null)
+			string	targetPageName = (string)m_forwardPageStack.Pop();
+			if ( targetPageName == null)
 			{
 				return;
 			}
-			if ( saveThisPage.Length <= 0 )
+			if ( targetPageName.Length <= 0 )
 			{
 				return;
 			}
 
-			if ( saveThisPage == m_currentPageName )
+			if ( targetPageName == m_currentPageName )
 			{
 				return;
 			}
@@ -2240,7 +2239,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			// Example: back [A], current B, forward [C]; Forward shows C and leaves back [A, B]
 			// and an empty forward stack. The BackPage push is skipped if B already sits on top.
 			string		backPageName = m_currentPageName;
-			this.m_currentPageName = saveThisPage;
+			this.m_currentPageName = targetPageName;
 			this.SelectCurrentContextPage();
 
 			OnCurrentPageChanged( new EventArgs());
@@ -2426,7 +2425,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 					}
 				}
 				reader.ReadEndElement();
-				item.Items = (object[])items.ToArray();
+				item.Items = items.ToArray();
 			}
 
 			// return Context
@@ -3114,8 +3113,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			this.m_captionLabel.AutoSize = false;
 			this.m_captionLabel.Top		= 0;
 			this.m_captionLabel.Left	= 0;
-			int captionHeight = (int)(captionLabelHeight * 1.7);
-			this.m_captionLabel.Height	= captionHeight;
+			this.m_captionLabel.Height	= (int)(captionLabelHeight * 1.7);
 			this.m_captionLabel.Width = this.ClientSize.Width;
 			if ( this.m_captionLabel.Width < m_minimumCaptionLabelWidth )
 			{
@@ -3125,8 +3123,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			// All header buttons share the back toolbar button's height, and are centred
 			// vertically in the caption. Example: caption 23, button 22, pad 0 after integer
 			// division.
-			Rectangle	r = m_backPageButton.Rectangle;
-			int			buttonSize		= r.Height;
+			int			buttonSize		= m_backPageButton.Rectangle.Height;
 			int			buttonVerticalPad = (m_captionLabel.Height - buttonSize) / 2;
 
 			m_closeTaskGuideButton.Top	= buttonVerticalPad;
@@ -3610,8 +3607,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			int		xPosition		= GetControlHorizontalOffset(control) + m_taskPanel.AutoScrollPosition.X;
 
 			control.Location = new Point(xPosition, yPosition);
-			int		bottomPosition	= yPosition + control.Height + ( GetControlVerticalOffset(control) * 2);
-			return bottomPosition;
+			return yPosition + control.Height + ( GetControlVerticalOffset(control) * 2);
 		}
 
 
