@@ -127,7 +127,7 @@ namespace Agilent.TMFramework.Connectivity
 		#region data structures
 
 		/// <summary>
-		/// This struct corresponds directly to the "native" IntfEntryStrcut .  The uppercase
+		/// This struct corresponds directly to the "native" IntfEntryStruct .  The uppercase
 		/// is consciously emulating the native version.
 		/// </summary>
 		[StructLayout (LayoutKind.Sequential)]
@@ -340,9 +340,9 @@ namespace Agilent.TMFramework.Connectivity
 
 			// If the section cannot be opened, the method returns false with a single message,
 			// before the native status check and before any config status entry is recorded.
-			using (IoRegistry intfSection = new IoRegistry())
+			using (IoRegistry registry = new IoRegistry())
 			{
-				using (IoRegistry intfInfo = intfSection.OpenSubkey(intfSectionName))
+				using (IoRegistry intfInfo = registry.OpenSubkey(intfSectionName))
 				{
 					if (intfInfo == null)
 					{

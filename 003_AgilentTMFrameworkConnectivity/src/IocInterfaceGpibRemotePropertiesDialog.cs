@@ -622,8 +622,7 @@ namespace Agilent.TMFramework.Connectivity
             }
 
 			// Commit host name.
-            string hostStr = m_visaLanConnectionInfoGroupBox.HostNameIpAddress;
-            this.m_iocInterfaceGpibRemote.HostName = hostStr;
+            this.m_iocInterfaceGpibRemote.HostName = m_visaLanConnectionInfoGroupBox.HostNameIpAddress;
 			this.m_iocInterfaceGpibRemote.RemoteSiclName = 
 				this.m_visaLanConnectionInfoGroupBox.RemoteSiclName;
 
@@ -668,16 +667,11 @@ namespace Agilent.TMFramework.Connectivity
         {
             this.DisableOKButton();
             this.m_visaLanConnectionInfoGroupBox.Enabled = false;
-            string reason = ResMgr.GetString( "TcpipInterfaceMustBeSet" );
-            this.SetControlFailed( m_tcpipNameComboBox, reason );
+            this.SetControlFailed( m_tcpipNameComboBox, ResMgr.GetString( "TcpipInterfaceMustBeSet" ) );
         }
 
 
-        /// <summary>
-        /// The parameter has the same name as the field and hides it, so every use inside this
-        /// method refers to the combo box passed in.
-        /// </summary>
-        private void FillAvailableLanInterfaceIds(ComboBox m_tcpipNameComboBox, string lanName)
+        private void FillAvailableLanInterfaceIds(ComboBox lanComboBox, string lanName)
         {
             // Disabling comes first, so each early return below leaves OK blocked and the combo
             // marked failed.
@@ -698,8 +692,7 @@ namespace Agilent.TMFramework.Connectivity
                 IocInterfaceTcpip lanIface = iface as IocInterfaceTcpip;
                 if ( lanIface != null && lanIface.Hidden == false )
                 {
-                    string visaInterfaceId = lanIface.VisaInterfaceId;
-                    m_tcpipNameComboBox.Items.Add( visaInterfaceId );
+                    lanComboBox.Items.Add( lanIface.VisaInterfaceId );
                     if ( lanIface.SiclInterfaceId == lanName )
                     {
                         correctIndex = currentIndex;
@@ -718,12 +711,12 @@ namespace Agilent.TMFramework.Connectivity
             {
                 // this is an error. if a LAN card is specified in the
                 // properties, then we must have an interface available for it
-                m_tcpipNameComboBox.SelectedIndex = -1;
+                lanComboBox.SelectedIndex = -1;
             }
 			else
             {
-				// Select the LAN card in the m_tcpipNameComboBox.
-                m_tcpipNameComboBox.SelectedIndex = correctIndex;
+				// Select the LAN card in the combo box.
+                lanComboBox.SelectedIndex = correctIndex;
                 // Setting SelectedIndex from -1 already raises SelectedIndexChanged, whose handler
                 // makes the same call, so the controls end up enabled either way.
                 this.EnableConnectionGroupAndOkButton();
@@ -751,10 +744,9 @@ namespace Agilent.TMFramework.Connectivity
         //=========================================================
 		private void IocInterfaceGpibRemotePropertiesDialog_Load(object sender, System.EventArgs e)
 		{
-            string titleFormat = ResMgr.GetString( "ViewTitle" );
             // The resource format is filled with the element's display name to give the window
             // title.
-            this.FormatPropertyDialogTitleWithDisplayName( titleFormat,
+            this.FormatPropertyDialogTitleWithDisplayName( ResMgr.GetString( "ViewTitle" ),
                 this.m_iocInterfaceGpibRemote );
 
             this.DialogAction = ResMgr.GetString( "DialogSynopsis" );

@@ -602,7 +602,7 @@ namespace Agilent.TMFramework.Connectivity
             this.m_toolTips.SetToolTip(this, resources.GetString("$this.ToolTip"));
             this.ViewDescriptionVisible = true;
             this.ViewStatusVisible = true;
-            this.Load += new System.EventHandler(this.IocInterfaceRemoteIoServerPropertiesView_Load);
+            this.Load += new System.EventHandler(this.IocInterfaceGpibRemotePropertiesView_Load);
             this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.IocInterfaceGpibRemotePropertiesView_HelpRequested);
             this.Controls.SetChildIndex(this.m_remoteNameLabel, 0);
             this.Controls.SetChildIndex(this.m_remoteNameTextBox, 0);
@@ -640,7 +640,7 @@ namespace Agilent.TMFramework.Connectivity
             UpdateDetailedView();
         }
 
-        private void IocInterfaceRemoteIoServerPropertiesView_Load(object sender, EventArgs e)
+        private void IocInterfaceGpibRemotePropertiesView_Load(object sender, EventArgs e)
         {
             ViewTitleVisible = true;
             ViewDescriptionVisible = true;

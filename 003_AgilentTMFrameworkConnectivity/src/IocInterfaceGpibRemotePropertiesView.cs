@@ -56,12 +56,11 @@ namespace Agilent.TMFramework.Connectivity
 
             // <TITLE>
             String viewTitle = ResMgr.GetString("ViewTitle");
-            viewTitle = FormatPropertyViewTitleWithDisplayName(viewTitle, (IocElement)m_IocInterfaceGpibRemote);
+            viewTitle = FormatPropertyViewTitleWithDisplayName(viewTitle, m_IocInterfaceGpibRemote);
             ViewTitle = viewTitle;
 
             // view description
-            String viewDescription = ResMgr.GetString("InterfaceDescriptionText");
-            ViewDescription = viewDescription;
+            ViewDescription = ResMgr.GetString("InterfaceDescriptionText");
 
             m_autoDiscoverControl.AutoDiscover = m_IocInterfaceGpibRemote.DeviceDiscoveryEnabled;
             m_visaNameTextBox.Text = m_IocInterfaceGpibRemote.VisaInterfaceId;
@@ -70,12 +69,12 @@ namespace Agilent.TMFramework.Connectivity
 
             // There may be multiple TCP/IP interfaces that the remote GPIB can point to
             // choose the one that point to the correct host
-            string siclInterfaceType = VisaInfo.GetVisaInterfaceTypeString(VisaInterfaceType.Tcpip);
+            string visaType = VisaInfo.GetVisaInterfaceTypeString(VisaInterfaceType.Tcpip);
             // Several TCP/IP interfaces can exist. The first one whose SICL id equals the LAN
             // interface name supplies the displayed name. If none matches, or the model returns
             // null, the text box is left empty.
             m_tcpipNameTextBox.Text = String.Empty;
-            IocInterface[] tcpipInterfaces = m_IocModel.GetInterfaces(siclInterfaceType);
+            IocInterface[] tcpipInterfaces = m_IocModel.GetInterfaces(visaType);
             if (tcpipInterfaces != null)
             {
                 foreach (IocInterface iface in tcpipInterfaces)
@@ -134,8 +133,7 @@ namespace Agilent.TMFramework.Connectivity
 
         public override void ShowHelp()
         {
-            String adaptorType = "remote GPIB interface properties";
-            ShowAceHelp( adaptorType );
+            ShowAceHelp( HelpConstants.InterfaceGpibRemoteViewHelpLink );
         }
 
         private void ConfigureColors()
