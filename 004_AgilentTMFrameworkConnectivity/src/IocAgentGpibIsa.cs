@@ -334,16 +334,16 @@ namespace Agilent.TMFramework.Connectivity
         // A missing BusAddr reads as 0, which is in range, so it yields only the KeyValueExists
         // message. The range message goes into the same list as the errors, so a value such as 31
         // also makes the result false.
-        int key1Value = intfRegistry.GetValue("BusAddr", 0);
-        if (key1Value < 0 || key1Value > 30)
+        int busAddress = intfRegistry.GetValue("BusAddr", 0);
+        if (busAddress < 0 || busAddress > 30)
         {
-          errorMessages.Add(string.Format(ResMgr.GetString("BusAddressOutOfRange"), key1Value));
+          errorMessages.Add(string.Format(ResMgr.GetString("BusAddressOutOfRange"), busAddress));
         }
         // 
         // no IRQ key causes error
         IocUtility.KeyValueExists(intfRegistry, "IRQ", string.Empty, errorMessages);
         // The default -1 is used only in the duplicate-IRQ message.
-        int key2Value = intfRegistry.GetValue("IRQ", -1);
+        int irq = intfRegistry.GetValue("IRQ", -1);
         // no Slot or Switches key causes error
         IocUtility.KeyValueExists(intfRegistry, "Slot", string.Empty, errorMessages);
         IocUtility.KeyValueExists(intfRegistry, "Switches", string.Empty, errorMessages);
@@ -423,7 +423,7 @@ namespace Agilent.TMFramework.Connectivity
             errorMessages.Add(ResMgr.GetString("IrqInvalid"));
             break;
           case Agilent.TMFramework.Connectivity.IocAgentGpibIsa.VALIDATE_IRQ_DUPLICATE:
-            errorMessages.Add(string.Format(ResMgr.GetString("IrqDuplicate"), key2Value));
+            errorMessages.Add(string.Format(ResMgr.GetString("IrqDuplicate"), irq));
             break;
           case Agilent.TMFramework.Connectivity.IocAgentGpibIsa.VALIDATE_OK: 
             break;
@@ -448,9 +448,9 @@ namespace Agilent.TMFramework.Connectivity
     /// </summary>
     public static int ReadInterfaceEntry(string intfSectionName, out IocInterface info)
     {
-      IntfEntryStruct sics = new IntfEntryStruct();
-      int retVal = ReadInterfaceEntryRaw(intfSectionName, ref sics);
-      info = ConvertToIocInterfaceGpibIsa(sics);
+      IntfEntryStruct siclInfo = new IntfEntryStruct();
+      int retVal = ReadInterfaceEntryRaw(intfSectionName, ref siclInfo);
+      info = ConvertToIocInterfaceGpibIsa(siclInfo);
       info.ReadValuesFromRegistry();
       info.Valid = retVal > 0 ? true : false;
       return retVal;

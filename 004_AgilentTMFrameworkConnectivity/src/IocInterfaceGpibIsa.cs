@@ -96,8 +96,7 @@ namespace Agilent.TMFramework.Connectivity
         if (IocUtility.IrqAvailable(irq))
           al.Add(irq);
       }
-      int[] ret = (int[])al.ToArray(typeof(int));
-      return ret;
+      return (int[])al.ToArray(typeof(int));
     }
 
     /// <summary>

@@ -497,8 +497,7 @@ namespace Agilent.TMFramework.Connectivity
             viewTitle = string.Format(viewTitle, m_IocInterfaceGpibIsa.DisplayName);
             ViewTitle = viewTitle;
 
-            string viewDescription = ResMgr.GetString("InterfaceDescriptionText"); 
-            ViewDescription = viewDescription;          
+            ViewDescription = ResMgr.GetString("InterfaceDescriptionText"); 
  
             m_autoDiscoverControl.AutoDiscover = m_IocInterfaceGpibIsa.DeviceDiscoveryEnabled;              
             m_visaNameTextBox.Text = m_IocInterfaceGpibIsa.VisaInterfaceId;
@@ -557,10 +556,7 @@ namespace Agilent.TMFramework.Connectivity
         /// </summary>
         public override void ShowHelp()
         {
-            // The fixed topic string is handed to the inherited ShowAceHelp.
-            string uri = "ISA GPIB interface properties";
-
-            ShowAceHelp(uri);
+            ShowAceHelp(HelpConstants.InterfaceGpibIsaViewHelpLink);
         }
 
         /// <summary>
@@ -598,7 +594,7 @@ namespace Agilent.TMFramework.Connectivity
         {
             // Holds the result of IocUtility.DoesNonAgilent488BoardExist for this board number; it
             // is only consulted when the 488 enable state is on.
-            bool bAgilentBoardExists = IocUtility.DoesNonAgilent488BoardExist(boardNumber);
+            bool bNonAgilentBoardExists = IocUtility.DoesNonAgilent488BoardExist(boardNumber);
             string message = string.Empty;
             // Clears any earlier message first, so the early return below leaves no stale icon on
             // the control.
@@ -616,7 +612,7 @@ namespace Agilent.TMFramework.Connectivity
                 // chosen.
                 if (IocUtility.Agilent488EnableState)
                 {
-                    if (bAgilentBoardExists)
+                    if (bNonAgilentBoardExists)
                     {
                         message = ResMgr.GetString("InterfaceGpib_BoardNumberConflictMessage_UseAgilent");
                     }
