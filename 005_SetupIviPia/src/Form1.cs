@@ -316,7 +316,7 @@ namespace SetupIviPia
 			if (IVIKey.ValueCount > 0)
 			{
 				o = IVIKey.GetValue("IVIStandardRootDir", 0);
-				IviRootDirectory = (string) o.ToString();
+				IviRootDirectory = o.ToString();
 			}
 			IVIKey.Close();
 
@@ -325,12 +325,10 @@ namespace SetupIviPia
 
 		private string GetIviPiaDirectory(string IviRootDirectory)
 		{
-			string IviPiaDir;
 			// Joined with no separator, so the root must end in a backslash: "C:\IVI\" gives
 			// "C:\IVI\Bin\Primary Interop Assemblies\". An empty root leaves a path relative to
 			// the current folder.
-			IviPiaDir = IviRootDirectory + @"Bin\Primary Interop Assemblies\";
-			return IviPiaDir;
+			return IviRootDirectory + @"Bin\Primary Interop Assemblies\";
 		}
 
 		private string GetDotNetRootDirectory()
@@ -346,7 +344,7 @@ namespace SetupIviPia
 			if (DotNetKey.ValueCount > 0)
 			{
 				o = DotNetKey.GetValue("InstallRoot", 0);
-				DotNetRootDirectory = (string) o.ToString();
+				DotNetRootDirectory = o.ToString();
 			}
 			DotNetKey.Close();
 
@@ -355,11 +353,9 @@ namespace SetupIviPia
 
 		private string GetDotNetVersionDirectory(string DotNetRootDirectory)
 		{
-			string DotNetVerRoot;
 			// The version folder is fixed, and the tool names are appended directly, so the root
 			// must end in a backslash: "C:\Fw\" gives "C:\Fw\v1.1.4322\gacutil.exe".
-			DotNetVerRoot = DotNetRootDirectory + @"v1.1.4322" + @"\";
-			return DotNetVerRoot;
+			return DotNetRootDirectory + @"v1.1.4322" + @"\";
 		}
 	}
 	#endregion
