@@ -82,9 +82,9 @@ namespace RestoreIOLibConfig
 			// Get the directory where the IO Libraries Suite configuration files
 			// will be found, while first creating paths for them.
 
-			string	strPersonalFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
+			string	strAppDataFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
 
-			string strIOLibConfigFiles = strPersonalFolder + "\\agtIOInfo";
+			string strIOLibConfigFiles = strAppDataFolder + "\\agtIOInfo";
 			string strIOLibsXMLFile = strIOLibConfigFiles + "\\ioRegInfo.xml";
 			string strIOLibConfigFilesIntfcfg = strIOLibConfigFiles + "\\intfcfg";
 			string strIOLibConfigFilesIOInfo = strIOLibConfigFiles + "\\etc";
@@ -106,7 +106,7 @@ namespace RestoreIOLibConfig
 			
 			FileInfo[] arrFileInfo = dirSource.GetFiles();
 			DirectoryInfo[] arrDirInfo = dirSourceE.GetDirectories();
-			string tempFiles, tempFiles2;
+			string strSourcePath, strTargetPath;
 
 			// Copy all files from one directory to another.
 			
@@ -114,12 +114,12 @@ namespace RestoreIOLibConfig
 			{
 				// create the path strings.
 				
-				tempFiles = strIOLibConfigFilesIntfcfg + "\\" + fileTemp.Name;
-				tempFiles2 = strIOLibsDirIntfcfg + "\\" + fileTemp.Name;
+				strSourcePath = strIOLibConfigFilesIntfcfg + "\\" + fileTemp.Name;
+				strTargetPath = strIOLibsDirIntfcfg + "\\" + fileTemp.Name;
 
 				// Copy the file over.
 
-				File.Copy(tempFiles, tempFiles2, true);
+				File.Copy(strSourcePath, strTargetPath, true);
 			}
 
 			// Move all the subdirectories over.
@@ -128,13 +128,13 @@ namespace RestoreIOLibConfig
 			{
 				// create the path strings.
 				
-				tempFiles = strIOLibConfigFilesIOInfo + "\\" + tempDir.Name;
-				tempFiles2 = strIOLibsDirIOInfo + "\\" + tempDir.Name;
-				if (!Directory.Exists(tempFiles2))
+				strSourcePath = strIOLibConfigFilesIOInfo + "\\" + tempDir.Name;
+				strTargetPath = strIOLibsDirIOInfo + "\\" + tempDir.Name;
+				if (!Directory.Exists(strTargetPath))
 				{
 					// Move the entire directory and its contents to the target directory.
 					
-					Directory.Move(tempFiles, tempFiles2);
+					Directory.Move(strSourcePath, strTargetPath);
 				}
 			}
 
@@ -151,7 +151,7 @@ namespace RestoreIOLibConfig
 
 			// Get all tables in the data set.
 
-			DataTable tableOne = theDataSet.Tables["IORegEntries"];
+			DataTable tableEntries = theDataSet.Tables["IORegEntries"];
 			DataTable tableValues = theDataSet.Tables["RegValueNames"];
 
 			// Set when any registry key or value could not be restored.
@@ -161,7 +161,7 @@ namespace RestoreIOLibConfig
 
 			// Enumerate through the rows creating the various keys under LocalMachine.
 
-			foreach(DataRow row in tableOne.Rows) 
+			foreach(DataRow row in tableEntries.Rows) 
 			{
 				string	strKeyName = row["RegEntries"].ToString();
 
