@@ -247,8 +247,7 @@ namespace Agilent.TMFramework.Connectivity
             {
                 IoLog.Error(e.ToString(), "IocAgentRemoteIoServer.GetAutoStartIoServer");
             }
-            bool retVal = (autoStartValue > 0);
-            return retVal;
+            return (autoStartValue > 0);
         }
 
         /// <summary>

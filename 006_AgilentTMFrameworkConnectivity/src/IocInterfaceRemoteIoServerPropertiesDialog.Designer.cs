@@ -34,7 +34,7 @@ namespace Agilent.TMFramework.Connectivity
             InitializeComponent();
 
             this.m_IocInterfaceRemoteIoServer = element as IocInterfaceRemoteIoServer;
-            this.HelpLinkName = "remote I/O server: changing properties"; 
+            this.HelpLinkName = HelpConstants.InterfaceRemoteIoServerDialogHelpLink; 
         }
 
 
@@ -394,8 +394,7 @@ namespace Agilent.TMFramework.Connectivity
 
         private void IocInterfaceRemoteIoServerPropertiesDialog_Load(object sender, System.EventArgs e)
         {
-            String title = Agilent.TMFramework.Connectivity.ResMgr.GetString("ViewTitle");
-            this.DialogTitle = String.Format(title, m_IocInterfaceRemoteIoServer.DisplayName);
+            this.DialogTitle = String.Format(Agilent.TMFramework.Connectivity.ResMgr.GetString("ViewTitle"), m_IocInterfaceRemoteIoServer.DisplayName);
             this.DialogAction = Agilent.TMFramework.Connectivity.ResMgr.GetString("DialogSynopsis");
         }
 
@@ -417,11 +416,11 @@ namespace Agilent.TMFramework.Connectivity
 
         private bool valid_Timeout(string str_timeout, out String msg)
         {
-            string tmp = str_timeout.Trim();
+            string trimmedTimeout = str_timeout.Trim();
             msg = null;
             try
             {
-                int timeout = int.Parse(tmp);
+                int timeout = int.Parse(trimmedTimeout);
                 if (timeout < 0)
                 {
                     msg = Agilent.TMFramework.Connectivity.ResMgr.GetString("Timeout_Error_Negative");

@@ -79,8 +79,7 @@ namespace Agilent.TMFramework.Connectivity
             this.ViewTitleVisible = true;
  
             // Set the "View Settings" description of this view
-            string viewDescription = ResMgr.GetString("InterfaceDescriptionText");
-            this.ViewDescription = viewDescription;
+            this.ViewDescription = ResMgr.GetString("InterfaceDescriptionText");
 
             // Make the description visible
             this.ViewDescriptionVisible = true;          
@@ -118,13 +117,10 @@ namespace Agilent.TMFramework.Connectivity
             base.UpdatePropertiesView();
 
 		    // Set the title of this view
-		    String title;
-		    title = String.Format(ResMgr.GetString("ViewTitle"), m_IocInterfaceRemoteIoServer.DisplayName);
-		    this.ViewTitle = title;
+		    this.ViewTitle = String.Format(ResMgr.GetString("ViewTitle"), m_IocInterfaceRemoteIoServer.DisplayName);
 		
 		    // Set the "View Settings" description of this view
-		    string viewDescription = ResMgr.GetString("InterfaceDescriptionText");
-            this.ViewDescription = viewDescription;
+		    this.ViewDescription = ResMgr.GetString("InterfaceDescriptionText");
 
             // Copies the model's discovery flag over the designer default of true set in
             // InitializeComponent.
