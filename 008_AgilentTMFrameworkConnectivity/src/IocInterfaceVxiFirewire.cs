@@ -385,7 +385,7 @@ namespace Agilent.TMFramework.Connectivity
 
 		protected void CopyData(IocInterfaceVxiFirewire element)
 		{
-			base.CopyData((IocInterfaceVxi)element);
+			base.CopyData(element);
 
 			element.m_CageIdHi = m_CageIdHi;
 			element.m_CageIdLo = m_CageIdLo;

@@ -1243,10 +1243,10 @@ namespace Agilent.TMFramework.Connectivity
             //
             if (m_vmeBusTimeoutComboBox.SelectedIndex >= 0)
             {
-                string ctoString = m_vmeBusTimeoutComboBox.SelectedItem.ToString();
+                string btoString = m_vmeBusTimeoutComboBox.SelectedItem.ToString();
                 // The item text is an enum name from Enum.GetNames, so Enum.Parse turns it back
                 // into the same value.
-                IocInterfaceVxiFirewire.VmeBtoState bto = (IocInterfaceVxiFirewire.VmeBtoState)System.Enum.Parse(typeof(IocInterfaceVxiFirewire.VmeBtoState), ctoString);
+                IocInterfaceVxiFirewire.VmeBtoState bto = (IocInterfaceVxiFirewire.VmeBtoState)System.Enum.Parse(typeof(IocInterfaceVxiFirewire.VmeBtoState), btoString);
                 this.m_iocInterfaceVxiFirewire.VmeBto = bto;
             }
 
@@ -1484,13 +1484,10 @@ namespace Agilent.TMFramework.Connectivity
         {
             // The title pattern comes from resources and is filled with the interface's display
             // name by the base.
-            string titlePattern = ResMgr.GetString( "ViewTitle" );
+            base.FormatPropertyDialogTitleWithDisplayName(ResMgr.GetString( "ViewTitle" ), m_iocInterfaceVxiFirewire);
 
-            base.FormatPropertyDialogTitleWithDisplayName(titlePattern, m_iocInterfaceVxiFirewire);
-
-            string dialogSynopsis = ResMgr.GetString( "DialogSynopsis" );
             // Sets the synopsis text shown in the dialog's action area.
-            this.DialogAction = dialogSynopsis;
+            this.DialogAction = ResMgr.GetString( "DialogSynopsis" );
         }
 
         //

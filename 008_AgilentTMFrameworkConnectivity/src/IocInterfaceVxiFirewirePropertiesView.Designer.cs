@@ -1030,9 +1030,7 @@ namespace Agilent.TMFramework.Connectivity
             ViewTitleVisible = true;
             ViewDescriptionVisible = true;
 
-            String tip = ResMgr.GetString("AutoDiscover.Tooltip");
-
-            m_autoDiscoverControl.SetTip(tip);
+            m_autoDiscoverControl.SetTip(ResMgr.GetString("AutoDiscover.Tooltip"));
 
             //
             // This is necessary because anchored controls don't work with tab order

@@ -88,15 +88,13 @@ namespace Agilent.TMFramework.Connectivity
         {
             base.UpdatePropertiesView();
 
-            String s = ResMgr.GetString("ViewTitle");
+            String title = ResMgr.GetString("ViewTitle");
 
-            s = FormatPropertyViewTitleWithDisplayName(s, m_IocInterfaceVxiFirewire);
+            title = FormatPropertyViewTitleWithDisplayName(title, m_IocInterfaceVxiFirewire);
 
-            this.ViewTitle = s;
+            this.ViewTitle = title;
 
-            String d = ResMgr.GetString("InterfaceDescriptionText");
-
-            this.ViewDescription = d;
+            this.ViewDescription = ResMgr.GetString("InterfaceDescriptionText");
 
             m_autoDiscoverControl.AutoDiscover = this.m_IocInterfaceVxiFirewire.DeviceDiscoveryEnabled;
 			m_visaNameTextBox.Text = this.m_IocInterfaceVxiFirewire.VisaInterfaceId;
@@ -169,9 +167,7 @@ namespace Agilent.TMFramework.Connectivity
         {
             // This literal is the topic key passed to the help system. Renaming it changes which
             // help page opens.
-            String topicID = "FireWire-VXI interface properties";
-
-            ShowAceHelp(topicID);
+            ShowAceHelp("FireWire-VXI interface properties");
         }
         #endregion
 
