@@ -104,17 +104,17 @@ namespace Agilent.TMFramework.Connectivity
 		/// </summary>
 		public override  bool IsIdentical(IocElement element)
 		{
-			bool istemp1 = base.IsIdentical(element);
-			bool istemp2 = false;
+			bool baseIdentical = base.IsIdentical(element);
+			bool usbRemoteIdentical = false;
 			if (element is IocInterfaceUsbRemote)
 			{
-				IocInterfaceUsbRemote inew = (IocInterfaceUsbRemote)element;
-				istemp2 = m_Hostname == inew.m_Hostname &&
-					m_RemoteSiclName == inew.m_RemoteSiclName &&
-					m_LanInterfaceName == inew.m_LanInterfaceName;
+				IocInterfaceUsbRemote intf = (IocInterfaceUsbRemote)element;
+				usbRemoteIdentical = m_Hostname == intf.m_Hostname &&
+					m_RemoteSiclName == intf.m_RemoteSiclName &&
+					m_LanInterfaceName == intf.m_LanInterfaceName;
 			}
-			if (istemp1)
-				return istemp2;
+			if (baseIdentical)
+				return usbRemoteIdentical;
 			else
 				return false;
 		}
@@ -142,13 +142,13 @@ namespace Agilent.TMFramework.Connectivity
 
 			if (element is IocInterfaceUsbRemote)
 			{
-				IocInterfaceUsbRemote inew = (IocInterfaceUsbRemote)element;
+				IocInterfaceUsbRemote intf = (IocInterfaceUsbRemote)element;
 				if (m_Hostname == s_Hostname_InitialValue)
-					m_Hostname = inew.m_Hostname;
+					m_Hostname = intf.m_Hostname;
 				if (m_RemoteSiclName == s_RemoteSiclName_InitialValue)
-					m_RemoteSiclName = inew.m_RemoteSiclName;
+					m_RemoteSiclName = intf.m_RemoteSiclName;
 				if (m_LanInterfaceName == s_LanInterfaceName_InitialValue)
-					m_LanInterfaceName = inew.m_LanInterfaceName;
+					m_LanInterfaceName = intf.m_LanInterfaceName;
 			}
 		}
 

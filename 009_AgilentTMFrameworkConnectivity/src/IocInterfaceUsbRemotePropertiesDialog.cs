@@ -399,8 +399,7 @@ namespace Agilent.TMFramework.Connectivity
 				} // element != null
 			}// tcpip combo selection >= 0
 
-			string hostName = m_visaLanConnectionInfoGroupBox.HostNameIpAddress;
-			m_iocInterfaceRemoteIoUsb.HostName = hostName;
+			m_iocInterfaceRemoteIoUsb.HostName = m_visaLanConnectionInfoGroupBox.HostNameIpAddress;
 			m_iocInterfaceRemoteIoUsb.RemoteSiclName = m_visaLanConnectionInfoGroupBox.RemoteSiclName;
 			IocElementDisplayState state = m_visaLanConnectionInfoGroupBox.DisplayState;
 			string failedReason = m_visaLanConnectionInfoGroupBox.FailedReason;
@@ -434,14 +433,13 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			DisableOKButton();
 			m_visaLanConnectionInfoGroupBox.Enabled = false;
-			string message = ResMgr.GetString("TcpipInterfaceMustBeSet");
-			SetControlFailed(m_tcpipNameComboBox,message);
+			SetControlFailed(m_tcpipNameComboBox,ResMgr.GetString("TcpipInterfaceMustBeSet"));
 		}
 
 		/// <summary>
 		/// Fill the list of available LAN Interface ids
 		/// </summary>
-		private void FillAvailableLanInterfaceIds(ComboBox m_tcpipNameComboBox,
+		private void FillAvailableLanInterfaceIds(ComboBox lanComboBox,
 			string lanName)
 		{
 			// Starting disabled means a null list, an empty stored name or no match all leave OK
@@ -463,8 +461,7 @@ namespace Agilent.TMFramework.Connectivity
 				IocInterfaceTcpip info = element as IocInterfaceTcpip;
 				if ((info != null) && (element.Hidden == false))
 				{
-					string visaInterfaceId = info.VisaInterfaceId;
-					m_tcpipNameComboBox.Items.Add(visaInterfaceId);
+					lanComboBox.Items.Add(info.VisaInterfaceId);
 					if (info.SiclInterfaceId == lanName)
 					{
 						index = count;
@@ -479,13 +476,13 @@ namespace Agilent.TMFramework.Connectivity
 
 			if (index >= 0)
 			{
-				m_tcpipNameComboBox.SelectedIndex = index;
+				lanComboBox.SelectedIndex = index;
 				EnableConnectionGroupAndOkButton();
 			}
 			else
 			{
 				// With no match there is no selection, and the error mark set above remains.
-				m_tcpipNameComboBox.SelectedIndex = -1;
+				lanComboBox.SelectedIndex = -1;
 			}
 
 		}
@@ -516,8 +513,7 @@ namespace Agilent.TMFramework.Connectivity
 		private void IocInterfaceUsbRemotePropertiesDialog_Load(object sender, System.EventArgs e)
 		{
 			// The title is formatted with the edited interface's display name.
-			string title = ResMgr.GetString("ViewTitle");
-			FormatPropertyDialogTitleWithDisplayName(title,m_iocInterfaceRemoteIoUsb);
+			FormatPropertyDialogTitleWithDisplayName(ResMgr.GetString("ViewTitle"),m_iocInterfaceRemoteIoUsb);
 
 			DialogAction = ResMgr.GetString("DialogSynopsis");
 		}

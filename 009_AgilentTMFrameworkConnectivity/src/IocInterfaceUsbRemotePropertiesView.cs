@@ -543,8 +543,7 @@ namespace Agilent.TMFramework.Connectivity
 			ViewTitleVisible = true;
 			ViewDescriptionVisible = true;
 
-			string tipText = ResMgr.GetString("AutoDiscover.Tooltip");
-			this.m_autoDiscoverControl.SetTip(tipText);
+			this.m_autoDiscoverControl.SetTip(ResMgr.GetString("AutoDiscover.Tooltip"));
 			
 			UpdateDetailedView();
  		}
@@ -567,11 +566,10 @@ namespace Agilent.TMFramework.Connectivity
 
 			string title = ResMgr.GetString("ViewTitle");
 			title = FormatPropertyViewTitleWithDisplayName( title,
-				(IocElement)m_IocInterfaceUsbRemote);
+				m_IocInterfaceUsbRemote);
 			ViewTitle = title;
 
-			string description = ResMgr.GetString("InterfaceDescriptionText");
-			this.ViewDescription = description;
+			this.ViewDescription = ResMgr.GetString("InterfaceDescriptionText");
 
 			// Interface Discovery
 			m_autoDiscoverControl.AutoDiscover =
@@ -643,8 +641,7 @@ namespace Agilent.TMFramework.Connectivity
 		public override void ShowHelp()
 		{
 			//Launch the link to help
-			string topic = "remote USB interface properties";
-			ShowAceHelp(topic);
+			ShowAceHelp(HelpConstants.InterfaceUsbRemoteViewHelpLink);
 		}
 
 		private void ConfigureColors()
