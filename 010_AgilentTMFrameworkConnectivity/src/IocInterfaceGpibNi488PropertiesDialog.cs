@@ -492,8 +492,7 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			// The title text is read from resources under "ViewTitle" and then formatted with the
 			// interface's display name.
-			string title = ResMgr.GetString("ViewTitle");
-			base.FormatPropertyDialogTitleWithDisplayName(title, m_IocInterfaceGpibNi488);
+			base.FormatPropertyDialogTitleWithDisplayName(ResMgr.GetString("ViewTitle"), m_IocInterfaceGpibNi488);
 
 			// Title & Synopsis:
 			base.DialogAction = ResMgr.GetString("DialogSynopsis");

@@ -558,13 +558,12 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			base.UpdatePropertiesView();
 
-			string tempString = ResMgr.GetString("ViewTitle");
+			string title = ResMgr.GetString("ViewTitle");
 			// Any {0} in the ViewTitle resource is replaced by the element's display name.
-			tempString = System.String.Format(tempString, m_IocInterfaceGpibNi488.DisplayName);
-			ViewTitle = tempString;
+			title = System.String.Format(title, m_IocInterfaceGpibNi488.DisplayName);
+			ViewTitle = title;
 
-			string descString = ResMgr.GetString("InterfaceDescriptionText");
-			ViewDescription = descString;
+			ViewDescription = ResMgr.GetString("InterfaceDescriptionText");
 
 			m_autoDiscoverControl.AutoDiscover = m_IocInterfaceGpibNi488.DeviceDiscoveryEnabled;
 			m_visaNameTextBox.Text = m_IocInterfaceGpibNi488.VisaInterfaceId;
@@ -596,8 +595,7 @@ namespace Agilent.TMFramework.Connectivity
 
 		public override void ShowHelp()
 		{
-			string overview = "NI-488 interface properties";
-			ShowAceHelp(overview);
+			ShowAceHelp("NI-488 interface properties");
 		}
 
 		private void ConfigureColors()
