@@ -135,7 +135,7 @@ namespace Agilent.TMFramework.Connectivity
         /// </summary>
         public static Object GetObject(String name)
         {
-            return GetObject((CultureInfo)null, name);
+            return GetObject(null, name);
         }
 
         /// <summary>

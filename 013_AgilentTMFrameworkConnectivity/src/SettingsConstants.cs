@@ -33,7 +33,7 @@ namespace Agilent.TMFramework.Connectivity
         /// <param name="settings">SettingsManager</param>
         public static void InitializeSettings(SettingsManager settings)
         {
-            // Set the default value for the ExpandedProperyView setting.
+            // Set the default value for the ExpandedPropertyView setting.
             // We have to add the setting first, then check again, but in a
             // different scope.  If the setting already exists the AddSetting 
             // will not change the value in either scope.
