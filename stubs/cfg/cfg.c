@@ -319,7 +319,7 @@ void cfg_free_section(struct cfg_values *values)
 
 int cfg_count_sections(const char *name, const char *text)
 {
-	char folder[1024], section[1300];
+	char folder[1024], section_folder[1300];
 	struct cfg_values values;
 	int count = 0;
 	key_path(folder, sizeof folder, root_key, NULL);
@@ -327,7 +327,7 @@ int cfg_count_sections(const char *name, const char *text)
 	if (!dir)
 		return 0;
 	for (struct dirent *d; (d = readdir(dir)); )
-		if (d->d_name[0] != '.' && load_section(d->d_name, &values, section, sizeof section)) {
+		if (d->d_name[0] != '.' && load_section(d->d_name, &values, section_folder, sizeof section_folder)) {
 			const char *value = cfg_get(&values, name);
 			if (value && strcasecmp(value, text) == 0)
 				count++;
