@@ -361,7 +361,7 @@ namespace Agilent.TMFramework.Connectivity
         // Characters at indexes 4, 3 and 2 of Switches are read as bits, with index 4 the most
         // significant, giving a sum of 0 to 7; every sum has a case. Any character other than "1"
         // counts as 0. For "00110": i=4 gives 0, i=3 gives 1, i=2 gives 3, so baseAddr is "0x370".
-        if (switches != string.Empty && switches.Length > 4)
+        if (switches.Length > 4)
         {
           int sum = 0;
           // edian change should be done natively but it isn't
