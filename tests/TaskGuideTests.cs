@@ -103,6 +103,14 @@ namespace Tests
 			Assert.Equal("Delete Interface", opened[2]);
 			Assert.Null(Support.IoValue("CurrentVersion\\GPIB-VXI0", "Driver"));
 			Assert.DoesNotContain("GPIB-VXI0", Tree());
+
+			// A link to the configuration settings asks for them, not for the properties.
+			ArrayList events = new ArrayList();
+			m_window.TaskGuideView.ViewController.SendApplicationEvent += delegate(object sender, ApplicationEventArgs e) { events.Add(e.EventType); };
+			m_guide.AddPages(new MemoryStream(System.Text.Encoding.UTF8.GetBytes("<TaskGuide><Context contextName=\"Settings\"><LocalLink><LinkText>Change settings</LinkText><Action actionName=\"ChangeConfigurationSettings\" /></LocalLink></Context></TaskGuide>")));
+			m_guide.CurrentPage = "Settings";
+			Click(m_guide, "Change settings");
+			Assert.Equal(new object[] { ApplicationEventType.ChangeConfigurationSettings }, events.ToArray());
 		}
 
 		[Fact]

@@ -87,7 +87,7 @@ namespace Agilent.TMFramework.Connectivity
                             break;
                         case "ChangeConfigurationSettings":
                             {
-                                appEvent = new ApplicationEventArgs(ApplicationEventType.ShowProperties, null);
+                                appEvent = new ApplicationEventArgs(ApplicationEventType.ChangeConfigurationSettings, null);
                                 OnApplicationEvent(appEvent);
                             }
                             break;
