@@ -225,7 +225,16 @@ namespace Tests
 
 			state.Value = "Busy";
 			Assert.Equal(tops, Tops(Shown()));
+
+			// A link shows only while every registered item matches it.
+			TaskGuideStateItem other = new TaskGuideStateItem();
+			m_guide.AddStateItem(other);
+			state.Value = "Ready";
+			Assert.Equal(tops, Tops(Shown()));
+			other.Value = "Ready";
+			Assert.Equal("Add an instrument", TextOf(Shown()[2]));
 		}
+
 
 		[Fact]
 		public void CloseButtonRaisesCloseButtonClicked()

@@ -3398,8 +3398,8 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 		/// <param name="stateItem">State item that was changed.</param>
 		private void UpdateControlPositions(TaskGuideStateItem stateItem)
 		{
-			// Restacks the current controls after one state item changed. Visibility here is
-			// judged against that item alone, not all registered items. Stacking starts where
+			// Restacks the current controls after one state item changed. Visibility is judged
+			// against all registered items, as LayoutControls judges it. Stacking starts where
 			// LayoutControls starts, at the top of m_taskPanel, which holds the controls.
 			int yStart = m_taskPanel.ClientRectangle.Y + c_firstControlVerticalOffset;
 
@@ -3410,7 +3410,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			this.SuspendLayout();
 			foreach( Control c in m_activeControls)
 			{
-				bool	visible = this.ControlVisibility(c, stateItem);
+				bool	visible = this.ControlVisibility(c);
 				c.Visible = visible;
 				if (visible )
 				{
@@ -3826,8 +3826,8 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 		/// </summary>
 		private void StateValueChanged(object sender, EventArgs e)
 		{
-			// The handler returns early if sender is null. A sender of another type arrives as a
-			// null stateItem, which the visibility checks pass to the links' Matches.
+			// The handler returns early if sender is null. The controls are then restacked with
+			// their visibility judged against every registered item.
 			TaskGuideStateItem		stateItem = sender as TaskGuideStateItem;
 			if ( sender == null )
 			{
