@@ -235,6 +235,13 @@ namespace Tests
 			Assert.Equal("Add an instrument", TextOf(Shown()[2]));
 		}
 
+		[Fact]
+		public void CommentsAndTextBetweenTheElementsArePassedOver()
+		{
+			m_guide.AddPages(Xml("<TaskGuide><Context contextName=\"A\"><Label><LabelText>x</LabelText><!-- note --></Label>y<Label><LabelText>z</LabelText></Label><!-- note --></Context></TaskGuide>"));
+			m_guide.CurrentPage = "A";
+			Assert.Equal(new string[] { "x", "z" }, Array.ConvertAll(Shown(), TextOf));
+		}
 
 		[Fact]
 		public void CloseButtonRaisesCloseButtonClicked()

@@ -2423,6 +2423,11 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 						// matches.
 						items.Add(pageItem);
 					}
+					else if ( reader.NodeType != XmlNodeType.EndElement )
+					{
+						// Text between the items is passed over.
+						reader.Read();
+					}
 				}
 				reader.ReadEndElement();
 				item.Items = items.ToArray();
@@ -2556,6 +2561,11 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 						// element, with Header as the expected name.
 						throw new System.Runtime.Serialization.SerializationException(ResMgr.ElementNotExpected(elementName,"Header", reader.LineNumber, reader.LinePosition));
 					}
+				}
+				else
+				{
+					// Comments and text between the children are passed over.
+					reader.Read();
 				}
 			}
 
