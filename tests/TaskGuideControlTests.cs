@@ -225,6 +225,22 @@ namespace Tests
 
 			state.Value = "Busy";
 			Assert.Equal(tops, Tops(Shown()));
+
+			// A link shows only while every registered item matches it.
+			TaskGuideStateItem other = new TaskGuideStateItem();
+			m_guide.AddStateItem(other);
+			state.Value = "Ready";
+			Assert.Equal(tops, Tops(Shown()));
+			other.Value = "Ready";
+			Assert.Equal("Add an instrument", TextOf(Shown()[2]));
+		}
+
+		[Fact]
+		public void CommentsAndTextBetweenTheElementsArePassedOver()
+		{
+			m_guide.AddPages(Xml("<TaskGuide><Context contextName=\"A\"><Label><LabelText>x</LabelText><!-- note --></Label>y<Label><LabelText>z</LabelText></Label><!-- note --></Context></TaskGuide>"));
+			m_guide.CurrentPage = "A";
+			Assert.Equal(new string[] { "x", "z" }, Array.ConvertAll(Shown(), TextOf));
 		}
 
 		[Fact]

@@ -2423,6 +2423,11 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 						// matches.
 						items.Add(pageItem);
 					}
+					else if ( reader.NodeType != XmlNodeType.EndElement )
+					{
+						// Text between the items is passed over.
+						reader.Read();
+					}
 				}
 				reader.ReadEndElement();
 				item.Items = items.ToArray();
@@ -2556,6 +2561,11 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 						// element, with Header as the expected name.
 						throw new System.Runtime.Serialization.SerializationException(ResMgr.ElementNotExpected(elementName,"Header", reader.LineNumber, reader.LinePosition));
 					}
+				}
+				else
+				{
+					// Comments and text between the children are passed over.
+					reader.Read();
 				}
 			}
 
@@ -3398,8 +3408,8 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 		/// <param name="stateItem">State item that was changed.</param>
 		private void UpdateControlPositions(TaskGuideStateItem stateItem)
 		{
-			// Restacks the current controls after one state item changed. Visibility here is
-			// judged against that item alone, not all registered items. Stacking starts where
+			// Restacks the current controls after one state item changed. Visibility is judged
+			// against all registered items, as LayoutControls judges it. Stacking starts where
 			// LayoutControls starts, at the top of m_taskPanel, which holds the controls.
 			int yStart = m_taskPanel.ClientRectangle.Y + c_firstControlVerticalOffset;
 
@@ -3410,7 +3420,7 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 			this.SuspendLayout();
 			foreach( Control c in m_activeControls)
 			{
-				bool	visible = this.ControlVisibility(c, stateItem);
+				bool	visible = this.ControlVisibility(c);
 				c.Visible = visible;
 				if (visible )
 				{
@@ -3826,8 +3836,8 @@ namespace Agilent.TMFramework.InternalUtils.WinForms
 		/// </summary>
 		private void StateValueChanged(object sender, EventArgs e)
 		{
-			// The handler returns early if sender is null. A sender of another type arrives as a
-			// null stateItem, which the visibility checks pass to the links' Matches.
+			// The handler returns early if sender is null. The controls are then restacked with
+			// their visibility judged against every registered item.
 			TaskGuideStateItem		stateItem = sender as TaskGuideStateItem;
 			if ( sender == null )
 			{
